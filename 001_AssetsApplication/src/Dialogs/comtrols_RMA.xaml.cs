@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+using Assets.Common;
+ 
+namespace Assets.Application.Dialogs
+{   public partial class comtrols_RMA : UserControl
+    {
+        /// <summary>
+        /// Builds the layout from the XAML; no handlers or data are set up here.
+        /// </summary>
+        public comtrols_RMA()
+        {
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,520 @@
+using System;
+using System.Windows;
+
+using System.Linq;
+using System.Collections.Generic;
+using System.Security.Cryptography;
+using Assets.Application.Service.SystemDAS;
+
+namespace Assets.Application.Service
+{
+    public partial class Base
+    {
+        #region Authentication
+
+        void _client_Application_GetAuthenticationDataCompleted(object sender, SystemDAS.Application_GetAuthenticationDataCompletedEventArgs e)
+        {
+            string strTokenEnwrapped = string.Empty;
+
+            // The reply from the authentication-data request is base64 text; its decoded bytes are
+            // hashed with SECURITY_TOKEN using SHA1, and only that hash is sent back to
+            // authenticate. A reply that is not valid base64 makes Convert.FromBase64String throw
+            // here, and the authenticate call is never made.
+            strTokenEnwrapped = Encryption.CreateHash(Encryption.SECURITY_TOKEN, Encryption.Algorithm.SHA1, Convert.FromBase64String(e.Result));
+
+            // Authentication takes two round trips: this second request starts only after the
+            // first reply has been received and hashed.
+            Client.Application_AuthenticateAsync(strTokenEnwrapped);
+        }
+
+        #endregion
+
+        #region Assets
+                
+        public event Action<List<SystemDAS.AssetCategory>, object> OnGotAssetCategoriesWithState
+        {
+            add { dl += value; }
+            remove { dl -= value; }
+        }
+
+        public event Action<List<SystemDAS.AssetCategory>> OnGotAssetCategories
+        {
+            add { dm += value; }
+            remove { dm -= value; }
+        }
+
+        void _client_AssetCategories_AddCompleted(object sender, SystemDAS.AssetCategories_AddCompletedEventArgs e)
+        {
+
+            // Adding a category raises the same event as a plain category fetch. Handlers get
+            // e.Result as a list and cannot tell which of the two calls it came from.
+            if (dm != null)
+            {
+                dm(e.Result.ToList());
+            }
+            
+        }
+
+        public void Asset_Categories_Add(SystemDAS.AssetCategory objCategory)
+        {
+            Client.AssetCategories_AddAsync(objCategory);
+        }
+
+        public void Asset_Categories_Get(object State)
+        {
+            Client.AssetCategories_GetAsync(State);
+        }
+
+        public void Asset_Categories_Get()
+        {
+            Client.AssetCategories_GetAsync();
+        }
+
+        void _client_AssetCategories_GetCompleted(object sender, SystemDAS.AssetCategories_GetCompletedEventArgs e)
+        {
+            // The overload that takes a state object and the one without it share this completion
+            // handler. A null UserState sends the list to OnGotAssetCategories; any other state
+            // sends it to OnGotAssetCategoriesWithState along with that state. So a call passing a
+            // null state reaches only the stateless event.
+            if (e.UserState == null)
+            {
+                if (dm != null)
+                {
+                    dm(e.Result.ToList());
+                }
+            }
+            else
+            {
+                if (dl != null)
+                {
+                    dl(e.Result.ToList(), e.UserState);
+                }
+            }
+                
+        }
+                
+        public event Action On_AddedAsset
+        {
+            add { dn += value; }
+            remove { dn -= value; }
+        }
+
+        void _client_AddAssetCompleted(object sender, SystemDAS.Asset_AddCompletedEventArgs e)
+        {
+            if (dn != null)
+            {
+                dn();
+            }
+        }
+
+        public void AddAsset(List<Guid> Images, AssetDetail objDetail)
+        {
+            // Each image ID is wrapped in a Photograph that has only its ID set. A null Images
+            // list throws before any request is sent.
+            Client.Asset_AddAsync(Images.Select(ID => new Photograph() {ID = ID}).ToList(), objDetail);
+        }
+
+        #endregion
+
+        #region Application Configuration
+
+        public event Action OnGotApplication_Configuration
+        {
+            add { dp += value; }
+            remove { dp -= value; }
+        }
+
+        public SystemDAS.Application_Configuration Application_Configuration
+        {
+            get { return el; }
+            set { el = value; }
+        }
+
+        public void Application_GetConfiguration()
+        {
+            Client.Application_GetConfigurationAsync();
+        }
+
+        public void Application_SetConfiguration(SystemDAS.Application_Configuration objConfig)
+        {
+            Client.Application_SetConfigurationAsync(objConfig);
+        }
+
+        void _client_Application_GetConfigurationCompleted(object sender, SystemDAS.Application_GetConfigurationCompletedEventArgs e)
+        {
+            // The configuration is stored before OnGotApplication_Configuration is raised, so
+            // handlers can read it through the Application_Configuration property.
+            el = e.Result;
+                        
+            if (dp != null)
+            {
+                dp();
+            }
+        }
+
+        #endregion
+
+        #region Scratch
+        public event Action<SystemDAS.Scratch> OnGotScratch
+        {
+            add { dq += value; }
+            remove { dq -= value; }
+        }
+
+        void _client_Scratch_GetCompleted(object sender, SystemDAS.Scratch_GetCompletedEventArgs e)
+        {
+            if (dq != null)
+            {
+                dq(e.Result);
+            }
+        }
+
+        public void Scratch_Get()
+        {
+            // Both scratch calls read LoggedInUser.ID, so they assume a user is already logged in.
+            Client.Scratch_GetAsync(LoggedInUser.ID);
+        }
+
+        public void Scratch_Add(string strText)
+        {
+            Client.Scratch_AddAsync(LoggedInUser.ID, strText);
+        }
+
+        #endregion
+
+        #region Language
+
+        public void Language_UpdateConfiguration(SystemDAS.LanguageConfiguration objConfig)
+        {
+            Client.Language_UpdateConfigurationAsync(objConfig);
+        }
+
+        void _client_Language_UpdateConfigurationCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        {
+            if (OnLanguageConfigurationUpdate != null)
+            {
+                OnLanguageConfigurationUpdate();
+            }
+        }
+
+        public void Languages_GetConfiguration()
+        {
+            Client.Language_GetLanguageConfigurationAsync();
+        }
+
+        public event Action<SystemDAS.LanguageConfiguration> OnGotAllLangauges
+        {
+            add { dr += value; }
+            remove { dr -= value; }
+        }
+
+
+        public SystemDAS.LanguageConfiguration LanguageConfiguration
+        {
+            get { return em; }
+            set { em = value; }
+        }
+
+        void _client_Language_GetAllCompleted(object sender, SystemDAS.Language_GetLanguageConfigurationCompletedEventArgs e)
+        {
+            if (dr != null)
+            {
+                // Everything in this block runs only when at least one handler is attached to
+                // OnGotAllLangauges. With no subscriber, the default language is not sent to the
+                // service and neither CurrentLanguage nor LanguageConfiguration is updated.
+                _client.Language_SetAsync(e.Result.Default);
+                // CurrentLanguage and LanguageConfiguration are assigned before the event is
+                // raised, so handlers already see the new values.
+                CurrentLanguage = e.Result.Default;
+                LanguageConfiguration = e.Result;
+                dr(e.Result);
+            }
+        }
+
+        #endregion
+
+
+        #region Asset
+
+        /// <summary>
+        /// The reply arrives through OnGotAssetDetailByBarcode, not through OnGotAssetDetail.
+        /// </summary>
+        public void GetAssetDetailByBarcode(string Barcode)
+        {
+            Client.AssetMaster_GetByBarcodeAsync(Barcode);
+        }
+
+        public event Action<SystemDAS.AssetDetail> OnGotAssetDetail
+        {
+            add { ds += value; }
+            remove { ds -= value; }
+        }
+
+        public event Action<SystemDAS.AssetDetail> OnGotAssetDetailByBarcode
+        {
+            add { dt += value; }
+            remove { dt -= value; }
+        }
+
+        void _client_AssetMaster_GetByBarcodeCompleted(object sender, SystemDAS.AssetMaster_GetByBarcodeCompletedEventArgs e)
+        {
+            if (dt != null)
+            {
+                // OnGotAssetDetailByBarcode receives e.Result as it is, even when it is null, for
+                // example when no asset matches the barcode.
+                dt(e.Result);
+            }
+        }
+
+        #endregion
+
+        #region InvoiceSettings
+
+        public event Action OnInvoiceSettingsUpdated
+        {
+            add { du += value; }
+            remove { du -= value; }
+        }
+
+        void _client_InvoiceSettings_SetCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        {
+            if (du != null)
+            {
+                du();
+            }
+        }
+
+        public void InvoiceSettings_Set(SystemDAS.InvoiceSettings objSettings)
+        {
+            Client.InvoiceSettings_SetAsync(objSettings);
+        }
+
+        public void InvoiceSettings_Get()
+        {
+            Client.InvoiceSettings_GetAsync();
+        }
+
+        public event Action<SystemDAS.InvoiceSettings> OnGotInvoiceSettings
+        {
+            add { dv += value; }
+            remove { dv -= value; }
+        }
+
+        void _client_InvoiceSettings_GetCompleted(object sender, SystemDAS.InvoiceSettings_GetCompletedEventArgs e)
+        {
+            if (dv != null)
+            {
+                dv(e.Result);
+            }
+        }
+
+        #endregion
+
+        #region Company
+
+        public event Action OnCompanySettingsUpdateComplete
+        {
+            add { dw += value; }
+            remove { dw -= value; }
+        }
+
+        void _client_CompanySettings_SetCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        {
+            if (dw != null)
+            {
+                dw();
+            }
+        }
+
+        public void CompanySettings_Set(Guid? UploadId, SystemDAS.CompanySettings objSettings)
+        {
+            Client.CompanySettings_SetAsync(UploadId, objSettings);
+        }
+
+        public void CompanySettings_Get()
+        {
+            Client.CompanySettings_GetAsync();
+        }
+
+        public event Action<SystemDAS.CompanySettings> OnCompanySettingsGetComplete
+        {
+            add { dx += value; }
+            remove { dx -= value; }
+        }
+
+        void _client_CompanySettings_GetCompleted(object sender, SystemDAS.CompanySettings_GetCompletedEventArgs e)
+        {
+            if (dx != null)
+            {
+                dx(e.Result);
+            }
+        }
+
+
+        #endregion        
+
+        #region Asset
+
+        public event Action<SystemDAS.AssetDetail> OnGotAsset
+        {
+            add { dy += value; }
+            remove { dy -= value; }
+        }
+
+        void _client_GetAssetCompleted(object sender, SystemDAS.GetAssetCompletedEventArgs e)
+        {
+            // Unlike the barcode lookup, a null result is dropped here and OnGotAsset is not
+            // raised.
+            if (dy != null && e.Result != null)
+            {
+                dy(e.Result);
+            }
+        }
+
+
+        #endregion
+
+        #region Entity
+        public event Action<SystemDAS.Entity> OnGotEntity
+        {
+            add { dz += value; }
+            remove { dz -= value; }
+        }
+
+        void _client_GetEntityCompleted(object sender, SystemDAS.GetEntityCompletedEventArgs e)
+        {
+            // A null entity result is dropped, so OnGotEntity is never raised with null.
+            if (dz != null && e.Result != null)
+            {
+                dz(e.Result);
+            }
+        }
+
+        #endregion
+        #region Localization
+
+        public event Action OnSetLocalizationComplete
+        {
+            add { ea += value; }
+            remove { ea -= value; }
+        }
+
+        void _client_SetLocalizationsCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
+        {
+            if (ea != null)
+            {
+                ea();
+            }
+            // After saving localizations, the list is fetched again with the parameterless
+            // overload. OnGotLocalizations fires with that fresh list only if the reply is not
+            // null.
+            Client.LanguagesLocalizations_GetAsync();
+        }
+
+        public void GetLanguageLocalizations(string strCode)
+        {
+            Client.LanguagesLocalizations_GetAsync(strCode);
+        }
+
+        public void SetLanguageLocalizations(string Language,List<Localization> objList)
+        {
+            Client.LangaugeLocalizations_SetAsync(Language, objList);
+        }
+
+        public string CurrentLanguage
+        {
+            get { return en; }
+            set { en = value; }
+        }
+
+        public event Action<Localization[]> OnGotLocalizations
+        {
+            add { eb += value; }
+            remove { eb -= value; }
+        }
+
+        void _client_GetLocalizationsCompleted(object sender, SystemDAS.LanguagesLocalizations_GetCompletedEventArgs e)
+        {
+            if(eb != null) {
+                if(e.Result != null) {
+                    eb(e.Result.ToArray());
+                }
+            }
+
+        }
+        #endregion
+
+        #region SecurityGroup
+
+        public void SecurityGroups_Get()
+        {
+             Client.GetSecurityGroupsAsync();
+        }
+
+        void _client_AddSecurityGroupCompleted(object sender, SystemDAS.SecurityGroup_AddCompletedEventArgs e)
+        {
+            // Adding a group triggers a full fetch of the groups, so subscribers hear about the
+            // change through OnUpdatedSecurityGroups. No event is raised for the add itself.
+            Client.GetSecurityGroupsAsync();
+        }
+
+        public event Action OnUpdatedSecurityGroups
+        {
+            add { ec += value; }
+            remove { ec -= value; }
+        }
+
+        public List<SystemDAS.SecurityGroup> SecurityGroups
+        {
+            get { return eo; }
+            set { eo = value; }
+        }
+
+    
+
+        /// <summary>
+        /// The cached SecurityGroups list is replaced by every fetch, including the one that runs
+        /// after a group is added. A null e.Result makes ToList throw before
+        /// OnUpdatedSecurityGroups is raised.
+        /// </summary>
+        void _client_GetSecurityGroupsCompleted(object sender, SystemDAS.GetSecurityGroupsCompletedEventArgs e)
+        {
+            SecurityGroups = e.Result.ToList();
+            if (ec != null)
+            {
+                ec();
+            }
+        }
+
+        public void SecurityGroup_Del(Guid Id)
+        {
+            Client.SecurityGroup_DelAsync(Id);
+        }
+        #endregion
+
+        #region SecurityGroup
+
+        public void AddSecurityGroup(SecurityGroup objGroup)
+        {
+            Client.SecurityGroup_AddAsync( objGroup );
+        }
+
+        #endregion
+
+        #region Role
+
+        public event Action<SystemDAS.GetEntitiesCompletedEventArgs> OnGotEntities
+        {
+            add { ed += value; }
+            remove { ed -= value; }
+        }
+
+     
+
+        #endregion
+
+
+
+     
+    }
+}

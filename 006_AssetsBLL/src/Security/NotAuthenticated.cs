@@ -1,0 +1,12 @@
+using System;
+using System.Web;
+
+namespace Assets.BLL.Security
+{
+	public class NotAuthenticated : Exception
+	{
+		public NotAuthenticated()
+		{
+		}
+	}
+}
