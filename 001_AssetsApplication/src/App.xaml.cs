@@ -47,30 +47,31 @@ namespace Assets.Application
                 (RootVisual as MainPage).AuthResult = Result;
             }
             AuthResult = Result;
-            // Expired, Failed and RestrictedAccess only raise a browser alert and never request
+            // LicenceExpired, NoHeader and NoLicence only raise a browser alert and never request
             // configuration, so the page stays collapsed.
             switch (Result)
             {
-                case AuthenticationResult.Expired:
+                case AuthenticationResult.LicenceExpired:
                     HtmlPage.Window.Alert("Licence has expired. Please contact Fabrikam support");
                     break;
-                case AuthenticationResult.Failed:
+                case AuthenticationResult.NoHeader:
                     HtmlPage.Window.Alert("This site has not been configured properly. Please contact Fabrikam support");
                     break;
-                case AuthenticationResult.NotLicenced:
+                case AuthenticationResult.LicenceInvalid:
                     Base.Instance.Application_GetConfiguration();
 
                     break;
-                case AuthenticationResult.RestrictedAccess:
+                case AuthenticationResult.NoLicence:
                     HtmlPage.Window.Alert("You currently do not have a licence. Please contact Fabrikam support");
                     break;
-                case AuthenticationResult.Restricted:
+                case AuthenticationResult.DatabaseUnavailable:
                     Base.Instance.Application_GetConfiguration();
                     break;
-                case AuthenticationResult.Success:
+                case AuthenticationResult.Authenticated:
                     Base.Instance.Application_GetConfiguration();
                     break;
-                case AuthenticationResult.SuccessNotLicenced:
+                case AuthenticationResult.DatabaseInvalidVersion:
+                case AuthenticationResult.DatabaseUpgrading:
                     Base.Instance.Application_GetConfiguration();
                     break;
                 default:

@@ -2,7 +2,6 @@ using System.Linq;
 using System.Windows;
 using C1.Silverlight.DataGrid;
 using C1.Silverlight.DataGrid.Filter;
-using Assets.Application.Properties;
 using System.Windows.Data;
 using Assets.Application.Service;
 using System.ComponentModel.DataAnnotations;
@@ -12,7 +11,7 @@ using Assets.Common;
 
 namespace Assets.Application
 {
-    public static class Common
+    public static class ApplicationCommon
     {
         public static void HandleColumnAutoGeneration(DataGridAutoGeneratingColumnEventArgs e)
         {

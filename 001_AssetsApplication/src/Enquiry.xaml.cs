@@ -3,7 +3,6 @@ namespace Assets.Application
     using System.Windows;
     using System.Windows.Controls;
     using C1.Silverlight.DataGrid;
-    using Assets.Application.Bridge;
     using Assets.Application.Service;
     using Assets.Common;
     using C1.Silverlight.DateTimeEditors;

@@ -78,13 +78,13 @@ namespace Assets.Application
 				_AuthResult = value;
 				switch (value)
 				{
-					case SystemDAS.AuthenticationResult.Login:
+					case SystemDAS.AuthenticationResult.Authenticated:
 						IsBusy = false;
 						break;
 					// Shows the mask directly instead of setting IsBusy, so the busy indicator is
 					// not started while the question is on screen. If the user answers No, the
 					// mask stays up and no further retry is scheduled.
-					case SystemDAS.AuthenticationResult.Update:
+					case SystemDAS.AuthenticationResult.DatabaseInvalidVersion:
 						spMaSK.Visibility = Visibility.Visible;
 						Assets.Common.Utility.ShowMessageBox(Common.Language.Instance.GetLocalizationText("Database_Upgrade"), Common.Language.Instance.GetLocalizationText("Common_Info"), DialogType.YesNo,
 						                  Response =>
@@ -101,15 +101,15 @@ namespace Assets.Application
 						                  	}
 						                  });
 						break;
-					case SystemDAS.AuthenticationResult.Wait:
-						// Reaching Wait again after the retry schedules another retry. This
+					case SystemDAS.AuthenticationResult.DatabaseUpgrading:
+						// Reaching DatabaseUpgrading again after the retry schedules another retry. This
 						// repeats once a minute until a different result comes back.
 						ScheduleAuthenticate();
 						IsBusy = true;
 						break;
 						
-                        // Answering Yes takes the same upgrade path as the Update case.
-                        case Service.SystemDAS.AuthenticationResult.NoDatabase:
+                        // Answering Yes takes the same upgrade path as the DatabaseInvalidVersion case.
+                        case Service.SystemDAS.AuthenticationResult.DatabaseUnavailable:
                         Assets.Common.Utility.ShowMessageBox(Common.Language.Instance.GetLocalizationText("Database_Unavailable"), Common.Language.Instance.GetLocalizationText("Common_Info"), DialogType.YesNo,
                           Response =>
                           {
@@ -302,7 +302,7 @@ namespace Assets.Application
                         VerticalAlignment = VerticalAlignment.Center,
                         Text = "  " + (scut.Name.Length > 17 ? scut.Name.Substring(0, 17) + ".." : scut.Name)
                     });
-                    objPanel.HorizontalAlignment = HorizontalAlignment.Left;
+                    objPanel.HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
                     ToolTipService.SetToolTip(objPanel, scut.Tooltip);
 
                     objBorder.Tag = scut.Command;

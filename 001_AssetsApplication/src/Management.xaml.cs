@@ -203,7 +203,7 @@ namespace Assets.Application
 
                 Theming.ApplyTheme(mnuMain);
 
-                Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
+                Bridge.Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
 
 
                 // Columns are not generated from item properties here. Column layout comes from
@@ -561,7 +561,7 @@ namespace Assets.Application
         /// </summary>
         void grid_AutoGeneratingColumn(object sender, DataGridAutoGeneratingColumnEventArgs e)
         {
-            Common.HandleColumnAutoGeneration(e);
+            ApplicationCommon.HandleColumnAutoGeneration(e);
 
             if (e.Property.Name.Contains("Title"))
             {
@@ -579,8 +579,8 @@ namespace Assets.Application
             get { return _currentType; }
             set 
             { 
-                imgAsset.Opacity = value == SystemTableEnum.Asset ? 1 : .4;
-                imgEntity.Opacity = value == SystemTableEnum.Entity ? 1 : .4;
+                imgAsset.Opacity = value == SystemTableEnum.AssetsView ? 1 : .4;
+                imgEntity.Opacity = value == SystemTableEnum.EntitiesView ? 1 : .4;
                 _currentType = value; 
             }
         }
@@ -602,7 +602,7 @@ namespace Assets.Application
             Guid ObjectId = Guid.Parse(SelectedItem.GetId());
            
 
-            if (CurrentType == SystemTableEnum.Asset)
+            if (CurrentType == SystemTableEnum.AssetsView)
             {
                 Service.Base.Instance.DeleteAssetMaster(ObjectId);
             }
@@ -705,7 +705,7 @@ namespace Assets.Application
 
             try
             {
-                if (obj.Table == SystemTableEnum.Asset)
+                if (obj.Table == SystemTableEnum.AssetsView)
                 {
                     this.AssetId = obj.Id;
 
@@ -732,7 +732,7 @@ namespace Assets.Application
                         }
                     };
                 }
-                if (obj.Table == SystemTableEnum.Entity)
+                if (obj.Table == SystemTableEnum.EntitiesView)
                 {
                     this.EntityId = obj.Id;
 
@@ -819,11 +819,11 @@ namespace Assets.Application
         /// </summary>
         void ManagementTabber_OnTabChanged(ViewResults obj)
         {
-            if (obj.View.Table == SystemTableEnum.Asset || obj.View.Table == SystemTableEnum.Entity)
+            if (obj.View.Table == SystemTableEnum.AssetsView || obj.View.Table == SystemTableEnum.EntitiesView)
             {
                 CurrentView = obj.View;
 
-                PopulateViews(obj.View.Table == SystemTableEnum.Asset ? Service.Base.SwapView.Asset : Service.Base.SwapView.Entity, false);
+                PopulateViews(obj.View.Table == SystemTableEnum.AssetsView ? Service.Base.SwapView.Asset : Service.Base.SwapView.Entity, false);
 
                 ViewPresenter.PopulateGridFromView(obj);
             }
@@ -907,7 +907,7 @@ namespace Assets.Application
             Service.Base.Instance.OnSwapview += new Action<Service.Base.SwapView>(Instance_OnSwapview);
 
             // The screen starts on assets. This setter also dims the entity icon.
-            CurrentType = SystemTableEnum.Asset;
+            CurrentType = SystemTableEnum.AssetsView;
 
             mniAD.Icon = Assets.Common.Utility.GetMenuIcon("ActiveDirectory");
             mniApplicSettings.Icon = Assets.Common.Utility.GetMenuIcon("ApplicationSettings");
@@ -1004,7 +1004,7 @@ namespace Assets.Application
         void Instance_On_AddedAsset()
         {
 
-            if (CurrentType == SystemTableEnum.Asset)
+            if (CurrentType == SystemTableEnum.AssetsView)
             {
                 RefreshGrid();
 
@@ -1013,7 +1013,7 @@ namespace Assets.Application
         }
         void Instance_OnAddEntityCompleted(bool obj, object State)
         {
-            if (CurrentType == SystemTableEnum.Entity)
+            if (CurrentType == SystemTableEnum.EntitiesView)
             {
                 RefreshGrid();
             }
@@ -1089,14 +1089,14 @@ namespace Assets.Application
 
             if (ViewType == Service.Base.SwapView.Asset)
             {
-                CurrentType = SystemTableEnum.Asset;
+                CurrentType = SystemTableEnum.AssetsView;
 
                 
-                var AssetViews = Service.Base.Instance.Views.Where(a => a.Table == SystemTableEnum.Asset).ToArray();
-                var DefaultView = Service.Base.Instance.Views.Where(a => a.Default && a.Table == SystemTableEnum.Asset).FirstOrDefault();
+                var AssetViews = Service.Base.Instance.Views.Where(a => a.Table == SystemTableEnum.AssetsView).ToArray();
+                var DefaultView = Service.Base.Instance.Views.Where(a => a.Default && a.Table == SystemTableEnum.AssetsView).FirstOrDefault();
                 if (DefaultView == null)
                 {
-                    DefaultView = Service.Base.Instance.Views.Where(a => a.Table == SystemTableEnum.Asset).FirstOrDefault();
+                    DefaultView = Service.Base.Instance.Views.Where(a => a.Table == SystemTableEnum.AssetsView).FirstOrDefault();
                 }
                 var SelectedIndex = -1;
                 var Count = 0;
@@ -1154,14 +1154,14 @@ namespace Assets.Application
             }
             else
             {
-                CurrentType = SystemTableEnum.Entity;
+                CurrentType = SystemTableEnum.EntitiesView;
                 
-                var EntityViews = Service.Base.Instance.Views.Where(a => a.Table == SystemTableEnum.Entity).ToArray();
-                var DefaultView = Service.Base.Instance.Views.Where(a => a.Default && a.Table == SystemTableEnum.Entity).FirstOrDefault();
+                var EntityViews = Service.Base.Instance.Views.Where(a => a.Table == SystemTableEnum.EntitiesView).ToArray();
+                var DefaultView = Service.Base.Instance.Views.Where(a => a.Default && a.Table == SystemTableEnum.EntitiesView).FirstOrDefault();
 
                 if (DefaultView == null)
                 {
-                    DefaultView = Service.Base.Instance.Views.Where(a => a.Table == SystemTableEnum.Entity).FirstOrDefault();
+                    DefaultView = Service.Base.Instance.Views.Where(a => a.Table == SystemTableEnum.EntitiesView).FirstOrDefault();
                 }
              
                 var SelectedIndex = -1;
@@ -1841,7 +1841,7 @@ namespace Assets.Application
 
                 objRec = Assets.Common.Utility.OpenWindow(new Assets.Application.Dialogs.control_EmailTemplates
                 {
-                    Type=EmailTemplateType.PurchaseOrders,
+                    Type=EmailTemplateType.PONotification,
                     OnClose = new Action(() =>
                     {
                         (objRec.Content as Assets.Application.Dialogs.control_EmailTemplates).Detach();
@@ -1860,7 +1860,7 @@ namespace Assets.Application
 
                 objRec = Assets.Common.Utility.OpenWindow(new Assets.Application.Dialogs.control_EmailTemplates 
                 {
-                    Type = EmailTemplateType.Invoices,
+                    Type = EmailTemplateType.Invoice,
                     OnClose = new Action(() =>
                     {
                         (objRec.Content as Assets.Application.Dialogs.control_EmailTemplates).Detach();
@@ -2309,7 +2309,7 @@ namespace Assets.Application
         /// </summary>
         void AddAsset(object sender, MouseButtonEventArgs e)
         {
-            if (CurrentType == SystemTableEnum.Entity)
+            if (CurrentType == SystemTableEnum.EntitiesView)
             {
 
                 AddEntityDialogInstance = new Window_Add
@@ -2319,14 +2319,14 @@ namespace Assets.Application
                         AddEntityDialogInstance.Visibility = Visibility.Collapsed;
                         AddWindow.Close();
                     }),
-                    Type = SystemTableEnum.Entity
+                    Type = SystemTableEnum.EntitiesView
                 };
 
                 AddWindow = Assets.Common.Utility.OpenWindow(AddEntityDialogInstance, "Window_Add*New*Entity");
                 
             }
 
-            if (CurrentType == SystemTableEnum.Asset)
+            if (CurrentType == SystemTableEnum.AssetsView)
             {
 
                 AddAssetDialogInstance = new Window_Add
@@ -2336,7 +2336,7 @@ namespace Assets.Application
                         AddAssetDialogInstance.Visibility = Visibility.Collapsed;
                         AddWindow.Close();
                     }),
-                    Type = SystemTableEnum.Asset
+                    Type = SystemTableEnum.AssetsView
                 };
 
                 AddWindow=Assets.Common.Utility.OpenWindow(AddAssetDialogInstance, "Window_Add*New*Asset");
@@ -2357,7 +2357,7 @@ namespace Assets.Application
                     AddWindow.Close();
                 }),
                 SerialNumber = SerialNumber,
-                Type = SystemTableEnum.Asset
+                Type = SystemTableEnum.AssetsView
             };
 
             AddWindow = Assets.Common.Utility.OpenWindow(AddAssetDialogInstance, "Window_Add*New*Asset");
@@ -2381,7 +2381,7 @@ namespace Assets.Application
 
         void OnViewChange_Click(object sender, MouseButtonEventArgs e)
         {
-            if (CurrentType == SystemTableEnum.Entity)
+            if (CurrentType == SystemTableEnum.EntitiesView)
             {
                 Instance_OnSwapview(Service.Base.SwapView.Asset);
             }
@@ -2397,13 +2397,13 @@ namespace Assets.Application
         /// </summary>
         void On_AssetClick(object sender, MouseButtonEventArgs e)
         {
-            CurrentType = SystemTableEnum.Asset;
+            CurrentType = SystemTableEnum.AssetsView;
             Instance_OnSwapview(Service.Base.SwapView.Asset);
         }
 
         void On_EntityClick(object sender, MouseButtonEventArgs e)
         {
-            CurrentType = SystemTableEnum.Entity;
+            CurrentType = SystemTableEnum.EntitiesView;
             Instance_OnSwapview(Service.Base.SwapView.Entity);
         }
 

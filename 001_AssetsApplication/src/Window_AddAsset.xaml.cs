@@ -7,16 +7,15 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using Assets.Common.Utility;
+using static Assets.Common.Utility;
 using Assets.Application.Service.SystemDAS;
 using Assets.Application.Service;
-using Assets.Application.Cache;
 using Assets.Common;
 using System.Windows.Media.Imaging;
 using Assets.Application.Dialogs.Asset;
 using System.Windows.Resources;
 using C1.Silverlight;
-using Bridge;
+using Barcode = Bridge.Barcode;
 using Assets.Application.Service.SupportServices;
 
 
@@ -68,8 +67,8 @@ namespace Assets.Application
 
             //Set the localized language values for all the UI components
             Theming.ApplyTheme(LayoutRoot);
-            btnPrint.Content = Language.Instance.GetLocalizationText(btnPrint.Tag as string);
-            btnPrintOptions.Content = Language.Instance.GetLocalizationText(btnPrintOptions.Tag as string);
+            btnPrint.Content = Assets.Common.Language.Instance.GetLocalizationText(btnPrint.Tag as string);
+            btnPrintOptions.Content = Assets.Common.Language.Instance.GetLocalizationText(btnPrintOptions.Tag as string);
 
             //When the asset is loaded
             Base.Instance.OnGotAssetDetail += new Action<Service.SystemDAS.AssetDetail>(Instance_OnGotAssetDetail);
@@ -161,7 +160,7 @@ namespace Assets.Application
                 //Change the 'add' button to 'update'
                 btnCreate.Content = new TextBlock()
                 {
-                    Text = Language.Instance.GetLocalizationText("Common_UPDATE")
+                    Text = Assets.Common.Language.Instance.GetLocalizationText("Common_UPDATE")
                 };
             }
             catch
@@ -169,7 +168,7 @@ namespace Assets.Application
                 // Any exception while switching screens closes the window before the error message
                 // is shown.
                 OnClose();
-                Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Add_Add*Asset_Error"), Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, (objData) =>
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Add_Add*Asset_Error"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, (objData) =>
                 {
 
                 });
@@ -195,7 +194,7 @@ namespace Assets.Application
             {
                 // A null detail means nothing matched the scanned barcode. On Yes, the barcode
                 // kept by SetBarcode is put into the dialog so it is stored on the next save.
-                Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_AddAsset_Simple_ASSOCIATE_BARCODE"), Language.Instance.GetLocalizationText("Common_QUESTION"), DialogType.YesNo, (objResult) =>
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_AddAsset_Simple_ASSOCIATE_BARCODE"), Assets.Common.Language.Instance.GetLocalizationText("Common_QUESTION"), DialogType.YesNo, (objResult) =>
                 {
                     if (objResult == DialogResponse.Yes)
                     {
@@ -564,7 +563,7 @@ namespace Assets.Application
                 case AssetType.Vehicle:
                     DialogInstance = new control_Vehicle();
                     break;
-                case AssetType.Asset_Item:
+                case AssetType.Item:
                     DialogInstance = new control_Part_Item();
                     break;
                 // land
@@ -584,7 +583,7 @@ namespace Assets.Application
                     DialogInstance = new control_Asset_Item();
                     break;
                 //money
-                case AssetType.Money:
+                case AssetType.Currency:
                     DialogInstance = new control_Money();
                     break;
                 //equipment
@@ -611,7 +610,7 @@ namespace Assets.Application
                     //Change the 'add' button to 'update'
                     btnCreate.Content = new TextBlock()
                     {
-                        Text = Language.Instance.GetLocalizationText("Common_UPDATE")
+                        Text = Assets.Common.Language.Instance.GetLocalizationText("Common_UPDATE")
                     };
                 }
 

@@ -6,9 +6,9 @@ using System.Windows.Media.Imaging;
 using System.Collections.Generic;
 using Assets.Application.Service;
 using Assets.Application.Service.SystemDAS;
-using Assets.Application.Dialogs.Entity;
+using Assets.Application.Dialogs.Entities;
 using Assets.Application.Dialogs;
-using Assets.Common.Utility;
+using static Assets.Common.Utility;
 using Assets.Common;
 using System.ComponentModel.DataAnnotations;
 
@@ -49,7 +49,7 @@ namespace Assets.Application
 
             Base.Instance.OnGotPrint_TemplateSummary += new Action<List<Print_TemplateSummary>>(Instance_OnGotPrint_TemplateSummary);
 
-            Base.Instance.Print_GetForType(Print_Template_Type.EntityMaintenence);
+            Base.Instance.Print_GetForType(Print_Template_Type.Entity);
         }
 
         void Instance_OnGotPrint_TemplateSummary(List<Print_TemplateSummary> obj)
@@ -279,7 +279,7 @@ namespace Assets.Application
             Management.Instance.PrintingOptions_Show((TemplateId) =>
             {
                 PrintTemplateId = TemplateId;
-            },Print_Template_Type.EntityMaintenence);
+            },Print_Template_Type.Entity);
         }
     }
 }

@@ -72,7 +72,7 @@ namespace Assets.Application
             }
             // Added last so all view indexes match the order of myViews; HighlightViewIndex
             // depends on that.
-            comboViews.Items.Add(new ComboBoxItem() { Content = Language.Instance.GetLocalizationText("Common_NEW/EDIT") });
+            comboViews.Items.Add(new ComboBoxItem() { Content = Assets.Common.Language.Instance.GetLocalizationText("Common_NEW/EDIT") });
         }
 
         private Tabber ViewTabber
@@ -128,7 +128,7 @@ namespace Assets.Application
 
             // The edit entry is the only item whose Content is a plain string; view items hold a
             // StackPanel, so this text match cannot hit a view.
-            if ((comboViews.SelectedItem as ComboBoxItem).Content as string == Language.Instance.GetLocalizationText("Common_NEW/EDIT"))
+            if ((comboViews.SelectedItem as ComboBoxItem).Content as string == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW/EDIT"))
             {
                 ViewEditor_Show(Table);
                 // Resetting to -1 lets the edit entry be chosen again and raises SelectionChanged
@@ -253,9 +253,9 @@ namespace Assets.Application
                     // repeatedly.
                     if(_viewInstance.VisibleFields.Where(a => a.FieldName.ToLower().Contains("barcode")).FirstOrDefault() == null)
                     {
-                        if (_viewInstance.Table == SystemTableEnum.AssetItem)
+                        if (_viewInstance.Table == SystemTableEnum.AssetsView)
                             _viewInstance.VisibleFields.Add(new VisibleField() { FieldName = "AssetItem_Barcode", Hidden = true });
-                        if (_viewInstance.Table == SystemTableEnum.Entity)
+                        if (_viewInstance.Table == SystemTableEnum.EntitiesView)
                             _viewInstance.VisibleFields.Add(new VisibleField() { FieldName = "Entity_Barcode", Hidden = true });
 
                     }

@@ -3,7 +3,6 @@ using System.Windows.Controls;
 
 using C1.Silverlight.DataGrid;
 
-using Assets.Control.Event;
 using Brush = System.Windows.Media.Brush;
 
 /// <summary>

@@ -3,7 +3,7 @@ using System.Windows.Browser;
 using Assets.Application.Service;
 using Assets.Application.Service.SystemDAS;
 
-namespace Assets.Application
+namespace Bridge
 {
     public class Bridge
     {
@@ -48,10 +48,10 @@ namespace Assets.Application
                 OnBarcodeScanned(new Barcode { Value = data });
             }
         }
+    }
 
-        public class Barcode
-        {
-            public string Value { get; set; }
-        }
+    public class Barcode
+    {
+        public string Value { get; set; }
     }
 }

@@ -23,7 +23,8 @@ namespace Assets.Application.Host
 
         public int ShowWindow()
         {
-            MainForm.Show();
+            // Called on the remoting thread: the form is shown on its own (UI) thread.
+            MainForm.BeginInvoke(new MethodInvoker(MainForm.Show));
             return 1;
         }
     }

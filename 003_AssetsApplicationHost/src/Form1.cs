@@ -58,6 +58,9 @@ namespace Assets.Application.Host
                 // The named mutex allows one running copy; only the copy that gets ownership goes
                 // on to start the IPC server and web server.
                 mutex = new Mutex(true, "AEAPP", out GotLock);
+                // On Mono a named mutex is not seen across processes: the IPC server's name, taken
+                // by a running copy, tells instead.
+                if (GotLock) try { IPCStart(); } catch (InvalidOperationException) { GotLock = false; }
                 if (GotLock == false)
                 {
                     BringToFore();
@@ -66,7 +69,6 @@ namespace Assets.Application.Host
                     Environment.Exit(0);
                     return;
                 }
-                IPCStart();
                 // Keeps the mutex reachable; if it were collected, the name would be released and
                 // a second copy could start.
                 GC.KeepAlive(mutex);

@@ -13,11 +13,12 @@ namespace Assets.Application.Host
         {
             get
             {
-                // Uppercases the path and strips BIN, DEBUG and RELEASE to reach the folder
-                // holding database.config. For example, C:\App\bin\Debug becomes C:\APP\\ before
-                // the other segments are removed. Any folder name containing these words is also
-                // altered.
-                return System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath).ToUpper().Replace("BIN\\", string.Empty).Replace("BIN", string.Empty).Replace("DEBUG",string.Empty).Replace("RELEASE",string.Empty);
+                // Leaves the BIN, DEBUG and RELEASE folders the exe sits in to reach the folder
+                // holding database.config, e.g. C:\App\bin\Debug becomes C:\App\ (case kept).
+                string path = System.IO.Path.GetDirectoryName(System.Windows.Forms.Application.ExecutablePath);
+                while (Array.IndexOf(new string[] { "BIN", "DEBUG", "RELEASE" }, System.IO.Path.GetFileName(path).ToUpper()) >= 0)
+                    path = System.IO.Path.GetDirectoryName(path);
+                return path + System.IO.Path.DirectorySeparatorChar;
             }
         }
         public static bool IsLocal

@@ -134,9 +134,9 @@ namespace Assets.Application.Service
 
         #region Labels
         #region Generate Labels
-        public void Labels_Generate(Guid TemplateId, Guid AssetId, int StartRow, int EndRow, int Count)
+        public void Labels_Generate(Guid TemplateId, Guid AssetId, int StartRow, int StartCol, int Count)
         {
-            Client.Labels_GenerateAsync(TemplateId, AssetId, StartRow, EndRow, Count);
+            Client.Labels_GenerateAsync(TemplateId, AssetId, StartRow, StartCol, Count);
         }
         public event Action<Guid> Labels_GenerateCompleted
         {
@@ -326,10 +326,10 @@ namespace Assets.Application.Service
         /// <param name="e"></param>
         void _client_View_PrintCompleted(object sender, View_PrintCompletedEventArgs e)
         {
-            // ck runs before any print subscriber is called.
-            ck();
-            if (cl != null)
-                cl(e.Result);
+            // OnPrintingStarted runs before any print subscriber is called.
+            OnPrintingStarted();
+            if (OnPrintingCompleted != null)
+                OnPrintingCompleted(e.Result);
         }
         #endregion
         #region Export

@@ -340,16 +340,16 @@ namespace Assets.Application.Service
         {
             try
             {
-                if (ViewSearch_Results != null)
+                if (bp != null)
                 {
-                    ViewSearch_Results(e.Result, e.UserState);
+                    bp(e.Result, e.UserState);
                 }
             }
             catch
             {
-                if (ViewSearch_Results != null)
+                if (bp != null)
                 {
-                    ViewSearch_Results(null, e.UserState);
+                    bp(null, e.UserState);
                 }
             }
         }

@@ -22,9 +22,9 @@ namespace Assets.Application.Service
 
 
         //Receiving
-        public void Receiving_GetItem(string Reference)
+        public void Receiving_GetItem(string SerialNumber)
         {
-            Client.Receiving_GetItemAsync(Reference);
+            Client.Receiving_GetItemAsync(SerialNumber);
         }
 
         public void Receiving_GetItemFromId(Guid Id)
@@ -226,7 +226,7 @@ namespace Assets.Application.Service
             get
             {
                 return
-                    Currencies.Where(W => W.isDefault == true).FirstOrDefault();
+                    Currencies.Where(W => W.Default == true).FirstOrDefault();
 
             }
         }

@@ -8,6 +8,7 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using System.Net.NetworkInformation;
 using Assets.Application.Service.SystemDAS;
+using Localization = Assets.Application.Service.SystemDAS.Localization; // WPF's System.Windows has a Localization class; Silverlight's has none
 using System.Linq;
 using System.ComponentModel;
 using System.Windows.Browser;
@@ -22,11 +23,11 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_Asset_Format_GetCompleted(object sender, Asset_Format_GetCompletedEventArgs e)
         {
-            if (cv != null)
+            if (OnGotAssetFormat != null)
             {
                 // A null result is passed on as an empty list, so subscribers to this reply never
                 // receive null.
-                cv(e.Result == null ? new List<Format>() : e.Result.ToList());
+                OnGotAssetFormat(e.Result == null ? new List<Format>() : e.Result.ToList());
             }
         }
 
@@ -84,7 +85,7 @@ namespace Assets.Application.Service
         /// This overload saves the given methods rather than fetching them. The list arrives later
         /// through OnGotPaymentMethods, once the follow-up fetch finishes.
         /// </summary>
-        public void PaymentMethods_Get(List<PaymentMethod> objPaymentMethods)
+        public void PaymentMethods_Set(List<PaymentMethod> objPaymentMethods)
         {
             Client.PaymentMethods_SetAsync(objPaymentMethods);
         }

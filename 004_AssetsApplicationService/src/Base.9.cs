@@ -5,6 +5,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Security.Cryptography;
 using Assets.Application.Service.SystemDAS;
+using Localization = Assets.Application.Service.SystemDAS.Localization; // WPF's System.Windows has a Localization class; Silverlight's has none
 
 namespace Assets.Application.Service
 {
@@ -111,7 +112,7 @@ namespace Assets.Application.Service
         {
             // Each image ID is wrapped in a Photograph that has only its ID set. A null Images
             // list throws before any request is sent.
-            Client.Asset_AddAsync(Images.Select(ID => new Photograph() {ID = ID}).ToList(), objDetail);
+            Client.Asset_AddAsync(Images.Select(ID => new Photograph() {Id = ID}).ToList(), objDetail);
         }
 
         #endregion

@@ -6,6 +6,7 @@ using System.Windows.Documents;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Assets.Application.Service.SystemDAS;
+using Localization = Assets.Application.Service.SystemDAS.Localization; // WPF's System.Windows has a Localization class; Silverlight's has none
 using System.Windows.Printing;
 using System.Collections.Generic;
 using System.Windows.Threading;
@@ -251,6 +252,7 @@ namespace Assets.Application.Service
         /// </summary>
         public class SwapView
         {
+            public static readonly SwapView None = new SwapView(), Asset = new SwapView(), Entity = new SwapView();
             public bool isMain;
             public bool isVerification;
             /// <summary>

@@ -8,15 +8,12 @@ using System.Text;
 using System.Web;
 using System.Web.Services;
 using System.Web.UI;
-using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
-using Assets.Shared.Html ;
 using System.Diagnostics;
 using System.Configuration;
 using Assets.BLL.Email;
 using Assets.BE;
 using Assets.DAL;
-using Assets.BLL.Scheduler;
 using Assets.BLL.Labels;
 using System.IO ;
 

@@ -8,11 +8,8 @@ using Assets.BE;
 using Stimulsoft.Report;
 using Stimulsoft.Report.Dictionary;
 using System.Web;
-using Assets.BLL.SOE;
 using Stimulsoft.Report.Export;
 using System.Drawing.Imaging;
-using Stimulsoft.Report.Print;
-using HiQPdf;
 
 namespace Assets.BLL
 {

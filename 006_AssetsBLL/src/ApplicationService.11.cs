@@ -2,7 +2,6 @@ using System.Data.Linq;
 using System.Data.Linq.SqlClient;
 using System.Linq.Expressions;
 using Assets.BE;
-using Assets.BE.Contracts;
 using Assets.BLL.Security;
 using Assets.BLL.SOE;
 using Assets.DAL;

@@ -10,7 +10,6 @@ using Assets.Shared;
 using Assets.DAL;
 using System.Net.Mail;
 using System.Security.Cryptography;
-using OurUtilityFunctions;
 using Assets.BLL.Security;
 using Assets.DAL;
 using Assets.BLL.SOE;

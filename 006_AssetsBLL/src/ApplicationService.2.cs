@@ -109,7 +109,7 @@ namespace Assets.BLL
         [System.Web.Services.WebMethod(true)]
         public Dashboard_Stats Dashboard_GetStats()
         {
-            return Reports.Report.Instance.Dashboard_GetStats();
+            return Report.Instance.Dashboard_GetStats();
         }
 
         [System.Web.Services.WebMethod(true)]

@@ -3,8 +3,6 @@ using System.Web.Services;
 using System.Collections.Generic;
 using Assets.BE;
 using Assets.DAL;
-using Assets.Shared.Providers;
-using Assets.DAL.Providers;
 using System.Linq;
 using Assets.Shared;
 using Assets.BLL;
@@ -89,7 +87,7 @@ namespace Assets.BLL
 					foreach (var objDataComumn in objViewItem.Values)
 						if (!View.VisibleFields.Where(a => a.Name == objDataComumn.Name).FirstOrDefault().Hidden)
 						{
-							var objExportColumn = List.Where(a => a.Name == objDataComumn.Name).FirstOrDefault();
+							var objExportColumn = List.Where(a => a.Tag == objDataComumn.Name).FirstOrDefault();
 							if (objExportColumn != null)
 							{
 								objExportItem.Columns.Add(new ExportItem.ExportRow()
@@ -318,7 +316,7 @@ namespace Assets.BLL
 					return (from a in Context.Instance.Entities
 							where
 								(a.Entity_PIN == int.Parse(Credential)
-								&& (a.Entity_Type == (int)Entity.EntityType.User || a.Entity_Type == (int)Entity.EntityType.Publisher)
+								&& (a.Entity_Type == EntityType.Employee || a.Entity_Type == EntityType.Manager)
 								&& a.Entity_RestrictionOverride == true)
 							select a.Entity_ID).Single();
 				else
@@ -326,7 +324,7 @@ namespace Assets.BLL
 							where
 								(a.Entity_UserName.ToLower() == Credential.ToLower()
 								&& a.Entity_Password == Password
-								&& (a.Entity_Type == (int)Entity.EntityType.User || a.Entity_Type == (int)Entity.EntityType.Publisher)
+								&& (a.Entity_Type == EntityType.Employee || a.Entity_Type == EntityType.Manager)
 								&& (a.Entity_RestrictionOverride.HasValue && a.Entity_RestrictionOverride.Value))
 							select a.Entity_ID).Single();
 			}

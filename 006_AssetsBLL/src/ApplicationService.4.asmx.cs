@@ -49,6 +49,28 @@ namespace Assets.BLL
             return Context.Instance.PaymentsViews.Where(a => a.PaymentsView_ID == Id).FirstOrDefault();
         }
 
+        /// <summary>
+        /// Payments whose reference contains the search text (all payments for an empty search), newest first.
+        /// </summary>
+        [WebMethod(EnableSession = true)]
+        public List<SOE.PaymentsItem> Payments_Search(string Search)
+        {
+            Security.Security.CheckSecurity();
+
+            Search = Search.ToLower();
+            return (from a in Context.Instance.PaymentsViews
+                    where Search == string.Empty || a.PaymentsView_Reference.ToLower().Contains(Search)
+                    orderby a.PaymentsView_DateTime descending
+                    select a).ToList().Select(a => new SOE.PaymentsItem()
+                    {
+                        Id = a.PaymentsView_ID,
+                        Type = a.PaymentsView_Type == "PurchaseOrder" ? SOE.PaymentsItemType.Purchase : SOE.PaymentsItemType.Sales,
+                        Reference = a.PaymentsView_Reference,
+                        Amount = a.PaymentsView_Amount,
+                        Date = a.PaymentsView_DateTime
+                    }).ToList();
+        }
+
         [WebMethod(EnableSession = true)]
         public List<BE.PaymentMethod> PaymentMethods_Get()
         {

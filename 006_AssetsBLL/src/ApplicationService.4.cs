@@ -19,8 +19,10 @@ using Assets.BLL.SOE;
 using System.Configuration;
 using Assets.BLL.Email;
 using Currency = Assets.BE.Currency;
-using HiQPdf;
-using Result = Assets.BE.Result;
+using Photograph = Assets.DAL.Photograph;
+using AssetItem = Assets.DAL.AssetItem;
+using PurchaseOrder = Assets.DAL.PurchaseOrder;
+using PurchaseOrder_Item = Assets.BLL.SOE.PurchaseOrder_Item;
 
 namespace Assets.BLL
 {

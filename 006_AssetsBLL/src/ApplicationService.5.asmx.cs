@@ -10,6 +10,7 @@ using Assets.BLL.SOE;
 using Assets.DAL;
 using Assets.Shared;
 using System.Reflection;
+using AssetItem = Assets.DAL.AssetItem;
 
 namespace Assets.BLL 
 {

@@ -10,6 +10,9 @@ using Assets.BLL.Security;
 using Assets.BLL.SOE;
 using Assets.DAL;
 using Assets.Shared;
+using Photograph = Assets.BE.Photograph;
+using PurchaseOrder = Assets.DAL.PurchaseOrder;
+using PurchaseOrder_Item = Assets.DAL.PurchaseOrder_Item;
 
 namespace Assets.BLL
 {

@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace Assets.BLL
 {
-    public class ApplicationService : Security.SecurityImplementation
+    public partial class ApplicationService : Security.SecurityImplementation
     {
         [System.Web.Services.WebMethod(true)]
         public List<SOE.InvoiceSearchItem> Invoice_Search(string Search)

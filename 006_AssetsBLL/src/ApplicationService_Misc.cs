@@ -7,7 +7,6 @@ namespace Assets.BLL
     using Assets.DAL;
     using System.Collections.Generic;
     using Assets.Shared;
-    using Assets.BLL.IT;
     using Assets.BLL.SOE;
     
     public partial class ApplicationService

@@ -6,7 +6,6 @@ namespace Assets.BLL
     using System.Linq;
     using Assets.DAL;
     using Assets.Shared;
-    using Assets.BLL.IT;
     using Assets.BLL.SOE;
     
     public partial class ApplicationService

@@ -69,7 +69,7 @@ namespace Assets.BLL
 
         public static void Set(T Object, string Key)
         {
-            Database dc = Assets.DAL.Context.Instance;
+            Database dc = Assets.BLL.Context.Instance;
             var Configs = from a in ((AEDB)dc).ConfigXMLs where (a.ConfigXML_Key.ToUpper() == Key.ToUpper()) select a;
             ConfigXML config = Configs.FirstOrDefault();
             if (config != null)

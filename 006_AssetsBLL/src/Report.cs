@@ -11,8 +11,7 @@ using System.Web;
 using System.Xml;
 using System.Xml.Linq;
 using Assets.BE;
-using Assets.BE.Paging;
-using Assets.BE.View;
+using static Assets.BE.View;
 using Assets.BLL.SOE;
 using Assets.DAL;
 using Stimulsoft.Report;
@@ -55,9 +54,9 @@ namespace Assets.BLL
             try
             {
                 DashStats.StockValue = aai.AssetItems.Where(a => (
-                    a.AssetMaster.AssetMaster_Type == AssetMaster.MasterTypeEnum.Availability || (
-                    a.AssetMaster.AssetMaster_Type == AssetMaster.MasterTypeEnum.Quantity || (
-                    a.AssetMaster.AssetMaster_Type == AssetMaster.MasterTypeEnum.Reoccurrence && a.AssetItem_BuyPrice.HasValue))))
+                    a.AssetMaster.AssetMaster_Type == AssetType.Product || (
+                    a.AssetMaster.AssetMaster_Type == AssetType.Part || (
+                    a.AssetMaster.AssetMaster_Type == AssetType.Item && a.AssetItem_BuyPrice.HasValue))))
                     .Sum(a => (a.AssetItem_BuyPrice.Value * a.AssetItem_NumberInStock));
             }
             catch { }

@@ -3,10 +3,8 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Dynamic;
 
-using HtmlAgilityPack;
 using System.Web.SessionState;
 using Assets.Shared;
-using Assets.BE.CrossProduct;
 using Assets.DAL;
 using System.Data.Common;
 using Assets.BE;

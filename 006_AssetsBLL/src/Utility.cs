@@ -7,7 +7,6 @@ using System.Security;
 using System.Security.Cryptography;
 using Assets.BE;
 using Assets.DAL;
-using EDIParser;
 using Assets.BLL.Security;
 
 namespace Assets.BLL

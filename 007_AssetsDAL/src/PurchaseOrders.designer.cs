@@ -9,7 +9,7 @@ namespace Assets.DAL
 	using System;
 
 	[global::System.Data.Linq.Mapping.TableAttribute()]
-	public class PurchaseOrders
+	public class PurchaseOrderView
 	{
 		private string _PurchaseOrderItem_Description;
 		
@@ -135,7 +135,7 @@ namespace Assets.DAL
 		
 		private System.Guid _PurchasesOrderView_ID;
 		
-		public PurchaseOrders()
+		public PurchaseOrderView()
 		{
 		}
 		

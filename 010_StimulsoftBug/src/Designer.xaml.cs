@@ -62,7 +62,7 @@ namespace StimulsoftBug
             StiOptions.Silverlight.WCFService.WCFRenderingInteractions += new Stimulsoft.Report.Events.StiWCFRenderingInteractionsEventHandlers(WCFService_WCFRenderingInteractions);
 
             StiOptions.Viewer.Elements.ShowReportSaveToServerButton = true;
-            StiOptions.Silverlight.WCFService.WCFExportDocument += new Stimulsoft.Report.Events.StiWCFEventHandlers(WCFService_WCFExportDocument);
+            StiOptions.Silverlight.WCFService.WCFExportDocument += new Stimulsoft.Report.Events.StiWCFExportEventHandlers(WCFService_WCFExportDocument);
 
             // All global StiOptions are set before this call, so the designer control created here
             // starts with them. The designer field exists only after this call.

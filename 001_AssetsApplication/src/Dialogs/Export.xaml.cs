@@ -21,7 +21,7 @@ namespace Assets.Application.Dialogs
         public control_Export()
         {
             InitializeComponent();
-            Language.Instance.ApplyLocalization(LayoutRoot.Children);
+            Assets.Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
             Theming.ApplyTheme(LayoutRoot);
 
             // Each public static field of ExportType becomes one choice, with its value kept in

@@ -26,7 +26,7 @@ namespace Assets.Application.Dialogs
         public control_LabelStyle()
         {
             InitializeComponent();
-            Language.Instance.ApplyLocalization(LayoutRoot.Children);
+            Assets.Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
             Theming.ApplyTheme(LayoutRoot);
 
             // This handler is never detached, so the singleton keeps the dialog alive, and every

@@ -26,7 +26,7 @@ namespace Assets.Application.Dialogs
         public control_SpellSuggestions()
         {
             InitializeComponent();
-            Language.Instance.ApplyLocalization(LayoutRoot.Children);
+            Assets.Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
             Theming.ApplyTheme(LayoutRoot);
 
             lstSuggest.MouseLeftButtonDown += new System.Windows.Input.MouseButtonEventHandler(lstSuggest_MouseLeftButtonDown);

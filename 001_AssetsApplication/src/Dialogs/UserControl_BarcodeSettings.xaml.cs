@@ -174,7 +174,7 @@ namespace Assets.Application.Dialogs
             }
             else
             {
-                Base.Instance.Settings_BarcodesDel(((tvTemplates.SelectedItem  as StackPanel).Tag  as BarcodeSettingItem).Id);   
+                Base.Instance.Settings_BarcodesDel(((tvTemplates.SelectedItem  as StackPanel).Tag  as BarcodeSettingItem).Id.Value);   
             }
         }
 

@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using Assets.Application.Bridge;
 using Assets.Common;
 using Assets.Application.Service;
 using Assets.Application.Service.SystemDAS;
@@ -66,7 +65,7 @@ namespace Assets.Application.Dialogs
             Settings.Password = txtPassword.Password;
             Settings.Server = txtServer.Text;
  
-            Bridge.Instance.ActiveDirectory_Save(Settings);
+            Bridge.Bridge.Instance.ActiveDirectory_Save(Settings);
         }
     }
 }

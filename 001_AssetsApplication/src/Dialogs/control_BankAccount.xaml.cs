@@ -33,8 +33,8 @@ namespace Assets.Application.Dialogs
             // Both entity lists arrive asynchronously through one shared event, in either order,
             // so the handler must cope with one list still being null.
             Service.Base.Instance.OnGotEntities += this.Instance_OnGotEntities;
-            Service.Base.Instance.GetEntities(EntityType.ContactPerson);
-            Service.Base.Instance.GetEntities(EntityType.InternalPerson);
+            Service.Base.Instance.GetEntities(EntityType.Contact);
+            Service.Base.Instance.GetEntities(EntityType.Employee);
             cboInternalContact.SelectedIndexChanged += new EventHandler<C1.Silverlight.PropertyChangedEventArgs<int>>(cboInternalContact_SelectedIndexChanged);
             cbContact.SelectedIndexChanged += new EventHandler<C1.Silverlight.PropertyChangedEventArgs<int>>(cbContact_SelectedIndexChanged);
         }
@@ -98,11 +98,11 @@ namespace Assets.Application.Dialogs
         /// </summary>
         void Instance_OnGotEntities(GetEntitiesCompletedEventArgs obj)
         {
-            if (obj.Result.Type == EntityType.ContactPerson)
+            if (obj.Result.Type == EntityType.Contact)
             {
                 this.ContactEntities = obj.Result.Items;
             }
-            if (obj.Result.Type == EntityType.InternalPerson)
+            if (obj.Result.Type == EntityType.Employee)
             {
                 this.InternalEntities = obj.Result.Items;
             }

@@ -82,7 +82,7 @@ namespace Assets.Application.Dialogs
             Instance = this;
             Theming.ApplyTheme(LayoutRoot);
             Assets.Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
-            vpData.Initialise(SystemTableEnum.BankAccount);
+            vpData.Initialise(SystemTableEnum.BankAccountsView);
             // Double-click selection raises OnSelectionChanged, which fetches the account and
             // opens it through the static OnGotBankAccount handler.
             vpData.DoubleClickEnable = true;

@@ -9,7 +9,6 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
 using Assets.Common;
-using Assets.Controls;
 using Assets.Application.Service;
 using Assets.Application.Service.SystemDAS;
 using System.Collections.Generic;
@@ -110,7 +109,7 @@ namespace Assets.Application.Dialogs
                 // Column i shows weekday (i-1) % 7, so column 1 is Sunday and column 8 is Sunday
                 // again. This matches the day columns because a month starting on a Sunday puts
                 // day 1 in column 1.
-                TextBlock txtDayNames = new TextBlock() { Text = Days[(i-1) % 7], FontSize=11, FontWeight=FontWeights.Bold, HorizontalAlignment=HorizontalAlignment.Center, VerticalAlignment=VerticalAlignment.Center };
+                TextBlock txtDayNames = new TextBlock() { Text = Days[(i-1) % 7], FontSize=11, FontWeight=FontWeights.Bold, HorizontalAlignment=System.Windows.HorizontalAlignment.Center, VerticalAlignment=VerticalAlignment.Center };
                 txtDayNames.SetValue(Grid.RowProperty, 0);
                 txtDayNames.SetValue(Grid.ColumnProperty, i);
 
@@ -159,7 +158,7 @@ namespace Assets.Application.Dialogs
                     objBorder.SetValue(Grid.ColumnProperty, Column);
                     objBorder.MouseLeftButtonUp += new MouseButtonEventHandler(objBorder_MouseLeftButtonUp);
 
-                    TextBlock objText = new TextBlock() { Name = "txt" + objFirstDayInMonth.ToString("ddMM"), Text = objFirstDayInMonth.Day.ToString(), Cursor = Cursors.Hand, FontSize = 9, HorizontalAlignment = HorizontalAlignment.Center, VerticalAlignment = VerticalAlignment.Top };
+                    TextBlock objText = new TextBlock() { Name = "txt" + objFirstDayInMonth.ToString("ddMM"), Text = objFirstDayInMonth.Day.ToString(), Cursor = Cursors.Hand, FontSize = 9, HorizontalAlignment = System.Windows.HorizontalAlignment.Center, VerticalAlignment = VerticalAlignment.Top };
                     objText.SetValue(Grid.RowProperty, i);
                     objText.SetValue(Grid.ColumnProperty, Column);
                     objText.MouseLeftButtonUp += new MouseButtonEventHandler(objText_MouseLeftButtonUp);
@@ -215,7 +214,7 @@ namespace Assets.Application.Dialogs
                 if (CalendarData.Keys.Contains(DayDate.Date))
                 {
                     objList = CalendarData[DayDate.Date];
-                    DayType = objList[0].Type;
+                    DayType = (CalendarType)objList[0].Type;
                 }
 
                 DayBorder.Background = new SolidColorBrush(Colors.White);
@@ -238,7 +237,7 @@ namespace Assets.Application.Dialogs
                             Height = 16,
                             Width = 16,
                             Margin = new Thickness(0d,0d,0d,4),
-                            HorizontalAlignment = HorizontalAlignment.Center,
+                            HorizontalAlignment = System.Windows.HorizontalAlignment.Center,
                             VerticalAlignment = VerticalAlignment.Bottom,
                         };
 

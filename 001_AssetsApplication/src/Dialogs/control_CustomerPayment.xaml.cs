@@ -8,15 +8,12 @@ using System.Windows.Media.Animation;
 using System.Collections.Generic;
 using System.Windows.Threading;
 using C1.Silverlight.DataGrid;
-using C1.Silverlight.C1GridHelper;
 
 using Assets.Common;
 
 using Assets.Application.Service;
 using Assets.Application.Service.SystemDAS;
 using System.Linq;
-using Assets.Common.Models;
-using Assets.Application.Models;
 
 namespace Assets.Application.Dialogs
 {
@@ -152,7 +149,7 @@ namespace Assets.Application.Dialogs
         /// </summary>
         static control_CustomerPayment()
         {
-            Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
+            Bridge.Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
         }
         static void Instance_OnBarcodeScanned(Bridge.Barcode obj)
         {
@@ -257,7 +254,7 @@ namespace Assets.Application.Dialogs
             Base.Instance.GetEntities(EntityType.Contact);
             Base.Instance.GetEntities(EntityType.Employee);
             Base.Instance.GetEntities(EntityType.Supplier);
-            Base.Instance.Emails_GetSpecificType(EmailTemplateType.InvoiceNotification);
+            Base.Instance.Emails_GetSpecificType(EmailTemplateType.Invoice);
 
             #endregion
 
@@ -789,7 +786,7 @@ namespace Assets.Application.Dialogs
             {
                 objInvoice.Invoice_Shipper_ID = ShippingProviders[ddShipping.SelectedIndex].Id.Value;
                 objInvoice.Invoice_SalesPerson_ID = Employee[ddSalesPerson.SelectedIndex].Entity_ID;
-                objInvoice.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id.Value;
+                objInvoice.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id;
                 objInvoice.Invoice_BillTo_ID = Contact[ddBillTo.SelectedIndex].Entity_ID;
                 objInvoice.Invoice_ShipTo_ID = Contact[ddShipTo.SelectedIndex].Entity_ID;
             }
@@ -802,7 +799,7 @@ namespace Assets.Application.Dialogs
             // The second tax is optional.
             if (ddTAXPercent2.SelectedIndex != -1)
             {
-                objInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id.Value;
+                objInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
             }
 
             objInvoice.Invoice_TAX1 = dcTax1;
@@ -1009,7 +1006,7 @@ namespace Assets.Application.Dialogs
             TaxSettings = obj;
 
             List<string> SheetNames = new List<string>();
-            SheetNames = obj.Where(a => a.Type == TaxType.Input || a.Type == TaxType.InputOutput).Select(a => a.Value.ToString() + "% (" + a.Code + ")").ToList();
+            SheetNames = obj.Where(a => a.Type == TaxType.Purchases || a.Type == TaxType.Both).Select(a => a.Value.ToString() + "% (" + a.Code + ")").ToList();
             SheetNames.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 
             ddTAXPercent.ItemsSource = SheetNames;

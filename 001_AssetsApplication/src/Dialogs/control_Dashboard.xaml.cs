@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Assets.Common;
-using Assets.Controls;
 using Assets.Application.Service;
 using Assets.Application.Service.SystemDAS;
 using System.Windows.Threading;

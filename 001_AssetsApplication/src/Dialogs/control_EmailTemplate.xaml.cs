@@ -60,7 +60,7 @@ namespace Assets.Application.Dialogs
                         } 
                         btnCopy.IsEnabled = true; 
                     } 
-                    if (Type == EmailTemplateType.SalesOrders) 
+                    if (Type == EmailTemplateType.PONotification) 
                     { 
                         cbFields.ItemsSource = new List<string>() 
                         { 
@@ -92,7 +92,7 @@ namespace Assets.Application.Dialogs
                     } 
                     // Invoices offer [TAX1], [TAX2] and [INVOICENUMBER] where sales orders have
                     // [TAX] and [ORDERNUMBER]. Any other Type leaves the field list empty.
-                    if (Type == EmailTemplateType.Invoices) 
+                    if (Type == EmailTemplateType.Invoice) 
                     { 
                         cbFields.ItemsSource = new List<string>() 
                         { 

@@ -44,7 +44,7 @@ namespace Assets.Application.Dialogs
             // Every tree item has its ErrorLog in Tag, which is set when the items are built.
             var Error = (tvTree.SelectedItem as TreeViewItem).Tag as ErrorLog;
             // Requires DateTime to have a value; a null DateTime throws here.
-            txtLicence.Text += "Error occured at " + Error.DateTime.Value.ToString() + Environment.NewLine;
+            txtLicence.Text += "Error occured at " + Error.DateTime.ToString() + Environment.NewLine;
             txtLicence.Text += "Error: " + Error.Message + Environment.NewLine;
             txtLicence.Text += "Stacktrace: " + Error.StackTrace + Environment.NewLine;
         }
@@ -63,12 +63,12 @@ namespace Assets.Application.Dialogs
                 {
                     TextWrapping = TextWrapping.Wrap,
                     Height = 40,
-                    Text = errorLog.DateTime.Value.ToShortDateString() + " " + errorLog.DateTime.Value.ToShortTimeString() + " " + errorLog.Message,
+                    Text = errorLog.DateTime.ToShortDateString() + " " + errorLog.DateTime.ToShortTimeString() + " " + errorLog.Message,
                     Width = 120
                 };
                 spHeader.Children.Add(tbHeader);
                 var msgTreeItem = new TreeViewItem() { Tag = errorLog, Header = spHeader };
-                ToolTipService.SetToolTip(msgTreeItem, errorLog.DateTime.Value.ToShortDateString() + " " + errorLog.DateTime.Value.ToShortTimeString() + " " + errorLog.Message);
+                ToolTipService.SetToolTip(msgTreeItem, errorLog.DateTime.ToShortDateString() + " " + errorLog.DateTime.ToShortTimeString() + " " + errorLog.Message);
                 tvTree.Items.Add(msgTreeItem);
             }
          }

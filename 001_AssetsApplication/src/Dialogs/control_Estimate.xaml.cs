@@ -13,7 +13,7 @@ using System.Windows.Threading;
 using Assets.Application.Service.SystemDAS;
 using Assets.Common;
 using static Assets.Common.Utility;
-using Bridge;
+using Barcode = Bridge.Barcode;
 using SystemDAS = Assets.Application.Service.SystemDAS;
 
 namespace Assets.Application.Dialogs
@@ -137,15 +137,15 @@ namespace Assets.Application.Dialogs
                 SystemDAS.Print_Template_Type.Invoice
             );
 
-            Service.Base.Instance.GetEntities(SystemDAS.EntityType.Contact_Business);
+            Service.Base.Instance.GetEntities(SystemDAS.EntityType.Customer);
 
             Service.Base.Instance.GetEntities(SystemDAS.EntityType.Employee);
 
-            Service.Base.Instance.GetEntities(SystemDAS.EntityType.Contact_Person);
+            Service.Base.Instance.GetEntities(SystemDAS.EntityType.Contact);
 
             Service.Base.Instance.Emails_GetSpecificType
             (
-                Service.SystemDAS.EmailTemplateType.Estimate
+                Service.SystemDAS.EmailTemplateType.Invoice
             );
 
             #region Button Callbacks
@@ -842,7 +842,7 @@ namespace Assets.Application.Dialogs
 
                 objUpdateInvoice.Invoice_SalesPerson_ID = Employee[ddSalesPerson.SelectedIndex].Entity_ID;
 
-                objUpdateInvoice.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id.Value;
+                objUpdateInvoice.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id;
 
                 objUpdateInvoice.Invoice_BillTo_ID = Contact[ddBillTo.SelectedIndex].Entity_ID;
 
@@ -866,7 +866,7 @@ namespace Assets.Application.Dialogs
             // The second tax is optional and is written only when one is selected.
             if (ddTAXPercent2.SelectedIndex != -1)
             {
-                objUpdateInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id.Value;
+                objUpdateInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
             }
 
             // dcTax1 and dcTax2 are never assigned in this class, so they stay 0.
@@ -1223,7 +1223,7 @@ namespace Assets.Application.Dialogs
 
             // The combo lists only Sales and Universal tax types, but selections index the full
             // TaxSettings array, so the two line up only when no other type precedes them.
-            List<String> TaxList = obj.Where(a => a.Type == SystemDAS.TaxType.Sales || a.Type == SystemDAS.TaxType.Universal).Select
+            List<String> TaxList = obj.Where(a => a.Type == SystemDAS.TaxType.Sales || a.Type == SystemDAS.TaxType.Both).Select
             (
                 a => a.Value + "% (" + a.Code + ")"
             ).ToList();
@@ -1675,7 +1675,7 @@ namespace Assets.Application.Dialogs
                     (
                         new Window_AddEntity()
                         {
-                            Type = (UpdatedEntity = SystemDAS.EntityType.Contact_Person)
+                            Type = (UpdatedEntity = SystemDAS.EntityType.Contact)
                         },
                         "Window_Add*New*Contact"
                     );
@@ -1764,7 +1764,7 @@ namespace Assets.Application.Dialogs
                     (
                         new Window_AddEntity()
                         {
-                            Type = (UpdatedEntity = SystemDAS.EntityType.Contact_Business)
+                            Type = (UpdatedEntity = SystemDAS.EntityType.Customer)
                         },
                         "Window_Add*New*Contact"
                     );
@@ -1828,7 +1828,7 @@ namespace Assets.Application.Dialogs
 
             List<String> ToAdd;
 
-            if (obj.Result.Type == SystemDAS.EntityType.Contact_Business)
+            if (obj.Result.Type == SystemDAS.EntityType.Customer)
             {
                 Contact = obj.Result.Items.ToArray();
 
@@ -1990,7 +1990,7 @@ namespace Assets.Application.Dialogs
                             Service.Base.Instance.AddEntity
                             (
                                 Guid.Empty,
-                                SystemDAS.EntityType.Contact_Business,
+                                SystemDAS.EntityType.Customer,
                                 objUpdate,
                                 true,
                                 State

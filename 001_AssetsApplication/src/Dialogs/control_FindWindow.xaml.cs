@@ -75,9 +75,9 @@ namespace Assets.Application.Dialogs
                 // Mode is read here rather than in the constructor, because callers set it with an
                 // object initialiser that runs after the constructor.
                 if (this.Mode == SearchMode.Asset)
-                    this.vpData.Initialise(SystemTableEnum.Asset_Item);
+                    this.vpData.Initialise(SystemTableEnum.AssetsView);
                 else                
-                    this.vpData.Initialise(SystemTableEnum.Entity);
+                    this.vpData.Initialise(SystemTableEnum.EntitiesView);
             };
             this.txtSearch.KeyUp += new KeyEventHandler(txtSearch_KeyUp);
         }

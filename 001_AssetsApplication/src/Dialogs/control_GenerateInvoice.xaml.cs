@@ -24,7 +24,7 @@ namespace Assets.Application.Dialogs
 
             // Every scan overwrites the barcode box with the scanned value rather than appending
             // to it.
-            Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
+            Bridge.Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
             // The grid starts with one blank row so there is a line to fill in.
             this.datagridMain.ItemsSource = new List<GridItem>() { new GridItem() };
 

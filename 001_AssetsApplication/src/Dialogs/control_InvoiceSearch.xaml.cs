@@ -20,7 +20,7 @@ namespace Assets.Application.Dialogs {
             // handlers.
             Base.Instance.OnGotInvoiceSearch += Instance_OnGotInvoiceSearch;
 
-            vpData.Initialise(SystemTableEnum.InvoiceInfo);
+            vpData.Initialise(SystemTableEnum.InvoiceView);
             vpData.OnSelectionChanged += vpData_OnSelectionChanged;
 
             txtSearch.KeyUp += txtSearch_KeyUp;

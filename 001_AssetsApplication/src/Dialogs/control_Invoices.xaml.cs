@@ -12,7 +12,6 @@ namespace Assets.Application.Dialogs
     using System.Windows.Ink;
     using System.Windows.Input;
     using System.Windows.Media.Animation;
-    using Assets.Application.Bridge;
     using Assets.Application.Service;
     using Assets.Common;
     using Assets.Control;
@@ -212,7 +211,7 @@ namespace Assets.Application.Dialogs
                 View.Queries.Add(new SystemDAS.ViewQuery()
                 {
                     Field = "InvoiceItemView_ID",
-                    Operator = SystemDAS.OperationOperator.Equal,
+                    Operator = SystemDAS.OperationOperator.List_Operators_EqualTo,
                     Type = View.Queries.Where(a=> a.Type == SystemDAS.OperationType.None).Count() == 0 ? SystemDAS.OperationType.None : SystemDAS.OperationType.And,
                     Value = objOrderItem.Id.ToString()
                 });
@@ -226,7 +225,7 @@ namespace Assets.Application.Dialogs
                 View.Queries.Add(new SystemDAS.ViewQuery()
                 {
                     Field = "InvoiceItemView_ID",
-                    Operator = SystemDAS.OperationOperator.Equal,
+                    Operator = SystemDAS.OperationOperator.List_Operators_EqualTo,
                     Type = View.Queries.Where(a => a.Type == SystemDAS.OperationType.None).Count() == 0 ? SystemDAS.OperationType.None : SystemDAS.OperationType.And,
                     Value = Guid.Empty.ToString()
                 });
@@ -244,7 +243,7 @@ namespace Assets.Application.Dialogs
         static control_Invoices()
         {
             Service.Base.Instance.OnAddEntityCompleted += new Action<bool, object>(Instance_OnAddEntityCompleted);
-            Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
+            Bridge.Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
         }
 
         /// <summary>
@@ -353,7 +352,7 @@ namespace Assets.Application.Dialogs
             Service.Base.Instance.GetEntities(SystemDAS.EntityType.Contact);
             Service.Base.Instance.GetEntities(SystemDAS.EntityType.Employee);
             Service.Base.Instance.GetEntities(SystemDAS.EntityType.Supplier);
-            Service.Base.Instance.Emails_GetSpecificType(SystemDAS.EmailTemplateType.Order);
+            Service.Base.Instance.Emails_GetSpecificType(SystemDAS.EmailTemplateType.Invoice);
 
             ddSalesPerson.SelectionChanged += new SelectionChangedEventHandler(ddSalesPerson_SelectionChanged);
             ddShipping.SelectionChanged += new SelectionChangedEventHandler(ddShipping_SelectionChanged);
@@ -388,7 +387,7 @@ namespace Assets.Application.Dialogs
             vpPresenter.OnModifyView = ModifyView;
             vpPresenter.OnModifyViewResult = ModyViewResult;
             vpPresenter.OnModifyViewSeekResult = ModyViewSeekResult;
-            vpPresenter.Initialise(SystemDAS.SystemTableEnum.InvoicesItemViews);
+            vpPresenter.Initialise(SystemDAS.SystemTableEnum.InvoiceItemView);
             vpPresenter.DisableTabber = true;
 
         }
@@ -929,7 +928,7 @@ namespace Assets.Application.Dialogs
                 // message; Tax 2 is optional and handled separately.
                 objInvoice.Invoice_Shipper_ID = ShippingProviders[this.ddShipping.SelectedIndex].Id.Value;
                 objInvoice.Invoice_SalesPerson_ID = Employee[this.ddSalesPerson.SelectedIndex].Entity_ID;
-                objInvoice.Invoice_TAX_ID = TaxSettings[this.ddTAXPercent.SelectedIndex].Id.Value;
+                objInvoice.Invoice_TAX_ID = TaxSettings[this.ddTAXPercent.SelectedIndex].Id;
                 objInvoice.Invoice_BillTo_ID = Contact[ddBillTo.SelectedIndex].Entity_ID;
                 objInvoice.Invoice_ShipTo_ID = Contact[ddShipTo.SelectedIndex].Entity_ID;
             }
@@ -944,7 +943,7 @@ namespace Assets.Application.Dialogs
 
             if (ddTAXPercent2.SelectedIndex != -1)
             {
-                objInvoice.Invoice_TAX2_ID = TaxSettings[this.ddTAXPercent2.SelectedIndex].Id.Value;
+                objInvoice.Invoice_TAX2_ID = TaxSettings[this.ddTAXPercent2.SelectedIndex].Id;
             }
 
             // These are the class fields, which Calculate_Invoice does not set, so they keep their
@@ -1140,7 +1139,7 @@ namespace Assets.Application.Dialogs
 
             // Labels look like "20% (CODE)". Only Percentage and Both types are listed, while the
             // indexes elsewhere address the full array.
-            List<string> Source = new List<string>(TaxSettings.Where(a => a.Type == SystemDAS.TaxType.Percentage || a.Type == SystemDAS.TaxType.Both).Select(a => a.Value.ToString() + "% (" + a.Code + ")"));
+            List<string> Source = new List<string>(TaxSettings.Where(a => a.Type == SystemDAS.TaxType.Sales || a.Type == SystemDAS.TaxType.Both).Select(a => a.Value.ToString() + "% (" + a.Code + ")"));
             Source.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
             ddTAXPercent.ItemsSource = Source;
             ddTAXPercent.SelectedIndex = -1;
@@ -1623,7 +1622,7 @@ namespace Assets.Application.Dialogs
                         return;
                     }
 
-                    if (Item.Payment_Type == SystemDAS.PaymentMethod.Account)
+                    if (Item.Payment_Type == SystemDAS.PaymentMethod.Credit)
                     {
                         // Throws if no bill-to contact is selected (index -1).
                         if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)

@@ -158,7 +158,7 @@ namespace Assets.Application.Dialogs
         /// </summary>
         static control_ItemReceipt()
         {
-            Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
+            Bridge.Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
         }
         /// <summary>
         /// Scans are dropped unless a dialog exists and is visible.
@@ -236,7 +236,7 @@ namespace Assets.Application.Dialogs
 
             Base.Instance.GetEntities(EntityType.Employee);
             Base.Instance.GetEntities(EntityType.Supplier);
-            Base.Instance.Emails_GetSpecificType(EmailTemplateType.Purchase_Order);
+            Base.Instance.Emails_GetSpecificType(EmailTemplateType.Receiving);
 
             ddSalesPerson.SelectionChanged += ddSalesPerson_SelectionChanged;
 
@@ -803,7 +803,7 @@ namespace Assets.Application.Dialogs
 
                 obj.Invoice_SalesPerson_ID = Employee[ddSalesPerson.SelectedIndex].Entity_ID;
 
-                obj.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id.Value;
+                obj.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id;
 
                 obj.Invoice_BillTo_ID = Contact[ddBillTo.SelectedIndex].Entity_ID;
                 obj.Invoice_ShipTo_ID = Contact[ddShipTo.SelectedIndex].Entity_ID;
@@ -818,7 +818,7 @@ namespace Assets.Application.Dialogs
             // invoice is left as it was.
             if (ddTAXPercent2.SelectedIndex != -1)
             {
-                obj.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id.Value;
+                obj.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
             }
 
             obj.Invoice_TAX1 = dcTax1;
@@ -1059,7 +1059,7 @@ namespace Assets.Application.Dialogs
 
             // Only Dynamic and Discount types are listed, while Calculate_Invoice and Save index
             // the unfiltered array by combo position.
-            List<string> values = (from a in TaxSettings where (a.Type == Assets.Application.Service.SystemDAS.TaxType.Dynamic || a.Type == Assets.Application.Service.SystemDAS.TaxType.Discount) select a.Value.ToString() + "% (" + a.Code + ")").ToList();
+            List<string> values = (from a in TaxSettings where (a.Type == Assets.Application.Service.SystemDAS.TaxType.Purchases || a.Type == Assets.Application.Service.SystemDAS.TaxType.Both) select a.Value.ToString() + "% (" + a.Code + ")").ToList();
             values.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
             ddTAXPercent.ItemsSource = values;
             ddTAXPercent.SelectedIndex = -1;

@@ -11,9 +11,7 @@ using C1.Silverlight.RichTextBox.Tables;
 
 using Assets.Application.Service.SystemDAS;
 using Assets.Common;
-using Assets.Common.Controls;
 using Assets.Application.Service;
-using Assets.Common.Extensions;
 
 namespace Assets.Application.Dialogs
 {

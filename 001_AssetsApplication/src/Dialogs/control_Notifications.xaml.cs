@@ -10,6 +10,7 @@ namespace Assets.Application.Dialogs
     using System.Collections.Generic;
     using Assets.Common;
     using C1.Silverlight.DataGrid;
+    using DataGridTextColumn = C1.Silverlight.DataGrid.DataGridTextColumn;
     using System.Windows.Data;
     using C1.Silverlight;
     using Assets.Application.Service;

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Assets.Common;
-using Assets.Controls;
 using Assets.Application.Service;
 using Assets.Application.Service.SystemDAS;
 
@@ -33,7 +32,7 @@ namespace Assets.Application.Dialogs
             Base.Instance.PINS_DelCompleted += new Action(Instance_PINS_DelCompleted);
             Base.Instance.PINS_AddCompleted += new Action(Instance_PINS_AddCompleted);
 
-            ViewPresenter.Initialise(SystemTableEnum.user);
+            ViewPresenter.Initialise(SystemTableEnum.PINView);
             ViewPresenter.OnSelectionChanged += new Action<Guid>(ViewPresenter_OnSelectionChanged);
             Base.Instance.PINS_GetItemCompleted += new Action<PINS_GetItemCompletedEventArgs>(Instance_PINS_GetItemCompleted);
         }

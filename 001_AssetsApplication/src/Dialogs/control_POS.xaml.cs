@@ -27,7 +27,7 @@ namespace Assets.Application.Dialogs
         /// </summary>
         static control_POS()
         {
-            Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
+            Bridge.Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
             Base.Instance.POS_ItemByCategoryCompleted += Instance_POS_ItemByCategoryCompleted;
             Base.Instance.POS_ItemByBarcodeCompleted += Instance_POS_ItemByBarcodeCompleted;
             Base.Instance.OnGotAssetCategories += Instance_OnGotAssetCategories;
@@ -49,7 +49,7 @@ namespace Assets.Application.Dialogs
             Base.Instance.TaxSettings_Get();
             Base.Instance.Asset_Categories_Get(null);
             Theming.ApplyTheme(LayoutRoot);
-            Language.Instance.ApplyLocalization(LayoutRoot.Children);
+            Assets.Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
             bpCategories.ItemClick += bpCategories_ItemClick;
             bpCategories.BaseReturn += bpCategories_BaseReturn;
             var NumPad = new List<control_ButtonPad.ButtonPadItem>();
@@ -75,7 +75,7 @@ namespace Assets.Application.Dialogs
             // Holds off the grid's first query. OnModifyView needs Items, and the grid is searched
             // again each time Items changes.
             vpItems.BlockInitialCall = true;
-            vpItems.Initialise(SystemTableEnum.POS_AssetItem_View);
+            vpItems.Initialise(SystemTableEnum.POSItemView);
             vpItems.IsAdvanced = true;
             vpItems.DisableTabber = true;
             // Adds the quantity column only when the view shows it. The value is how many times
@@ -108,8 +108,8 @@ namespace Assets.Application.Dialogs
                     {
                         Field = "POSItemView_ID",
                         Hidden = true,
-                        Operator = OperationOperator.Equal_To,
-                        Type = View.Queries.Count == 0 ? OperationType.Find : OperationType.And,
+                        Operator = OperationOperator.List_Operators_EqualTo,
+                        Type = View.Queries.Count == 0 ? OperationType.None : OperationType.And,
                         Value = Guid.Empty.ToString(),
                     });
                 }
@@ -123,8 +123,8 @@ namespace Assets.Application.Dialogs
                         {
                             Field = "POSItemView_ID",
                             Hidden = true,
-                            Operator = OperationOperator.Equal_To,
-                            Type = View.Queries.Count == 0 ? OperationType.Find : OperationType.Or,
+                            Operator = OperationOperator.List_Operators_EqualTo,
+                            Type = View.Queries.Count == 0 ? OperationType.None : OperationType.Or,
                             Value = Items[i].Id.ToString(),
                         });
                     }
@@ -358,12 +358,12 @@ namespace Assets.Application.Dialogs
         {
             if (!vpItems.SelectedId.HasValue)
             {
-                Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_POS_Please*Select*Item"), Language.Instance.GetLocalizationText("Application_Error"), Utility.DialogType.OK, null);
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_POS_Please*Select*Item"), Assets.Common.Language.Instance.GetLocalizationText("Application_Error"), Utility.DialogType.OK, null);
                 return;
             }
             if (vpItems.SelectedId.Value == Guid.Empty)
             {
-                Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_POS_Please*Select*Item"), Language.Instance.GetLocalizationText("Application_Error"), Utility.DialogType.OK, null);
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_POS_Please*Select*Item"), Assets.Common.Language.Instance.GetLocalizationText("Application_Error"), Utility.DialogType.OK, null);
                 return;
             }
             if (!Base.Instance.Application_Configuration.POS_Restriction_Override)
@@ -391,7 +391,7 @@ namespace Assets.Application.Dialogs
                     (objWindow.Content as UIElement).Visibility = Visibility.Visible;
                     objWindow.Close();
                 };
-                objWindow = Utility.OpenWindow(ItemToShow, Language.Instance.GetLocalizationText("Window_POS_Override"));
+                objWindow = Utility.OpenWindow(ItemToShow, Assets.Common.Language.Instance.GetLocalizationText("Window_POS_Override"));
             }
         }
 
@@ -408,7 +408,7 @@ namespace Assets.Application.Dialogs
                 (objWindow.Content as UIElement).Visibility = Visibility.Visible;
                 objWindow.Close();
             };
-            objWindow = Utility.OpenWindow(ItemToShow, Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+            objWindow = Utility.OpenWindow(ItemToShow, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
         }
 
         private void btn_Cancel_Click(object sender, RoutedEventArgs e)
@@ -434,7 +434,7 @@ namespace Assets.Application.Dialogs
                     (objWindow.Content as UIElement).Visibility = Visibility.Visible;
                     objWindow.Close();
                 };
-                objWindow = Utility.OpenWindow(ItemToShow, Language.Instance.GetLocalizationText("Window_POS_Override"));
+                objWindow = Utility.OpenWindow(ItemToShow, Assets.Common.Language.Instance.GetLocalizationText("Window_POS_Override"));
             }
         }
 
@@ -450,7 +450,7 @@ namespace Assets.Application.Dialogs
             _Invoice.Invoice_ID = Guid.Empty;
             _Invoice.Invoice_Shipper_ID = Guid.Empty;
             _Invoice.Invoice_SalesPerson_ID = Base.Instance.LoggedInUser.ID;
-            _Invoice.Invoice_TAX_ID = DefaultTax.Id.Value;
+            _Invoice.Invoice_TAX_ID = DefaultTax.Id;
             _Invoice.Invoice_BillTo_ID = this.POSUser;
             _Invoice.Invoice_ShipTo_ID = this.POSUser;
             _Invoice.Invoice_TAX1 = TaxTotal();

@@ -25,7 +25,7 @@ namespace Assets.Application.Dialogs
         /// </summary>
         static control_PaymentSearch()
         {
-            Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
+            Bridge.Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
             Service.Base.Instance.OnGotPaymentSearch += Instance_OnGotPaymentSearch;
             Service.Base.Instance.OnGotPaymentViewRowItem += Instance_OnGotPaymentViewRowItem;
         }
@@ -78,7 +78,7 @@ namespace Assets.Application.Dialogs
             Theming.ApplyTheme(LayoutRoot);
             Assets.Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
             Service.Base.Instance.Payment_Search(string.Empty);
-            vpPayments.Initialise(SystemTableEnum.PaymentView);
+            vpPayments.Initialise(SystemTableEnum.PaymentsView);
             vpPayments.OnSelectionChanged += vpPayments_OnSelectionChanged;
             // Passes views through unchanged.
             vpPayments.OnModifyView = ModifyView;

@@ -79,8 +79,8 @@ namespace Assets.Application.Dialogs
                     txtNetPay.Text = paymentTerms.DaysNet;
                     txtDesc.Text = paymentTerms.Name;
                     txtDiscRate.Text = paymentTerms.DiscountValue;
-                    chkPurchases.IsChecked = paymentTerms.Type == Service.SystemDAS.PaymentTermsType.Purchases || paymentTerms.Type == Service.SystemDAS.PaymentTermsType.Both;
-                    chkSales.IsChecked = paymentTerms.Type == Service.SystemDAS.PaymentTermsType.Sales || paymentTerms.Type == Service.SystemDAS.PaymentTermsType.Both;
+                    chkPurchases.IsChecked = paymentTerms.Type == Service.SystemDAS.PaymentTermsType.Purchase || paymentTerms.Type == Service.SystemDAS.PaymentTermsType.SalesAndOurchase;
+                    chkSales.IsChecked = paymentTerms.Type == Service.SystemDAS.PaymentTermsType.Sales || paymentTerms.Type == Service.SystemDAS.PaymentTermsType.SalesAndOurchase;
 
                 }
             }
@@ -108,7 +108,7 @@ namespace Assets.Application.Dialogs
                         paymentTerms.DiscountValue = txtDiscRate.Text;
                         // Both boxes checked gives Both, only Purchases gives Purchases, and every
                         // other case, including neither box checked, gives Sales.
-                        paymentTerms.Type = chkPurchases.IsChecked.Value && chkSales.IsChecked.Value ? Service.SystemDAS.PaymentTermsType.Both : chkPurchases.IsChecked.Value ? Service.SystemDAS.PaymentTermsType.Purchases : Service.SystemDAS.PaymentTermsType.Sales;
+                        paymentTerms.Type = chkPurchases.IsChecked.Value && chkSales.IsChecked.Value ? Service.SystemDAS.PaymentTermsType.SalesAndOurchase : chkPurchases.IsChecked.Value ? Service.SystemDAS.PaymentTermsType.Purchase : Service.SystemDAS.PaymentTermsType.Sales;
                     }
                 }
              }
@@ -122,7 +122,7 @@ namespace Assets.Application.Dialogs
                     DaysNet = txtNetPay.Text,
                     Name = txtDesc.Text,
                     DiscountValue = txtDiscRate.Text,
-                    Type=  chkPurchases.IsChecked.Value && chkSales.IsChecked.Value ? Service.SystemDAS.PaymentTermsType.Both : chkPurchases.IsChecked.Value ? Service.SystemDAS.PaymentTermsType.Purchases : Service.SystemDAS.PaymentTermsType.Sales
+                    Type=  chkPurchases.IsChecked.Value && chkSales.IsChecked.Value ? Service.SystemDAS.PaymentTermsType.SalesAndOurchase : chkPurchases.IsChecked.Value ? Service.SystemDAS.PaymentTermsType.Purchase : Service.SystemDAS.PaymentTermsType.Sales
 
                 });
             }

@@ -67,7 +67,7 @@ namespace Assets.Application.Dialogs
             // dialog closes, because nothing here removes them.
             Base.Instance.OnAddEntityCompleted += new Action<bool, object>(Instance_OnAddEntityCompleted);
 
-            Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
+            Bridge.Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
 
             Base.Instance.OnGotAssetDetail += new Action<AssetDetail>(Instance_OnGotAssetDetail);
             Loaded += new RoutedEventHandler(control_PurchaseOrder_Loaded);

@@ -29,7 +29,7 @@ namespace Assets.Application.Dialogs
         public control_PrintTemplate()
         {
             InitializeComponent();
-            Language.Instance.ApplyLocalization(LayoutRoot.Children);
+            Assets.Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
             Theming.ApplyTheme(LayoutRoot);
 
             Loaded += new RoutedEventHandler(control_Print_Loaded);
@@ -57,13 +57,13 @@ namespace Assets.Application.Dialogs
                         // copied into an editable template.
                         if (CurrentTemplate.System)
                         {
-                            txtSystemType.Text = Language.Instance.GetLocalizationText("Windows_Printing*Options_Is*System*Template");
+                            txtSystemType.Text = Assets.Common.Language.Instance.GetLocalizationText("Windows_Printing*Options_Is*System*Template");
                             btnSave.IsEnabled = false;
                         }
                         btnCopy.IsEnabled = true;
                     }
 
-                    if (Type == Print_Template_Type.Order)
+                    if (Type == Print_Template_Type.Invoice)
                     {
                         cbFields.ItemsSource = new List<string>()
                         {
@@ -85,7 +85,7 @@ namespace Assets.Application.Dialogs
                         };
                     }
 
-                    if (Type == Print_Template_Type.Item)
+                    if (Type == Print_Template_Type.Asset)
                     {
                         cbFields.ItemsSource = new List<string>()
                         {
@@ -95,7 +95,7 @@ namespace Assets.Application.Dialogs
                     }
 
 
-                    if (Type == Print_Template_Type.Member)
+                    if (Type == Print_Template_Type.Entity)
                     {
                         cbFields.ItemsSource = new List<string>()
                         {

@@ -16,17 +16,9 @@ using System.Linq;
 
 using Assets.Application;
 using Assets.Application.Service;
-using Assets.Application.Events;
 using Assets.Application.Service.SystemDAS;
-using Assets.Application.Service.DeviceDAS;
-using Assets.Application.Validation;
 using Assets.Common;
-using Assets.Common.Controls;
-using Assets.Common.Designer;
-using Assets.Common.Entities;
-using Assets.Common.Helpers;
-using Assets.Common.Modules;
-using Assets.Common.Utility;
+using static Assets.Common.Utility;
 using C1.Silverlight.DataGrid;
 
 using C1.Silverlight.Extended.Toolbar;

@@ -33,16 +33,16 @@ namespace Assets.Application.Dialogs
         public control_PrintTemplatesPicker()
         {
             InitializeComponent();
-            Language.Instance.ApplyLocalization(LayoutRoot.Children);
+            Assets.Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
             Theming.ApplyTheme(LayoutRoot);
             dgData.IsReadOnly = false;
             Base.Instance.OnGotPrint_TemplateSummary += new Action<List<Print_TemplateSummary>>(Instance_OnGotPrint_TemplateSummary);
             Base.Instance.PrintTemplate_AddCompleted += new Action(Instance_PrintTemplate_AddCompleted);
             // Each binding path must match a PrintItem property name. Columns are added by hand,
             // so auto-generation is turned off below.
-            dgData.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Language.Instance.GetLocalizationText("Table_Template_Default"), Binding = new Binding("Table_Template_Default") });
-            dgData.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Language.Instance.GetLocalizationText("Table_Template_System"), Binding = new Binding("Table_Template_System") });
-            dgData.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Language.Instance.GetLocalizationText("Table_Template_Description"), Binding = new Binding("Table_Template_Description") });
+            dgData.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Assets.Common.Language.Instance.GetLocalizationText("Table_Template_Default"), Binding = new Binding("Table_Template_Default") });
+            dgData.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Assets.Common.Language.Instance.GetLocalizationText("Table_Template_System"), Binding = new Binding("Table_Template_System") });
+            dgData.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Assets.Common.Language.Instance.GetLocalizationText("Table_Template_Description"), Binding = new Binding("Table_Template_Description") });
             dgData.SelectionChanged += new EventHandler<C1.Silverlight.DataGrid.DataGridSelectionChangedEventArgs>(dgData_SelectionChanged);
             dgData.AutoGenerateColumns = false;
             dgData.CanUserRemoveRows = true;
@@ -121,7 +121,7 @@ namespace Assets.Application.Dialogs
                     (objWindow.Content as UIElement).Visibility = Visibility.Collapsed;
                     objWindow.Close();
                 }
-            } }, Language.Instance.GetLocalizationText("Window_Prining*Options_Edit_Title"));
+            } }, Assets.Common.Language.Instance.GetLocalizationText("Window_Prining*Options_Edit_Title"));
         }
     }
 }

@@ -11,7 +11,6 @@ using System.Windows.Threading;
 using Assets.Application.Service;
 using Assets.Application.Service.SystemDAS;
 using C1.Silverlight;
-using Assets.Application.Bridge;
 using Assets.Common;
 using LanguageResource = Assets.Common.Language;
 using DialogType = Assets.Common.Utility.DialogType;
@@ -162,7 +161,7 @@ namespace Assets.Application.Dialogs
             InitializeComponent();
             // Makes this control the target of the static barcode and asset-detail handlers.
             Instance = this;
-            LanguageResource.Instance.ApplyLocalization(LayoutRoot.Children);
+            Assets.Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
             Theming.ApplyTheme(LayoutRoot);
             //Subscribe to the correct events
             Base.Instance.On_AddedAsset += new Action(Instance_On_AddedAsset);
@@ -176,13 +175,13 @@ namespace Assets.Application.Dialogs
             Base.Instance.OnGotEmailTemplatesForType += new Action<List<EmailTemplate_Summary>>(Instance_OnGotEmailTemplatesForType);
             Base.Instance.OnGotCurrencies += new Action<List<Currency>>(Instance_OnGotCurrencies);
 
-            Base.Instance.Emails_GetSpecificType(EmailTemplateType.PURCHASE_ORDER);
-            Base.Instance.GetEntities(EntityType.SUPPLIER);
-            Base.Instance.GetEntities(EntityType.EMPLOYEE);
-            Base.Instance.GetEntities(EntityType.CONTACT);
+            Base.Instance.Emails_GetSpecificType(EmailTemplateType.PONotification);
+            Base.Instance.GetEntities(EntityType.Supplier);
+            Base.Instance.GetEntities(EntityType.Employee);
+            Base.Instance.GetEntities(EntityType.Contact);
             Base.Instance.PaymentTerms_Get();
             Base.Instance.ShippingProviders_Get();
-            Base.Instance.Print_GetForType(Print_Template_Type.PURCHASE_ORDER);
+            Base.Instance.Print_GetForType(Print_Template_Type.PurchaseOrder);
 
             ddSalesPerson.SelectionChanged += new SelectionChangedEventHandler(ddSalesPerson_SelectionChanged);
             ddShipping.SelectionChanged += new SelectionChangedEventHandler(ddShipping_SelectionChanged);
@@ -217,7 +216,7 @@ namespace Assets.Application.Dialogs
             vpPresenter.OnModifyView = ModifyView;
             vpPresenter.OnModifyViewResult = ModyViewResult;
             vpPresenter.OnModifyViewSeekResult = ModyViewSeekResult;
-            vpPresenter.Initialise(SystemTableEnum.PURCHASE_ORDER_ITEM_VIEW);
+            vpPresenter.Initialise(SystemTableEnum.PurchaseOrderItemView);
             vpPresenter.DisableTabber = true;
         }
 
@@ -282,8 +281,8 @@ namespace Assets.Application.Dialogs
                 View.Queries.Add(new ViewQuery()
                 {
                     Field = "PurchaseOrderItemView_ID",
-                    Operator = OperationOperator.EqualTo,
-                    Type = View.Queries.Where(a=>a.Type == OperationType.AND).Count() == 0 ? OperationType.AND : OperationType.OR,
+                    Operator = OperationOperator.List_Operators_EqualTo,
+                    Type = View.Queries.Where(a=>a.Type == OperationType.And).Count() == 0 ? OperationType.And : OperationType.Or,
                     Value = objItem.Id.ToString()
                 });
             }
@@ -296,8 +295,8 @@ namespace Assets.Application.Dialogs
                 View.Queries.Add(new ViewQuery()
                 {
                     Field = "PurchaseOrderItemView_ID",
-                    Operator = OperationOperator.EqualTo,
-                    Type = View.Queries.Where(a => a.Type == OperationType.AND).Count() == 0 ? OperationType.AND : OperationType.OR,
+                    Operator = OperationOperator.List_Operators_EqualTo,
+                    Type = View.Queries.Where(a => a.Type == OperationType.And).Count() == 0 ? OperationType.And : OperationType.Or,
                     Value = Guid.Empty.ToString()//--We dont have any new items to display
                 });
 
@@ -336,7 +335,7 @@ namespace Assets.Application.Dialogs
 
             var Items = (from a in EmailTemplates
                          select a.Subject).ToList();
-            Items.Add(LanguageResource.Instance.GetLocalizationText("Common_NEW"));
+            Items.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
             ddEmailTemplate.ItemsSource = Items;
             ddEmailTemplate.SelectedIndex = -1;
 
@@ -355,7 +354,7 @@ namespace Assets.Application.Dialogs
         /// </summary>
         private void ddCurrency_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if ((ddCurrency.SelectedValue as string) == LanguageResource.Instance.GetLocalizationText("Common_NEW"))
+            if ((ddCurrency.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
                 WindowExtended objCurrencySettings = null;
                 objCurrencySettings = Utility.OpenWindow(new control_Currencies()
@@ -393,7 +392,7 @@ namespace Assets.Application.Dialogs
         {
             var Items = (from a in Base.Instance.Currencies
                          select a.CurrencyCode).ToList();
-            Items.Add(LanguageResource.Instance.GetLocalizationText("Common_NEW"));
+            Items.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
             ddCurrency.ItemsSource = Items;
 
             if (CurrentPurchaseOrder != null)
@@ -470,7 +469,7 @@ namespace Assets.Application.Dialogs
             objTimer.Tick += (s, event_params) =>
             {
                 objTimer.Stop();
-                Utility.ShowMessageBox(LanguageResource.Instance.GetLocalizationText("Window_Add*Asset_Launch*Asset*Item"), LanguageResource.Instance.GetLocalizationText("Common_TITLE_DO*YOU*WANT*TO"), DialogType.GENERIC_YES_NO, Response =>
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Launch*Asset*Item"), Assets.Common.Language.Instance.GetLocalizationText("Common_TITLE_DO*YOU*WANT*TO"), DialogType.GENERIC_YES_NO, Response =>
                 {
                     if (Response == DialogResponse.YES)
                     {
@@ -490,7 +489,7 @@ namespace Assets.Application.Dialogs
                             UpdateOrderItems();
                             objWindow.Close();
                         };
-                        objWindow = Utility.OpenWindow(objPrompt, LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+                        objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
                     }
                 });
                 objTimer = null;
@@ -756,7 +755,7 @@ namespace Assets.Application.Dialogs
         {
             CurrentPurchaseOrder = objPurchaseOrder;
 
-            btnSave.Content = new TextBlock() { Text = LanguageResource.Instance.GetLocalizationText("Common_UPDATE") };
+            btnSave.Content = new TextBlock() { Text = Assets.Common.Language.Instance.GetLocalizationText("Common_UPDATE") };
 
             txtComments.Text = objPurchaseOrder.PurchaseOrder.PurchaseOrder_Comments;
             dtDate.DateTime = objPurchaseOrder.PurchaseOrder.PurchaseOrder_Date;
@@ -847,7 +846,7 @@ namespace Assets.Application.Dialogs
             // alone. Otherwise, new orders and orders never approved are marked approved.
             if (UserRestriction.PurchaseOrderRequiresApproval())
             {
-                Utility.ShowMessageBox(LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Required*Approval"),LanguageResource.Instance.GetLocalizationText("Common_Info"),DialogType.GENERIC_OK,null);
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Required*Approval"),Assets.Common.Language.Instance.GetLocalizationText("Common_Info"),DialogType.GENERIC_OK,null);
             }
             else
             {
@@ -880,8 +879,8 @@ namespace Assets.Application.Dialogs
                     // The save stops here and resumes in the dialog callback through Save(true). A
                     // Yes answer fills the reference first; a No answer saves with the reference
                     // still empty.
-                    Utility.ShowMessageBox(LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Failed*Validation_OrderRef"),
-                            LanguageResource.Instance.GetLocalizationText("Common_Do*You*Want*To"), DialogType.GENERIC_YES_NO, (Response) =>
+                    Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Failed*Validation_OrderRef"),
+                            Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*Want*To"), DialogType.GENERIC_YES_NO, (Response) =>
                             {
                                 if (Response == DialogResponse.YES)
                                 {
@@ -904,14 +903,14 @@ namespace Assets.Application.Dialogs
             {
                 objPurchaseOrder.PurchaseOrder_Shipper_ID = ShippingProviders[ddShipping.SelectedIndex].Id.Value;
                 objPurchaseOrder.PurchaseOrder_SalesPerson_ID = Employee[ddSalesPerson.SelectedIndex].Entity_ID;
-                objPurchaseOrder.PurchaseOrder_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id.Value;
+                objPurchaseOrder.PurchaseOrder_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id;
                 objPurchaseOrder.PurchaseOrder_BillTo_ID = Contact[ddBillTo.SelectedIndex].Entity_ID;
                 objPurchaseOrder.PurchaseOrder_ShipTo_ID = Contact[ddShipTo.SelectedIndex].Entity_ID;
                 objPurchaseOrder.PurchaseOrder_Supplier_ID = Supplier[ddSupplier.SelectedIndex].Entity_ID;
             }
             catch
             {
-                Utility.ShowMessageBox(LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Failed*Validation"), LanguageResource.Instance.GetLocalizationText("Common_ERROR"), DialogType.GENERIC_OK, Response => { });
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Failed*Validation"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.GENERIC_OK, Response => { });
                 return;
             }
 
@@ -990,7 +989,7 @@ namespace Assets.Application.Dialogs
                      select a.Name).ToList();
 
 
-            Items.Add(LanguageResource.Instance.GetLocalizationText("Common_NEW"));
+            Items.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 
             ddShipping.ItemsSource = Items;
 
@@ -1025,7 +1024,7 @@ namespace Assets.Application.Dialogs
             {
                 if (ddTAXPercent.SelectedIndex != -1)
                 {
-                    if ((ddTAXPercent.SelectedItem as string) == LanguageResource.Instance.GetLocalizationText("Common_NEW"))
+                    if ((ddTAXPercent.SelectedItem as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
                     {
                         WindowExtended objWindow = null;
                         var objControl = new control_TaxSettings_Add();
@@ -1043,7 +1042,7 @@ namespace Assets.Application.Dialogs
                             objWindow.Content = null;
                             objWindow = null;
                         };
-                        objWindow = Utility.OpenWindow(objControl, LanguageResource.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
+                        objWindow = Utility.OpenWindow(objControl, Assets.Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
                         ddTAXPercent.SelectedItem = null;
                     }
                     else
@@ -1116,9 +1115,9 @@ namespace Assets.Application.Dialogs
                 return;
             TaxSettings = obj;
 
-            var Items = (from a in obj.Where(a => ((a.Type == TaxType.INCLUDE_SUBTOTAL) || (a.Type == TaxType.OUTSIDE_SUBTOTAL)))
+            var Items = (from a in obj.Where(a => ((a.Type == TaxType.Purchases) || (a.Type == TaxType.Both)))
                          select a.Value.ToString() + "% (" + a.Code + ")").ToList();
-            Items.Add(LanguageResource.Instance.GetLocalizationText("Common_NEW"));
+            Items.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
             ddTAXPercent.ItemsSource = Items;
 
 
@@ -1148,7 +1147,7 @@ namespace Assets.Application.Dialogs
             {
                 if (obj == null)
                 {
-                    Utility.ShowMessageBox(LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Single*Item*Not*Found_Message"), LanguageResource.Instance.GetLocalizationText("Common_ERROR"),
+                    Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Single*Item*Not*Found_Message"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"),
                        DialogType.GENERIC_OK, null);
                 }
                 else
@@ -1188,7 +1187,7 @@ namespace Assets.Application.Dialogs
                                         objWindow.Close();
                                         Instance.UpdateOrderItems();
                                     };
-                                    objWindow = Utility.OpenWindow(objPrompt, LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+                                    objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
                                 }
                             }
                         }
@@ -1223,7 +1222,7 @@ namespace Assets.Application.Dialogs
                                 objPrompt = null;
                                 objWindow.Close();
                             };
-                            objWindow = Utility.OpenWindow(objPrompt, LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+                            objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
                         }
                     }
                 }
@@ -1259,7 +1258,7 @@ namespace Assets.Application.Dialogs
                     objPrompt = null;
                     objWindow.Close();
                 };
-                objWindow = Utility.OpenWindow(objPrompt, LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+                objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
             }
         }
 
@@ -1279,7 +1278,7 @@ namespace Assets.Application.Dialogs
                     if (obj == null)
                     {
 
-                        Utility.ShowMessageBox(LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Found_Message"), LanguageResource.Instance.GetLocalizationText("Common_ERROR"),
+                        Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Found_Message"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"),
                            DialogType.GENERIC_OK, null);
                     }
                     else
@@ -1311,7 +1310,7 @@ namespace Assets.Application.Dialogs
                             objPrompt = null;
                             objWindow.Close();
                         };
-                        objWindow = Utility.OpenWindow(objPrompt, LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+                        objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
                     }
                 }
             }
@@ -1380,7 +1379,7 @@ namespace Assets.Application.Dialogs
         {
             if (ddShipTo.SelectedIndex != -1)
             {
-                if ((ddShipTo.SelectedValue as string) == LanguageResource.Instance.GetLocalizationText("Common_NEW"))
+                if ((ddShipTo.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
                 {
                     WindowExtended objWindow = null;
                     objWindow = Utility.OpenWindow(new Window_AddEntity()
@@ -1389,7 +1388,7 @@ namespace Assets.Application.Dialogs
                         {
                             objWindow.Close();
                         },
-                        Type = (UpdatedEntity = EntityType.CONTACT)
+                        Type = (UpdatedEntity = EntityType.Contact)
                     }, "Window_Add*New*Contact");
                     ddShipTo.SelectedValue = null;
                 }
@@ -1427,7 +1426,7 @@ namespace Assets.Application.Dialogs
 
         private void ddSupplier_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if ((ddSupplier.SelectedValue as string) == LanguageResource.Instance.GetLocalizationText("Common_NEW"))
+            if ((ddSupplier.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
                 WindowExtended objWIndow = null;
                 objWIndow = Utility.OpenWindow(new Window_AddEntity()
@@ -1436,7 +1435,7 @@ namespace Assets.Application.Dialogs
                     {
                         objWIndow.Close();
                     },
-                    Type = (UpdatedEntity = EntityType.SUPPLIER)
+                    Type = (UpdatedEntity = EntityType.Supplier)
                 }, "Window_Add*New*Supplier");
                 ddSupplier.SelectedValue = null;
             }
@@ -1447,7 +1446,7 @@ namespace Assets.Application.Dialogs
         /// </summary>
         private void ddShipping_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if ((ddShipping.SelectedValue as string) == LanguageResource.Instance.GetLocalizationText("Common_NEW"))
+            if ((ddShipping.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
                 var cntrlEdit1 = new control_ShippingMethods_Add();
                 cntrlEdit1.ShippingMethods = ShippingProviders;
@@ -1455,7 +1454,7 @@ namespace Assets.Application.Dialogs
                 {
                     EditWindow.Close();
                 };
-                EditWindow = Utility.OpenWindow(cntrlEdit1, LanguageResource.Instance.GetLocalizationText("Window_Shipping*Methods_Add_Title"));
+                EditWindow = Utility.OpenWindow(cntrlEdit1, Assets.Common.Language.Instance.GetLocalizationText("Window_Shipping*Methods_Add_Title"));
                 ddShipping.SelectedValue = null;
             }
         }
@@ -1464,7 +1463,7 @@ namespace Assets.Application.Dialogs
         {
             if (ddBillTo.SelectedIndex != -1)
             {
-                if ((ddBillTo.SelectedValue as string) == LanguageResource.Instance.GetLocalizationText("Common_NEW"))
+                if ((ddBillTo.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
                 {
                     WindowExtended objWindow = null;
                     objWindow = Utility.OpenWindow(new Window_AddEntity()
@@ -1473,7 +1472,7 @@ namespace Assets.Application.Dialogs
                         {
                             objWindow.Close();
                         },
-                        Type = (UpdatedEntity = EntityType.CONTACT)
+                        Type = (UpdatedEntity = EntityType.Contact)
                     }, "Window_Add*New*Contact");
                     ddBillTo.SelectedValue = null;
                 }
@@ -1492,7 +1491,7 @@ namespace Assets.Application.Dialogs
 
         private void ddSalesPerson_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if ((ddSalesPerson.SelectedValue as string) == LanguageResource.Instance.GetLocalizationText("Common_NEW"))
+            if ((ddSalesPerson.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
                 WindowExtended objWindow = null;
                 objWindow = Utility.OpenWindow(new Window_AddEntity()
@@ -1501,7 +1500,7 @@ namespace Assets.Application.Dialogs
                     {
                         objWindow.Close();
                     },
-                    Type = (UpdatedEntity = EntityType.EMPLOYEE)
+                    Type = (UpdatedEntity = EntityType.Employee)
                 }, "Window_Add*New*Employee");
                 ddSalesPerson.SelectedValue = null;
             }
@@ -1519,7 +1518,7 @@ namespace Assets.Application.Dialogs
             if (this.Visibility == System.Windows.Visibility.Collapsed)
                 return;
 
-            if (obj.Result.Type == EntityType.CONTACT)
+            if (obj.Result.Type == EntityType.Contact)
             {
                 Contact = obj.Result.Items.ToArray();
 
@@ -1527,26 +1526,26 @@ namespace Assets.Application.Dialogs
                             select a.Entity_FriendlyName;
 
                 List<String> ItemList = Items.ToList();
-                ItemList.Add(LanguageResource.Instance.GetLocalizationText("Common_NEW"));
+                ItemList.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
                 ddShipTo.ItemsSource = ItemList;
                 ddBillTo.ItemsSource = ItemList;
             }
-            if (obj.Result.Type == EntityType.SUPPLIER)
+            if (obj.Result.Type == EntityType.Supplier)
             {
                 Supplier = obj.Result.Items.ToArray();
                 var Items = from a in obj.Result.Items
                             select a.Entity_FriendlyName;
                 List<String> ItemList = Items.ToList();
-                ItemList.Add(LanguageResource.Instance.GetLocalizationText("Common_NEW"));
+                ItemList.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
                 ddSupplier.ItemsSource = ItemList;
             }
-            if (obj.Result.Type == EntityType.EMPLOYEE)
+            if (obj.Result.Type == EntityType.Employee)
             {
                 Employee = obj.Result.Items.ToArray();
                 var Items = from a in obj.Result.Items
                             select a.Entity_FriendlyName;
                 List<String> ItemList = Items.ToList();
-                ItemList.Add(LanguageResource.Instance.GetLocalizationText("Common_NEW"));
+                ItemList.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
                 ddSalesPerson.ItemsSource = ItemList;
             }
 
@@ -1565,7 +1564,7 @@ namespace Assets.Application.Dialogs
         private void On_Print(object sender, RoutedEventArgs e)
         {
             IsPrinting = true;
-            Utility.ShowMessageBox(LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Save*Before*Print"), LanguageResource.Instance.GetLocalizationText("Common_Do*You*Want*To"), DialogType.GENERIC_YES_NO, Response =>
+            Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Save*Before*Print"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*Want*To"), DialogType.GENERIC_YES_NO, Response =>
             {
                 if (Response == DialogResponse.YES)
                 {
@@ -1601,7 +1600,7 @@ namespace Assets.Application.Dialogs
         {
             if (CurrentPurchaseOrder == null)
             {
-                Utility.ShowMessageBox(LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Error*On*Paid"), LanguageResource.Instance.GetLocalizationText("Common_ERROR"), DialogType.GENERIC_OK, null);
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Error*On*Paid"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.GENERIC_OK, null);
             }
             else
             {
@@ -1613,7 +1612,7 @@ namespace Assets.Application.Dialogs
                     // accepts one of 40.00.
                     if ((decimal.Parse(txtPaid.Text) + Item.Amount) > decimal.Parse(txtTotal.Text))
                     {
-                        Utility.ShowMessageBox(LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Too*Much"), LanguageResource.Instance.GetLocalizationText("Common_ERROR"), DialogType.GENERIC_OK, null);
+                        Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Too*Much"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.GENERIC_OK, null);
                     }
                     else
                     {
@@ -1621,8 +1620,8 @@ namespace Assets.Application.Dialogs
 
                         if (decimal.Parse(txtPaid.Text) == decimal.Parse(txtTotal.Text))
                         {
-                            Utility.ShowMessageBox(LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Complete*Order"),
-                                LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Complete*Order_Title"),
+                            Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Complete*Order"),
+                                Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Complete*Order_Title"),
                                 DialogType.GENERIC_YES_NO, (Response) =>
                                 {
                                     if (Response != DialogResponse.YES)
@@ -1660,7 +1659,7 @@ namespace Assets.Application.Dialogs
                         objWindow.Close();
                     }
                 };
-                objWindow = Utility.OpenWindow(objPrompt, LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+                objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
             }
         }
 
@@ -1668,7 +1667,7 @@ namespace Assets.Application.Dialogs
         {
             if (CurrentPurchaseOrder == null)
             {
-                Utility.ShowMessageBox(LanguageResource.Instance.GetLocalizationText("Window_Purchase*Order_Error*On*Paid"), LanguageResource.Instance.GetLocalizationText("Common_ERROR"), DialogType.GENERIC_OK, null);
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Error*On*Paid"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.GENERIC_OK, null);
             }
             else
             {
@@ -1679,7 +1678,7 @@ namespace Assets.Application.Dialogs
                 Utility.OpenWindow(new control_Order_Payment()
                 {
                     Payments = CurrentPurchaseOrder.Payments
-                }, LanguageResource.Instance.GetLocalizationText("Window_Order_Payments_Title"));
+                }, Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Payments_Title"));
             }
         }
 
@@ -1688,7 +1687,7 @@ namespace Assets.Application.Dialogs
             Management.Instance.PrintingOptions_Show((TemplateId) =>
             {
                 PrintTemplateId = TemplateId;
-            }, Print_Template_Type.PURCHASE_ORDER);
+            }, Print_Template_Type.PurchaseOrder);
         }
 
         private void On_Print_Copy(object sender, RoutedEventArgs e)
@@ -1727,7 +1726,7 @@ namespace Assets.Application.Dialogs
                         Count++;
                     }
                 }
-            }, LanguageResource.Instance.GetLocalizationText("Window_Notifications_Title"));
+            }, Assets.Common.Language.Instance.GetLocalizationText("Window_Notifications_Title"));
         }
 
         public string NotificationIds = string.Empty;

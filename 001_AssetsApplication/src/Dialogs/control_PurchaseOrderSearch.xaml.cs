@@ -32,7 +32,7 @@ namespace Assets.Application.Dialogs
         /// </summary>
         static control_PurchaseOrderSearch()
         {
-            Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
+            Bridge.Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
             Base.Instance.OnPurchaseOrder_GetCompleted +=new Action<PurchaseOrderInfo,object>(Instance_OnPurchaseOrder_GetCompleted);
         }
 
@@ -73,7 +73,7 @@ namespace Assets.Application.Dialogs
             Instance = this;
             Theming.ApplyTheme(LayoutRoot);
             Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
-            vpData.Initialise(SystemTableEnum.PurchaseOrders);
+            vpData.Initialise(SystemTableEnum.PurchaseOrderView);
             vpData.DoubleClickEnable = true;
             vpData.OnSelectionChanged += new Action<Guid>(vpData_OnSelectionChanged);
             txtSearch.KeyUp += new KeyEventHandler(txtSearch_KeyUp);

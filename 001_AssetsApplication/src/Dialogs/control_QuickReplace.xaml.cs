@@ -7,7 +7,6 @@ using System.Windows.Documents;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Assets.Application.Service.SystemDAS;
-using Assets.Common.Interface;
 using Assets.Application.Service;
 using Assets.Control;
 
@@ -84,7 +83,7 @@ namespace Assets.Application.Dialogs
 			if (blnPrepared) return;
 			blnPrepared = true;
 
-			if (View.Table == SystemTableEnum.AssetMaster)
+			if (View.Table == SystemTableEnum.AssetsView)
 			{
 				// Asset views request two field sets; each completion appends to Fields and
 				// repopulates the combo box, so the list grows in two steps.
@@ -92,7 +91,7 @@ namespace Assets.Application.Dialogs
 				Assets.Application.Service.Base.Instance.View_GetAvailableFields("AssetItem");
 			}
 
-			if (View.Table == SystemTableEnum.Entity)
+			if (View.Table == SystemTableEnum.EntitiesView)
 			{
 				Assets.Application.Service.Base.Instance.View_GetAvailableFields("Entity");
 			}

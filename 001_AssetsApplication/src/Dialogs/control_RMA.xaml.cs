@@ -48,7 +48,7 @@ namespace Assets.Application.Dialogs
             Service.Base.Instance.OnGotEntities -= Instance_OnGotEntities;
             // Barcode, RMA number, save and invoice events are shared by every RMA screen; the
             // static handlers forward them only to the current Instance.
-            Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
+            Bridge.Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
             Service.Base.Instance.OnGotRMANumberNext += new Action<string>(Instance_OnGotRMANumberNext);
             Service.Base.Instance.OnRMASaveCompleted += new Action(Instance_OnRMASaveCompleted);
             Service.Base.Instance.OnInvoiceAdded += new Action<Guid>(Instance_OnInvoiceAdded);
@@ -76,7 +76,7 @@ namespace Assets.Application.Dialogs
             {
                 Instance.RMATransactions.Add(new RMATransaction
                 {
-                    RMATransaction_Type = RMATransactionType.Return_Invoice,
+                    RMATransaction_Type = RMATransactionType.ReturnedFromCustomer,
                     RMATransaction_DocumentID = Invoice.Invoice.Invoice_ID
                 });
             }
@@ -112,7 +112,7 @@ namespace Assets.Application.Dialogs
             {
                 Instance.RMATransactions.Add(new RMATransaction
                 {
-                    RMATransaction_Type = RMATransactionType.Purchase_Order,
+                    RMATransaction_Type = RMATransactionType.PurchaseOrder,
                     RMATransaction_DocumentID = PurchaseOrder.PurchaseOrder.PurchaseOrder_ID
                 });
             }
@@ -135,7 +135,7 @@ namespace Assets.Application.Dialogs
                     continue;
 
                 Object Document = Documents[Transaction.RMATransaction_DocumentID.Value];
-                if (Transaction.RMATransaction_Type.Value == RMATransactionType.Purchase_Order)
+                if (Transaction.RMATransaction_Type.Value == RMATransactionType.PurchaseOrder)
                 {
                     // The as-cast yields null if the cached object is not a PurchaseOrder, and the
                     // next line would then throw.
@@ -147,7 +147,7 @@ namespace Assets.Application.Dialogs
                         Description = Order.PurchaseOrder_OrderNumber
                     });
                 }
-                if (Transaction.RMATransaction_Type.Value == RMATransactionType.Return_Invoice)
+                if (Transaction.RMATransaction_Type.Value == RMATransactionType.ReturnedFromCustomer)
                 {
                     Invoice InvoiceDocument = Document as Invoice;
                     Items.Add(new TransactionGridItem
@@ -339,7 +339,7 @@ namespace Assets.Application.Dialogs
             Service.Base.Instance.GetEntities(EntityType.Customer);
             Service.Base.Instance.GetEntities(EntityType.Employee); 
 
-            Service.Base.Instance.Emails_GetSpecificType(EmailTemplateType.RMA);
+            Service.Base.Instance.Emails_GetSpecificType(EmailTemplateType.Invoice);
 
             btnPrint.IsEnabled = false;
             this.KeyDown += new KeyEventHandler(control_RMA_KeyDown);
@@ -620,10 +620,10 @@ namespace Assets.Application.Dialogs
                     // in the list but never reach the grid.
                     switch (Transaction.RMATransaction_Type.Value)
                     { 
-                        case RMATransactionType.Return_Invoice:
+                        case RMATransactionType.ReturnedFromCustomer:
                             Service.Base.Instance.Invoice_Get(Transaction.RMATransaction_DocumentID.Value,State);
                             break;
-                        case RMATransactionType.Purchase_Order:
+                        case RMATransactionType.PurchaseOrder:
                             Service.Base.Instance.PurchaseOrder_Get(Transaction.RMATransaction_DocumentID.Value,State);
                             break;
                     }
@@ -711,7 +711,7 @@ namespace Assets.Application.Dialogs
                 return;
             
             TaxSettings = obj;
-            List<string> TaxSettingsStrings = TaxSettings.Where(a => a.Type == TaxType.Status || a.Type == TaxType.Value).Select(a => a.Value.ToString() + "% (" + a.Code + ")").ToList();
+            List<string> TaxSettingsStrings = TaxSettings.Where(a => a.Type == TaxType.Sales || a.Type == TaxType.Both).Select(a => a.Value.ToString() + "% (" + a.Code + ")").ToList();
             TaxSettingsStrings.Add(Common.Language.Instance.GetLocalizationText("Common_NEW"));
         }
         /// <summary>
@@ -1041,13 +1041,13 @@ namespace Assets.Application.Dialogs
 
                 switch ((RMATransactionType)((ComboBoxItem)cboTransactions.SelectedItem).Tag)
                 { 
-                    case RMATransactionType.Customer_Payment:
+                    case RMATransactionType.CustomerPayment:
                         objControl = new control_CustomerPayment();
                     break;
-                    case RMATransactionType.Customer_Payment_To_Vendor:
+                    case RMATransactionType.PaymentToVendor:
                         objControl = new control_PaymentToVendor();
                     break;
-                    case RMATransactionType.Purchase_Order:
+                    case RMATransactionType.PurchaseOrder:
                         control_PurchaseOrder po;
                         objControl = po = new control_PurchaseOrder();
                         // Only the purchase order and invoice windows close themselves; the other
@@ -1056,16 +1056,16 @@ namespace Assets.Application.Dialogs
                             objWindow.Close();
                         };
                     break;
-                    case RMATransactionType.Receipt:
+                    case RMATransactionType.ReceivedFromVendor:
                         objControl = new control_ItemReceipt();
                     break;
-                    case RMATransactionType.Return_Authorization:
+                    case RMATransactionType.RepairEstimate:
                         objControl = new control_Estimate();
                     break;
-                    case RMATransactionType.Return_Credit:
+                    case RMATransactionType.ReturnedToCustomer:
                         objControl = new control_ReturnInvoice();
                     break;
-                    case RMATransactionType.Return_Invoice:
+                    case RMATransactionType.ReturnedFromCustomer:
                         control_Invoices invControl;
                         objControl = invControl = new control_Invoices();
                         invControl.OnClose = delegate
@@ -1074,15 +1074,15 @@ namespace Assets.Application.Dialogs
                         };
                     break;
                     // Sales_Invoice leaves objControl null, so an empty window opens.
-                    case RMATransactionType.Sales_Invoice:
+                    case RMATransactionType.ReturnedToVendor:
                     break;
-                    case RMATransactionType.Sales_Order:
+                    case RMATransactionType.SalesOrder:
                         objControl = new control_SalesOrder();
                     break;
-                    case RMATransactionType.Transfer_Order:
+                    case RMATransactionType.TransferredForRepair:
                         objControl = new control_TransferOrder();
                     break;
-                    case RMATransactionType.Work_Order:
+                    case RMATransactionType.WorkOrder:
                         objControl = new control_WorkOrder();
                     break;
                 }

@@ -9,6 +9,7 @@ using C1.Silverlight.DataGrid;
 using System.Windows.Data;
 using Assets.Application.Service;
 using System.Windows.Media.Imaging;
+using DataGridTextColumn = C1.Silverlight.DataGrid.DataGridTextColumn;
 
 namespace Assets.Application.Dialogs
 {
@@ -56,7 +57,7 @@ namespace Assets.Application.Dialogs
             dgItems.AutoGenerateColumns = false;
 
             // These handlers hang off singletons and stay attached until Detach is called.
-            Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>( Instance_OnBarcodeScanned );
+            Bridge.Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>( Instance_OnBarcodeScanned );
             Base.Instance.OnGotReceivingItem += new Action<List<ReceivingItem>>( Instance_OnGotReceivingItem );
             Base.Instance.OnGotReceivingItemFromId += new Action<List<ReceivingItem>>( Instance_OnGotReceivingItemFromId );
             txtBacode.KeyUp += new System.Windows.Input.KeyEventHandler( txtBacode_KeyUp );
@@ -109,7 +110,7 @@ namespace Assets.Application.Dialogs
 
         public void Detach()
         {
-            Bridge.Instance.OnBarcodeScanned -= new Action<Bridge.Barcode>( Instance_OnBarcodeScanned );
+            Bridge.Bridge.Instance.OnBarcodeScanned -= new Action<Bridge.Barcode>( Instance_OnBarcodeScanned );
             Base.Instance.OnGotReceivingItem -= new Action<List<ReceivingItem>>( Instance_OnGotReceivingItem );
             Base.Instance.OnGotReceivingItemFromId -= new Action<List<ReceivingItem>>( Instance_OnGotReceivingItemFromId );
         }

@@ -161,7 +161,7 @@ namespace Assets.Application.Dialogs
             // cboBoolean.
             if (Queries.Count > 0)
             {
-                Queries[0].Type = OperationType.PRE;
+                Queries[0].Type = OperationType.None;
             }
 
             // Rows are projected in list order, so a grid row index equals the index into Queries
@@ -338,7 +338,7 @@ namespace Assets.Application.Dialogs
                 return;
 
             // This toggles between the two directions. Any other value becomes Ascending.
-            Sorts[lstSelected.SelectedIndex].SortOrder = (Sorts[lstSelected.SelectedIndex].SortOrder == SortDirectionEnum.Ascending) ? SortDirectionEnum.Descending : SortDirectionEnum.Ascending;
+            Sorts[lstSelected.SelectedIndex].SortOrder = (Sorts[lstSelected.SelectedIndex].SortOrder == SortDirectionEnum.Asc) ? SortDirectionEnum.Descending : SortDirectionEnum.Asc;
 
             PopulateSorts();
         }
@@ -398,7 +398,7 @@ namespace Assets.Application.Dialogs
             var fieldname = (tvAvailable.SelectedItem as TreeViewItem).Tag as string;
             // New sorts start ascending and are appended. The same field may be added more than
             // once.
-            Sorts.Add(new SortItem { SortOrder = SortDirectionEnum.Ascending, FieldName = fieldname });
+            Sorts.Add(new SortItem { SortOrder = SortDirectionEnum.Asc, FieldName = fieldname });
 
             PopulateSorts();
 

@@ -14,7 +14,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
-using System.NetXml;
+using System.Xml;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;

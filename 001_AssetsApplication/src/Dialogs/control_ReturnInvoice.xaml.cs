@@ -7,18 +7,18 @@ using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using Assets.Control;
-using Assets.Control.Controls;
 using Assets.Application.Service;
 using Assets.Application.Service.SystemDAS;
 using Assets.Common;
 using static Assets.Common.Utility;
 using C1.Silverlight.DataGrid;
-using Assets.Application.Bridge;
 using System.Windows.Threading;
 using System.Linq;
 using C1.Silverlight;
 
 using C1.Silverlight.Extended;
+using DataGridAutoGeneratingColumnEventArgs = C1.Silverlight.DataGrid.DataGridAutoGeneratingColumnEventArgs;
+using DataGridTextColumn = C1.Silverlight.DataGrid.DataGridTextColumn;
 
 namespace Assets.Application.Dialogs
 {
@@ -147,7 +147,7 @@ namespace Assets.Application.Dialogs
             // The static constructor subscribes once for the whole type, so scans reach only the
             // most recently constructed dialog through Instance, and only while it is not
             // collapsed.
-            Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
+            Bridge.Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
         }
 
         /// <summary>
@@ -240,7 +240,7 @@ namespace Assets.Application.Dialogs
             Base.Instance.GetEntities(EntityType.Contact);
             Base.Instance.GetEntities(EntityType.Employee);
             Base.Instance.GetEntities(EntityType.Supplier);
-            Base.Instance.Emails_GetSpecificType(EmailTemplateType.Print_Invoice);
+            Base.Instance.Emails_GetSpecificType(EmailTemplateType.Invoice);
 
             ddSalesPerson.SelectionChanged += new SelectionChangedEventHandler(ddSalesPerson_SelectionChanged);
             ddShipping.SelectionChanged += new SelectionChangedEventHandler(ddShipping_SelectionChanged);
@@ -757,7 +757,7 @@ namespace Assets.Application.Dialogs
             {
                 objOrder.Invoice_Shipper_ID = ShippingProviders[ddShipping.SelectedIndex].Id.Value;
                 objOrder.Invoice_SalesPerson_ID = Employee[ddSalesPerson.SelectedIndex].Entity_ID;
-                objOrder.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id.Value;
+                objOrder.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id;
                 objOrder.Invoice_BillTo_ID = Contact[ddBillTo.SelectedIndex].Entity_ID;
                 objOrder.Invoice_ShipTo_ID = Contact[ddShipTo.SelectedIndex].Entity_ID;
             }
@@ -771,7 +771,7 @@ namespace Assets.Application.Dialogs
 
             if (ddTAXPercent2.SelectedIndex != -1)
             {
-                objOrder.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id.Value;
+                objOrder.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
             }
 
             objOrder.Invoice_TAX1 = dcTax1;
@@ -968,7 +968,7 @@ namespace Assets.Application.Dialogs
 
             // Only sales-type taxes are listed, with a trailing "new" entry. Both combos share the
             // same list instance.
-            objTaxPercent = (from a in TaxSettings.Where(a => a.Type == TaxType.Sales || a.Type == TaxType.SalesProduct) select a.Value.ToString() + "% (" + a.Code + ")").ToList();
+            objTaxPercent = (from a in TaxSettings.Where(a => a.Type == TaxType.Sales || a.Type == TaxType.Both) select a.Value.ToString() + "% (" + a.Code + ")").ToList();
             objTaxPercent.Add(Common.Language.Instance.GetLocalizationText("Common_NEW"));
 
             ddTAXPercent.ItemsSource = objTaxPercent;
@@ -1192,7 +1192,7 @@ namespace Assets.Application.Dialogs
             Calculate_Invoice();
         }
 
-        private void OnBarcodeScanned(Barcode obj)
+        private void OnBarcodeScanned(Bridge.Barcode obj)
         {
             if (Visibility == System.Windows.Visibility.Visible)
             {

@@ -10,12 +10,10 @@ using System.Windows.Media.Animation;
 using System.Windows.Threading;
 using Assets.Application.Service.SystemDAS;
 using Assets.Common;
-using Assets.Common._Base.Assets.Common.Utility;
-using Assets.Common.Converter;
-using Assets.Common.Utility;
+using static Assets.Common.Utility;
 using Assets.Control;
-using Assets.Application.Service.Base;
-using Bridge;
+using static Assets.Application.Service.Base;
+using Barcode = Bridge.Barcode;
 
 
 namespace Assets.Application.Dialogs
@@ -234,7 +232,7 @@ namespace Assets.Application.Dialogs
 
             Instance = this;
 
-            Language.Instance.ApplyLocalization(LayoutRoot.Children);
+            Assets.Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
             Theming.ApplyTheme(LayoutRoot);
 
             Service.Base.Instance.On_AddedAsset += Instance_On_AddedAsset;
@@ -252,11 +250,11 @@ namespace Assets.Application.Dialogs
 
             Service.Base.Instance.PaymentTerms_Get();
             Service.Base.Instance.ShippingProviders_Get();
-            Service.Base.Instance.Print_GetForType(Service.SystemDAS.Print_Template_Type.PURCHASE);
+            Service.Base.Instance.Print_GetForType(Service.SystemDAS.Print_Template_Type.PurchaseOrder);
             Service.Base.Instance.GetEntities(EntityType.Contact);
             Service.Base.Instance.GetEntities(EntityType.Employee);
             Service.Base.Instance.GetEntities(EntityType.Supplier);
-            Service.Base.Instance.Emails_GetSpecificType(EmailTemplateType.INVOICE);
+            Service.Base.Instance.Emails_GetSpecificType(EmailTemplateType.Invoice);
 
             ddSalesPerson.SelectionChanged += ddSalesPerson_SelectionChanged;
             ddShipping.SelectionChanged += ddShipping_SelectionChanged;
@@ -279,10 +277,10 @@ namespace Assets.Application.Dialogs
             dgItems.SelectionChanged += dgItems_SelectionChanged;
             dgItems.AutoGeneratingColumn += dgItems_AutoGeneratingColumn;
 
-            dgItems.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Language.Instance.GetLocalizationText("Window_Invoice_Price"), Binding = new System.Windows.Data.Binding("Window_Invoice_Price") });
-            dgItems.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Language.Instance.GetLocalizationText("Window_Invoice_Barcode"), Binding = new System.Windows.Data.Binding("Window_Invoice_Barcode") });
-            dgItems.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Language.Instance.GetLocalizationText("Window_Invoice_Title"), Binding = new System.Windows.Data.Binding("Window_Invoice_Title") });
-            dgItems.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Language.Instance.GetLocalizationText("Window_Invoice_Qty"), Binding = new System.Windows.Data.Binding("Window_Invoice_Qty") });
+            dgItems.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Price"), Binding = new System.Windows.Data.Binding("Window_Invoice_Price") });
+            dgItems.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Barcode"), Binding = new System.Windows.Data.Binding("Window_Invoice_Barcode") });
+            dgItems.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Title"), Binding = new System.Windows.Data.Binding("Window_Invoice_Title") });
+            dgItems.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn() { Header = Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Qty"), Binding = new System.Windows.Data.Binding("Window_Invoice_Qty") });
 
             // Only the four columns added above are shown.
             dgItems.AutoGenerateColumns = false;
@@ -329,7 +327,7 @@ namespace Assets.Application.Dialogs
         /// </summary>
         private void ddCurrency_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if (ddCurrency.SelectedValue == Language.Instance.GetLocalizationText("Common_NEW"))
+            if (ddCurrency.SelectedValue == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
                 WindowExtended objCurrencySettings = null;
 
@@ -362,7 +360,7 @@ namespace Assets.Application.Dialogs
         private void Set_Currency()
         {
             List<string> ToReturn = Service.Base.Instance.Currencies.Select(a => a.CurrencyCode).ToList();
-            ToReturn.Add(Language.Instance.GetLocalizationText("Common_NEW"));
+            ToReturn.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 
             ddCurrency.ItemsSource = ToReturn;
 
@@ -449,7 +447,7 @@ namespace Assets.Application.Dialogs
                 }
                 else
                 {
-                    Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Add*Asset_Launch*Asset*Item"), Language.Instance.GetLocalizationText("Common_TITLE_DO*YOU*WANT*TO"), Utility.DialogType.YESNO, delegate(Utility.DialogResponse Response)
+                    Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Launch*Asset*Item"), Assets.Common.Language.Instance.GetLocalizationText("Common_TITLE_DO*YOU*WANT*TO"), Utility.DialogType.YESNO, delegate(Utility.DialogResponse Response)
                     {
                         if (Response == Utility.DialogResponse.Yes)
                         {
@@ -476,7 +474,7 @@ namespace Assets.Application.Dialogs
                                 }
                             };
 
-                            objWindow = Utility.OpenWindow(objPrompt, Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+                            objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
                         }
                     });
 
@@ -690,7 +688,7 @@ namespace Assets.Application.Dialogs
         {
             CurrentInvoice = objOrder;
 
-            btnSave.Content = new TextBlock() { Text = Language.Instance.GetLocalizationText("Common_UPDATE") };
+            btnSave.Content = new TextBlock() { Text = Assets.Common.Language.Instance.GetLocalizationText("Common_UPDATE") };
 
             txtComments.Text = objOrder.Invoice.Invoice_Comments;
             dtDate.DateTime = objOrder.Invoice.Invoice_Date;
@@ -769,7 +767,7 @@ namespace Assets.Application.Dialogs
 
             if (UserRestriction.InvoiceRequiresApproval())
             {
-                Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Invoice_Required*Approval"), Language.Instance.GetLocalizationText("Common_Info"), Utility.DialogType.OK);
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Required*Approval"), Assets.Common.Language.Instance.GetLocalizationText("Common_Info"), Utility.DialogType.OK);
             }
             else
             {
@@ -794,13 +792,13 @@ namespace Assets.Application.Dialogs
             {
                 Purchase_Order.Invoice_Shipper_ID = ShippingProviders[ddShipping.SelectedIndex].Id.Value;
                 Purchase_Order.Invoice_SalesPerson_ID = Employee[ddSalesPerson.SelectedIndex].Entity_ID;
-                Purchase_Order.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id.Value;
+                Purchase_Order.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id;
                 Purchase_Order.Invoice_BillTo_ID = Contact[ddBillTo.SelectedIndex].Entity_ID;
                 Purchase_Order.Invoice_ShipTo_ID = Contact[ddShipTo.SelectedIndex].Entity_ID;
             }
             catch
             {
-                Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Failed*Validation"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK, delegate(Utility.DialogResponse Response)
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Failed*Validation"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK, delegate(Utility.DialogResponse Response)
                 {
 
                 });
@@ -811,7 +809,7 @@ namespace Assets.Application.Dialogs
             // The second tax is optional and only overwrites the stored id when one is chosen.
             if (ddTAXPercent2.SelectedIndex != -1)
             {
-                Purchase_Order.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id.Value;
+                Purchase_Order.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
             }
 
             Purchase_Order.Invoice_TAX1 = dcTax1;
@@ -873,7 +871,7 @@ namespace Assets.Application.Dialogs
                 List<string> ToReturn = new List<string>();
 
                 ToReturn = obj.Select(a => a.Name).ToList();
-                ToReturn.Add(Language.Instance.GetLocalizationText("Common_NEW"));
+                ToReturn.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 
                 ddShipping.ItemsSource = ToReturn;
                 DoServiceCheck(CurrentInvoice);
@@ -899,11 +897,11 @@ namespace Assets.Application.Dialogs
             {
                 if (ddTAXPercent2.SelectedIndex != -1)
                 {
-                    if ((ddTAXPercent2.SelectedItem as string) == Language.Instance.GetLocalizationText("Common_NEW"))
+                    if ((ddTAXPercent2.SelectedItem as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
                     {
                         WindowExtended objWindow = null;
 
-                        objWindow = Utility.OpenWindow(new control_TaxSettings_Add() { TaxSettings = TaxSettings == null ? new List<TaxSettings>() : TaxSettings.ToList(), OnClose = delegate() { objWindow.Close(); objWindow.Content = null; objWindow = null; } }, Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
+                        objWindow = Utility.OpenWindow(new control_TaxSettings_Add() { TaxSettings = TaxSettings == null ? new List<TaxSettings>() : TaxSettings.ToList(), OnClose = delegate() { objWindow.Close(); objWindow.Content = null; objWindow = null; } }, Assets.Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
                     }
                     else
                     {
@@ -923,11 +921,11 @@ namespace Assets.Application.Dialogs
             {
                 if (ddTAXPercent.SelectedIndex != -1)
                 {
-                    if ((ddTAXPercent.SelectedItem as string) == Language.Instance.GetLocalizationText("Common_NEW"))
+                    if ((ddTAXPercent.SelectedItem as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
                     {
                         WindowExtended objWindow = null;
 
-                        objWindow = Utility.OpenWindow(new control_TaxSettings_Add() { TaxSettings = TaxSettings == null ? new List<TaxSettings>() : TaxSettings.ToList(), OnClose = delegate() { objWindow.Close(); objWindow.Content = null; objWindow = null; } }, Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
+                        objWindow = Utility.OpenWindow(new control_TaxSettings_Add() { TaxSettings = TaxSettings == null ? new List<TaxSettings>() : TaxSettings.ToList(), OnClose = delegate() { objWindow.Close(); objWindow.Content = null; objWindow = null; } }, Assets.Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
                     }
                     else
                     {
@@ -1011,9 +1009,9 @@ namespace Assets.Application.Dialogs
 
                     // Only BOTH and OUTPUT tax types are offered. Both tax combos share this list,
                     // then selections are cleared and reapplied from the invoice.
-                    ToReturn = TaxSettings.Where(a => a.Type == TaxType.BOTH || a.Type == TaxType.OUTPUT).Select(a => a.Value.ToString() + "% (" + a.Code + ")").ToList();
+                    ToReturn = TaxSettings.Where(a => a.Type == TaxType.Both || a.Type == TaxType.Sales).Select(a => a.Value.ToString() + "% (" + a.Code + ")").ToList();
 
-                    ToReturn.Add(Language.Instance.GetLocalizationText("Common_NEW"));
+                    ToReturn.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
                 
 
                  ddTAXPercent.ItemsSource = ToReturn;
@@ -1043,7 +1041,7 @@ namespace Assets.Application.Dialogs
             {
                 if (obj == null)
                 {
-                    Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Single*Item*Not*Found_Message"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
+                    Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Single*Item*Not*Found_Message"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                     return;
                 }
 
@@ -1081,7 +1079,7 @@ namespace Assets.Application.Dialogs
 
                                     if (Count > obj.AssetItem.AssetItem_NumberInStock)
                                     {
-                                        Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
+                                        Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                                         dgItems.IsLoading = false;
 
                                         return;
@@ -1110,7 +1108,7 @@ namespace Assets.Application.Dialogs
                                 }
                             };
 
-                            objWindow = Utility.OpenWindow(objPrompt, Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+                            objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
                         }
                     }
 
@@ -1144,7 +1142,7 @@ namespace Assets.Application.Dialogs
                                 }
                             };
 
-                    objWindow = Utility.OpenWindow(objPrompt , Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+                    objWindow = Utility.OpenWindow(objPrompt , Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
 
 
 
@@ -1164,7 +1162,7 @@ namespace Assets.Application.Dialogs
                 {
                     if (obj == null)
                     {
-                        Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Found_Message"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
+                        Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Found_Message"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                         dgItems.IsLoading = false;
 
                         return;
@@ -1178,7 +1176,7 @@ namespace Assets.Application.Dialogs
                         {
                             if (Count > obj.AssetItem.AssetItem_NumberInStock)
                             {
-                                Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
+                                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                                 dgItems.IsLoading = false;
 
                                 return;
@@ -1205,7 +1203,7 @@ namespace Assets.Application.Dialogs
                         }
                     };
 
-                    objWindow = Utility.OpenWindow(objPrompt, Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+                    objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
 
 
                     dgItems.IsLoading = false;
@@ -1213,7 +1211,7 @@ namespace Assets.Application.Dialogs
             }
             catch
             {
-                Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                 dgItems.IsLoading = false;
 
                 return;
@@ -1306,7 +1304,7 @@ namespace Assets.Application.Dialogs
             }
             else
             {
-                if ((ddShipTo.SelectedValue as string) == Language.Instance.GetLocalizationText("Common_NEW"))
+                if ((ddShipTo.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
                 {
                     Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Supplier }, "Window_Add*New*Contact");
                 }
@@ -1350,9 +1348,9 @@ namespace Assets.Application.Dialogs
 
         private void ddShipping_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if (ddShipping.SelectedValue as string == Language.Instance.GetLocalizationText("Common_NEW"))
+            if (ddShipping.SelectedValue as string == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
-                EditWindow = Utility.OpenWindow(new control_ShippingMethods_Add() { ShippingMethods = ShippingProviders, OnClose = delegate() { EditWindow.Close(); } }, Language.Instance.GetLocalizationText("Window_Shipping*Methods_Add_Title"));
+                EditWindow = Utility.OpenWindow(new control_ShippingMethods_Add() { ShippingMethods = ShippingProviders, OnClose = delegate() { EditWindow.Close(); } }, Assets.Common.Language.Instance.GetLocalizationText("Window_Shipping*Methods_Add_Title"));
             }
         }
 
@@ -1364,7 +1362,7 @@ namespace Assets.Application.Dialogs
             }
             else
             {
-                if ((ddBillTo.SelectedValue as string) == Language.Instance.GetLocalizationText("Common_NEW"))
+                if ((ddBillTo.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
                 {
                     Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Contact }, "Window_Add*New*Contact");
                 }
@@ -1382,7 +1380,7 @@ namespace Assets.Application.Dialogs
 
         private void ddSalesPerson_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if ((ddSalesPerson.SelectedValue as string) == Language.Instance.GetLocalizationText("Common_NEW"))
+            if ((ddSalesPerson.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
                 Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Employee }, "Window_Add*New*Employee");
             }
@@ -1410,7 +1408,7 @@ namespace Assets.Application.Dialogs
                     List<string> ToReturn = new List<string>();
 
                     ToReturn = obj.Result.Items.Select(a => a.Entity_Forename + " " + a.Entity_Surname).ToList();
-                    ToReturn.Add(Language.Instance.GetLocalizationText("Common_NEW"));
+                    ToReturn.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 
                     ddShipTo.ItemsSource = ToReturn;
                     ddBillTo.ItemsSource = ToReturn;
@@ -1423,7 +1421,7 @@ namespace Assets.Application.Dialogs
                     List<string> ToReturn = new List<string>();
 
                     ToReturn = obj.Result.Items.Select(a => a.Entity_Forename + " " + a.Entity_Surname).ToList();
-                    ToReturn.Add(Language.Instance.GetLocalizationText("Common_NEW"));
+                    ToReturn.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 
                     ddSalesPerson.ItemsSource = ToReturn;
                 }
@@ -1443,7 +1441,7 @@ namespace Assets.Application.Dialogs
         {
             IsPrinting=true;
 
-            Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Invoice_Save*Before*Print"), Language.Instance.GetLocalizationText("Common_Do*You*Want*To"), Utility.DialogType.YESNO,delegate(Utility.DialogResponse Response)
+            Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Save*Before*Print"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*Want*To"), Utility.DialogType.YESNO,delegate(Utility.DialogResponse Response)
             {
                 if(Response==Utility.DialogResponse.Yes)
                 {
@@ -1479,7 +1477,7 @@ namespace Assets.Application.Dialogs
         {
             if (CurrentInvoice == null)
             {
-                Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Error*On*Paid"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Error*On*Paid"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                 return;
             }
 
@@ -1491,15 +1489,15 @@ namespace Assets.Application.Dialogs
                 {
                     if ((decimal.Parse(txtPaid.Text) + Item.Amount) > decimal.Parse(txtTotal.Text))
                     {
-                        Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Invoice_Too*Much"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
+                        Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Too*Much"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                         return;
                     }
 
-                    if (Item.Payment_Type == PaymentMethod.CREDIT)
+                    if (Item.Payment_Type == PaymentMethod.Credit)
                     {
                         if (!Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled)
                         {
-                            Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Not*Available"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
+                            Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Not*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                             return;
                         }
 
@@ -1507,12 +1505,12 @@ namespace Assets.Application.Dialogs
                         // anything over 50 is refused.
                         if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Max - Contact[ddBillTo.SelectedIndex].Entity_Credit_Used < Item.Amount)
                         {
-                            Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Max"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
+                            Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Max"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                             return;
                         }
 
 
-                        Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Utility.DialogType.YESNO, delegate(Utility.DialogResponse Response)
+                        Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Utility.DialogType.YESNO, delegate(Utility.DialogResponse Response)
                         {
 
                             Entity Cust = Contact[ddBillTo.SelectedIndex];
@@ -1531,7 +1529,7 @@ namespace Assets.Application.Dialogs
 
                     if (decimal.Parse(txtPaid.Text) == decimal.Parse(txtTotal.Text))
                     {
-                        Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Order_Complete*Order"), Language.Instance.GetLocalizationText("Window_Order_Complete*Order_Title"), Utility.DialogType.YESNO, delegate(Utility.DialogResponse Response)
+                        Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Complete*Order"), Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Complete*Order_Title"), Utility.DialogType.YESNO, delegate(Utility.DialogResponse Response)
                         {
                             CurrentInvoice.Invoice.Invoice_Completed = true;
                             chkComplete.IsChecked = CurrentInvoice.Invoice.Invoice_Completed;
@@ -1564,7 +1562,7 @@ namespace Assets.Application.Dialogs
                 }
             };
 
-            objWindow = Utility.OpenWindow(objPrompt, Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+            objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
         }
 
         /// <summary>
@@ -1575,7 +1573,7 @@ namespace Assets.Application.Dialogs
         {
             if (CurrentInvoice == null)
             {
-                 Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Error*On*Paid"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
+                 Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Error*On*Paid"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                 return;
             }
 
@@ -1585,7 +1583,7 @@ namespace Assets.Application.Dialogs
             }
 
 
-            Utility.OpenWindow(new control_Order_Payment() { InvoicePayments = CurrentInvoice.InvoicePayments}, Language.Instance.GetLocalizationText("Window_Order_Payments_Title"));
+            Utility.OpenWindow(new control_Order_Payment() { InvoicePayments = CurrentInvoice.InvoicePayments}, Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Payments_Title"));
         }
 
         private void On_Print_Options(object sender, RoutedEventArgs e)
@@ -1594,7 +1592,7 @@ namespace Assets.Application.Dialogs
             {
                 PrintTemplateId = TemplateId;
             }
-            , Service.SystemDAS.Print_Template_Type.PURCHASE); 
+            , Service.SystemDAS.Print_Template_Type.PurchaseOrder); 
 
             
         }

@@ -43,7 +43,7 @@ namespace Assets.Application.Dialogs
         {
             // A static constructor runs once per application domain, so the bridge subscription is
             // made once. Scans are then routed to whichever dialog last set Instance.
-            Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
+            Bridge.Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
         }
 
         static void Instance_OnBarcodeScanned(Bridge.Barcode obj)
@@ -180,11 +180,11 @@ namespace Assets.Application.Dialogs
             // once everything has arrived.
             Assets.Application.Service.Base.Instance.PaymentTerms_Get();
             Assets.Application.Service.Base.Instance.ShippingProviders_Get();
-            Assets.Application.Service.Base.Instance.Print_GetForType(Print_Template_Type.RMA_Invoice);
+            Assets.Application.Service.Base.Instance.Print_GetForType(Print_Template_Type.RMA);
             Assets.Application.Service.Base.Instance.GetEntities(EntityType.Contact);
             Assets.Application.Service.Base.Instance.GetEntities(EntityType.Employee);
-            Assets.Application.Service.Base.Instance.GetEntities(EntityType.Entity);
-            Assets.Application.Service.Base.Instance.Emails_GetSpecificType(EmailTemplateType.RMA_Order_Invoice);
+            Assets.Application.Service.Base.Instance.GetEntities(EntityType.Customer);
+            Assets.Application.Service.Base.Instance.Emails_GetSpecificType(EmailTemplateType.Invoice);
 
             ddSalesPerson.SelectionChanged += new SelectionChangedEventHandler(ddSalesPerson_SelectionChanged);
             ddShipping.SelectionChanged += new SelectionChangedEventHandler(ddShipping_SelectionChanged);
@@ -623,7 +623,7 @@ namespace Assets.Application.Dialogs
                 objInvoice.Invoice_Shipper_ID = ShippingProviders[ddShipping.SelectedIndex].Id.Value;
                 objInvoice.Invoice_SalesPerson_ID = Employee[ddSalesPerson.SelectedIndex].Entity_ID;
 
-                objInvoice.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id.Value;
+                objInvoice.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id;
                 objInvoice.Invoice_BillTo_ID = Contact[ddBillTo.SelectedIndex].Entity_ID;
                 objInvoice.Invoice_ShipTo_ID = Contact[ddShipTo.SelectedIndex].Entity_ID;
             }
@@ -637,7 +637,7 @@ namespace Assets.Application.Dialogs
 
             // The second tax is optional. It is only written when one is selected.
             if (this.ddTAXPercent2.SelectedIndex != -1)
-                objInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id.Value;
+                objInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
 
             objInvoice.Invoice_TAX1 = dcTax1;
             objInvoice.Invoice_TAX2 = dcTax2;
@@ -824,7 +824,7 @@ namespace Assets.Application.Dialogs
             TaxSettings = obj;
             // Each entry reads as value, percent and code. Only Sales and Combined taxes are
             // listed.
-            List<string> Tmp = TaxSettings.Where(a => a.Type == TaxType.Sales || a.Type == TaxType.Combined).Select(a => a.Value.ToString() + "% (" + a.Code + ")").ToList();
+            List<string> Tmp = TaxSettings.Where(a => a.Type == TaxType.Sales || a.Type == TaxType.Both).Select(a => a.Value.ToString() + "% (" + a.Code + ")").ToList();
             Tmp.Add(Common.Language.Instance.GetLocalizationText("Common_NEW"));
             this.ddTAXPercent.ItemsSource = Tmp;
             // Cleared after a new list is set so no tax applies until DoServiceCheck selects the
@@ -1114,7 +1114,7 @@ namespace Assets.Application.Dialogs
                 if (ddShipTo.SelectedValue as string == Common.Language.Instance.GetLocalizationText("Common_NEW"))
                 {
                     // Records which entity list to reload after the add completes.
-                    Common.Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Entity }, "Window_Add*New*Contact");
+                    Common.Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Customer }, "Window_Add*New*Contact");
                 }
                 else
                 {
@@ -1381,7 +1381,7 @@ namespace Assets.Application.Dialogs
                 // The chosen template is used by the next print and as the notification template
                 // on save.
                 PrintTemplateId = TemplateId;
-            }), Print_Template_Type.RMA_Invoice);
+            }), Print_Template_Type.RMA);
         }
 
         void On_Print_Copy(object sender, RoutedEventArgs e)

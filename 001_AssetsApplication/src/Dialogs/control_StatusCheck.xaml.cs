@@ -3,7 +3,7 @@ using System.Windows;
 using System.Windows.Input;
 using System.Windows.Controls;
 using Assets.Common;
-using Bridge = Assets.Application.Bridge;
+using Bridge = global::Bridge;
 using Service = Assets.Application.Service;
 using SystemDAS = Assets.Application.Service.SystemDAS;
 

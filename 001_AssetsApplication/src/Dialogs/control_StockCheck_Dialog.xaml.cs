@@ -30,7 +30,7 @@ namespace Assets.Application.Dialogs
         /// </summary>
         public control_StockCheck_Dialog()
         {
-            Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
+            Bridge.Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
             InitializeComponent();
             Common.Language.Instance.ApplyLocalization(this.LayoutRoot.Children);
             Theming.ApplyTheme(this.LayoutRoot);
@@ -39,7 +39,7 @@ namespace Assets.Application.Dialogs
             // A very large page size keeps all items of the check in one result, so the totals in
             // ModifyResult cover the whole check and not just one page.
             viewPresenter.PageSizeOverride = 1000000;
-            viewPresenter.Initialise(SystemTableEnum.StockCheck);
+            viewPresenter.Initialise(SystemTableEnum.StockCheckView);
             // ModifyView shapes every query before it runs, and ModifyResult recalculates the
             // totals each time results arrive.
             viewPresenter.OnModifyView = ModifyView;
@@ -169,9 +169,9 @@ namespace Assets.Application.Dialogs
                 View.Queries.Insert(0, new ViewQuery()
                 {
                     Field = "StockCheck_ID",
-                    Operator = OperationOperator.E,
+                    Operator = OperationOperator.List_Operators_EqualTo,
                     Value = CurrentStockCheck.StockCheck_ID.ToString(),
-                    Type = OperationType.Guid
+                    Type = OperationType.None
                 });
             }
 

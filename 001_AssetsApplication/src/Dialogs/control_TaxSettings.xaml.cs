@@ -104,7 +104,7 @@ namespace Assets.Application.Dialogs
             {
                 Code = a.Code,
                 Description = a.Description,
-                Type = a.Type == TaxType.SalesAndPurchases ? Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Sales*And*Purchases") : a.Type.ToString(),
+                Type = a.Type == TaxType.Both ? Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Sales*And*Purchases") : a.Type.ToString(),
                 Value = a.Value + "%",
             });
         }

@@ -91,7 +91,7 @@ namespace Assets.Application.Dialogs
                 foreach (TaxSettings a in TaxSettings)
                 {
                     // Every entry with a null Id throws here, since Value is read on it.
-                    if (a.Id.Value == Id.Value)
+                    if (a.Id == Id.Value)
                     {
                         found = true;
                         a.Code = txtName.Text;

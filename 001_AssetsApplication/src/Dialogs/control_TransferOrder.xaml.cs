@@ -12,7 +12,7 @@ using Assets.Common;
 using WindowExtended = Assets.Common.Utility.WindowExtended;
 using DialogType = Assets.Common.Utility.DialogType;
 using DialogResponse = Assets.Common.Utility.DialogResponse;
-using Bridge;
+using Barcode = Bridge.Barcode;
 using Assets.Control;
 using Assets.Application.Service.SystemDAS;
 
@@ -65,7 +65,7 @@ namespace Assets.Application.Dialogs
 		/// </summary>
 		static control_TransferOrder()
 		{
-			Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
+			Bridge.Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
 		}
 
 		private static void Instance_OnBarcodeScanned(Barcode obj)
@@ -86,7 +86,7 @@ namespace Assets.Application.Dialogs
 			InitializeComponent();
 			Instance = this;
 
-			Language.Instance.ApplyLocalization(LayoutRoot.Children);
+			Assets.Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
 			Theming.ApplyTheme(LayoutRoot);
 
 			Base.Instance.On_AddedAsset += Instance_On_AddedAsset;
@@ -137,25 +137,25 @@ namespace Assets.Application.Dialogs
 			// turned off below, so only these four columns appear.
 			dgItems.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn()
 			{
-				Header = Language.Instance.GetLocalizationText("Window_Invoice_Price"),
+				Header = Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Price"),
 				Binding = new System.Windows.Data.Binding("Window_Invoice_Price")
 			});
 
 			dgItems.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn()
 			{
-				Header = Language.Instance.GetLocalizationText("Window_Invoice_Barcode"),
+				Header = Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Barcode"),
 				Binding = new System.Windows.Data.Binding("Window_Invoice_Barcode")
 			});
 
 			dgItems.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn()
 			{
-				Header = Language.Instance.GetLocalizationText("Window_Invoice_Title"),
+				Header = Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Title"),
 				Binding = new System.Windows.Data.Binding("Window_Invoice_Title")
 			});
 
 			dgItems.Columns.Add(new C1.Silverlight.DataGrid.DataGridTextColumn()
 			{
-				Header = Language.Instance.GetLocalizationText("Window_Invoice_Qty"),
+				Header = Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Qty"),
 				Binding = new System.Windows.Data.Binding("Window_Invoice_Qty")
 			});
 			
@@ -222,7 +222,7 @@ namespace Assets.Application.Dialogs
 
 		private void ddCurrency_SelectionChanged(object sender, SelectionChangedEventArgs e)
 		{
-			if (ddCurrency.SelectedValue == (object)Language.Instance.GetLocalizationText("Common_NEW"))
+			if (ddCurrency.SelectedValue == (object)Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
 			{
 				Assets.Common.Utility.WindowExtended objCurrencySettings = null;
 				objCurrencySettings = Assets.Common.Utility.OpenWindow(new Assets.Application.Dialogs.control_Currencies() { OnClose = () =>
@@ -253,7 +253,7 @@ namespace Assets.Application.Dialogs
 		private void Set_Currency()
 		{
 			var Tmp = Base.Instance.Currencies.Select(a => a.CurrencyCode).ToList();
-			Tmp.Add(Language.Instance.GetLocalizationText("Common_NEW"));
+			Tmp.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 
 			ddCurrency.ItemsSource = Tmp;
 
@@ -322,7 +322,7 @@ namespace Assets.Application.Dialogs
 				if (dgItems.SelectedIndex == -1)
 					return;
 
-				Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Add*Asset_Launch*Asset*Item"), Language.Instance.GetLocalizationText("Common_TITLE_DO*YOU*WANT*TO"), DialogType.YesNo, Response =>
+				Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Launch*Asset*Item"), Assets.Common.Language.Instance.GetLocalizationText("Common_TITLE_DO*YOU*WANT*TO"), DialogType.YesNo, Response =>
 				{
 					if (Response == DialogResponse.Yes)
 					{
@@ -344,7 +344,7 @@ namespace Assets.Application.Dialogs
 								objWindow.Close();
 
 							}
-						}, Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+						}, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
 					}
 				});
 
@@ -523,7 +523,7 @@ namespace Assets.Application.Dialogs
 			// Keeping the invoice here switches the dialog into edit mode. Save, payments and item
 			// loading all branch on whether it is null.
 			CurrentInvoice = objOrder;
-			btnSave.Content = new TextBlock() { Text = Language.Instance.GetLocalizationText("Common_UPDATE") };
+			btnSave.Content = new TextBlock() { Text = Assets.Common.Language.Instance.GetLocalizationText("Common_UPDATE") };
 
 			txtComments.Text = objOrder.Invoice.Invoice_Comments;
 			dtDate.DateTime = objOrder.Invoice.Invoice_Date;
@@ -615,7 +615,7 @@ namespace Assets.Application.Dialogs
 			// whatever state it has.
 			if(UserRestriction.InvoiceRequiresApproval())
 			{
-				Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Invoice_Required*Approval"), Language.Instance.GetLocalizationText("Common_Info"), DialogType.OK, null);
+				Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Required*Approval"), Assets.Common.Language.Instance.GetLocalizationText("Common_Info"), DialogType.OK, null);
 			}
 			else
 			{
@@ -639,13 +639,13 @@ namespace Assets.Application.Dialogs
 			{
 				obj.Invoice_Shipper_ID = ShippingProviders[ddShipping.SelectedIndex].Id.Value;
 				obj.Invoice_SalesPerson_ID = Employee[ddSalesPerson.SelectedIndex].Entity_ID;
-				obj.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id.Value;
+				obj.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id;
 				obj.Invoice_BillTo_ID = Contact[ddBillTo.SelectedIndex].Entity_ID;
 				obj.Invoice_ShipTo_ID = Contact[ddShipTo.SelectedIndex].Entity_ID;
 			}
 			catch
 			{
-				Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Failed*Validation"), Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, (Response) =>
+				Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Failed*Validation"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, (Response) =>
 				{
 					
 				});
@@ -654,7 +654,7 @@ namespace Assets.Application.Dialogs
 
 			// The second tax is optional, so it is only written when one is selected.
 			if(ddTAXPercent2.SelectedIndex != -1)
-				obj.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id.Value;
+				obj.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
 
 			obj.Invoice_TAX1 = dcTax1;
 			obj.Invoice_TAX2 = dcTax2;
@@ -721,7 +721,7 @@ namespace Assets.Application.Dialogs
 
 			List<string> Data = new List<string>();
 			Data = obj.Select(a => a.Name).ToList();
-			Data.Add(Language.Instance.GetLocalizationText("Common_NEW"));
+			Data.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 
 			ddShipping.ItemsSource = Data;
 
@@ -744,7 +744,7 @@ namespace Assets.Application.Dialogs
 			{
 				if (ddTAXPercent2.SelectedIndex != -1)
 				{
-					if (ddTAXPercent2.SelectedItem as string == Language.Instance.GetLocalizationText("Common_NEW"))
+					if (ddTAXPercent2.SelectedItem as string == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
 					{
 						Assets.Common.Utility.WindowExtended objWindow = null;
 						objWindow = Utility.OpenWindow(new control_TaxSettings_Add()
@@ -756,7 +756,7 @@ namespace Assets.Application.Dialogs
 								objWindow.Content = null;
 								objWindow = null;
 							}
-						}, Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
+						}, Assets.Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
 					}
 					else
 					{
@@ -773,7 +773,7 @@ namespace Assets.Application.Dialogs
 			{
 				if (ddTAXPercent.SelectedIndex != -1)
 				{
-					if (ddTAXPercent.SelectedItem as string == Language.Instance.GetLocalizationText("Common_NEW"))
+					if (ddTAXPercent.SelectedItem as string == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
 					{
 
 						Assets.Common.Utility.WindowExtended objWindow = null;
@@ -786,7 +786,7 @@ namespace Assets.Application.Dialogs
 								objWindow.Content = null;
 								objWindow = null;
 							}
-						}, Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
+						}, Assets.Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
 					}
 					else
 					{
@@ -855,7 +855,7 @@ namespace Assets.Application.Dialogs
 			TaxSettings = obj;
 			List<string> Data = new List<string>();
 			Data = TaxSettings.Where(a => a.Type == TaxType.Both || a.Type == TaxType.Sales).Select(a => a.Value.ToString() + "% (" + a.Code + ")").ToList();
-			Data.Add(Language.Instance.GetLocalizationText("Common_NEW"));
+			Data.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 
 			ddTAXPercent.ItemsSource = Data;
 			ddTAXPercent.SelectedIndex = -1;
@@ -959,7 +959,7 @@ namespace Assets.Application.Dialogs
 				return;
 			if(obj == null)
 			{
-				Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Single*Item*Not*Found_Message"), Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
+				Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Single*Item*Not*Found_Message"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
 				return;
 			}
 
@@ -998,7 +998,7 @@ namespace Assets.Application.Dialogs
 							// with 5 in stock a request for 6 is rejected.
 							if (Count > obj.AssetItem.AssetItem_NumberInStock)
 							{
-								Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
+								Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
 								dgItems.IsLoading = false;
 								return;
 							}
@@ -1021,7 +1021,7 @@ namespace Assets.Application.Dialogs
 							objPrompt = null;
 							objWindow.Close();
 						};
-						objWindow = Utility.OpenWindow(objPrompt, Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+						objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
 					}
 
 				}
@@ -1048,7 +1048,7 @@ namespace Assets.Application.Dialogs
 					objPrompt = null;
 					objWindow.Close();
 				};
-				objWindow = Utility.OpenWindow(objPrompt, Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+				objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
 			}
 		}
 
@@ -1063,7 +1063,7 @@ namespace Assets.Application.Dialogs
 				{
 					if (obj == null)
 					{
-						Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Found_Message"), Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
+						Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Found_Message"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
 						dgItems.IsLoading = false;
 						return;
 					}
@@ -1089,13 +1089,13 @@ namespace Assets.Application.Dialogs
 						objPrompt = null;
 						objWindow.Close();
 					};
-					objWindow = Utility.OpenWindow(objPrompt, Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+					objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
 					dgItems.IsLoading = false;
 				}
 			}
 			catch 
 			{
-				Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
+				Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
 				dgItems.IsLoading = false;
 			}
 		}
@@ -1158,7 +1158,7 @@ namespace Assets.Application.Dialogs
 		{
 			if (ddShipTo.SelectedIndex != -1)
 			{
-				if (ddShipTo.SelectedValue as string == Language.Instance.GetLocalizationText("Common_NEW"))
+				if (ddShipTo.SelectedValue as string == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
 				{
 					Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Supplier }, "Window_Add*New*Contact");
 				}
@@ -1195,7 +1195,7 @@ namespace Assets.Application.Dialogs
 
 		private void ddShipping_SelectionChanged(object sender, SelectionChangedEventArgs e)
 		{
-			if (ddShipping.SelectedValue as string == Language.Instance.GetLocalizationText("Common_NEW"))
+			if (ddShipping.SelectedValue as string == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
 			{
 				EditWindow = Utility.OpenWindow(new control_ShippingMethods_Add()
 				{
@@ -1204,7 +1204,7 @@ namespace Assets.Application.Dialogs
 					{
 						EditWindow.Close();
 					}
-				}, Language.Instance.GetLocalizationText("Window_Shipping*Methods_Add_Title"));
+				}, Assets.Common.Language.Instance.GetLocalizationText("Window_Shipping*Methods_Add_Title"));
 			}
 		}
 
@@ -1212,7 +1212,7 @@ namespace Assets.Application.Dialogs
 		{
 			if (ddBillTo.SelectedIndex != -1)
 			{
-				if (ddBillTo.SelectedValue as string == Language.Instance.GetLocalizationText("Common_NEW"))
+				if (ddBillTo.SelectedValue as string == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
 				{
 					Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Contact }, "Window_Add*New*Contact");
 				}
@@ -1230,7 +1230,7 @@ namespace Assets.Application.Dialogs
 
 		private void ddSalesPerson_SelectionChanged(object sender, SelectionChangedEventArgs e)
 		{
-			if (ddSalesPerson.SelectedValue as string == Language.Instance.GetLocalizationText("Common_NEW"))
+			if (ddSalesPerson.SelectedValue as string == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
 			{
 				Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Employee }, "Window_Add*New*Employee");
 			}
@@ -1255,7 +1255,7 @@ namespace Assets.Application.Dialogs
 			{
 				Contact = obj.Result.Items.ToArray();
 				Data = obj.Result.Items.Select(a => a.Entity_Forename + " " + a.Entity_Surname).ToList();
-				Data.Add(Language.Instance.GetLocalizationText("Common_NEW"));
+				Data.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 				ddShipTo.ItemsSource = Data;
 				ddBillTo.ItemsSource = Data;
 			}
@@ -1264,7 +1264,7 @@ namespace Assets.Application.Dialogs
 			{
 				Employee = obj.Result.Items.ToArray();
 				Data = obj.Result.Items.Select(a => a.Entity_Forename + " " + a.Entity_Surname).ToList();
-				Data.Add(Language.Instance.GetLocalizationText("Common_NEW"));
+				Data.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 				ddSalesPerson.ItemsSource = Data;
 			}
 
@@ -1281,7 +1281,7 @@ namespace Assets.Application.Dialogs
 			// The flag is set before the user answers. Declining still leaves it set, so a later
 			// plain save also prints.
 			IsPrinting = true;
-			Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Invoice_Save*Before*Print"), Language.Instance.GetLocalizationText("Common_Do*You*Want*To"), DialogType.YesNo, (Response) =>
+			Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Save*Before*Print"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*Want*To"), DialogType.YesNo, (Response) =>
 			{
 				if (Response == DialogResponse.Yes)
 				{
@@ -1313,7 +1313,7 @@ namespace Assets.Application.Dialogs
 		{
 			if (CurrentInvoice == null)
 			{
-				Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Error*On*Paid"), Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
+				Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Error*On*Paid"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
 				return;
 			}
 
@@ -1326,7 +1326,7 @@ namespace Assets.Application.Dialogs
 				// paid on a 100.00 total, a payment of 25.00 is refused.
 				if ((decimal.Parse(txtPaid.Text) + Item.Amount) > decimal.Parse(txtTotal.Text))
 				{
-					Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Invoice_Too*Much"), Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
+					Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Invoice_Too*Much"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
 					return;
 				}
 
@@ -1339,12 +1339,12 @@ namespace Assets.Application.Dialogs
 					{
 						if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Max - Contact[ddBillTo.SelectedIndex].Entity_Credit_Used < Item.Amount)
 						{
-							Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Max"), Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
+							Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Max"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
 							return;
 						}
 						else
 						{
-							Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Language.Instance.GetLocalizationText("Common_Do*You*want*To"), DialogType.YesNo, (Response) =>
+							Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), DialogType.YesNo, (Response) =>
 							{
 								var objContact = Contact[ddBillTo.SelectedIndex];
 								objContact.Entity_Credit_Used += Item.Amount;
@@ -1354,7 +1354,7 @@ namespace Assets.Application.Dialogs
 					}
 					else
 					{
-						Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Not*Available"), Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
+						Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Not*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
 						return;
 					}
 				}
@@ -1364,7 +1364,7 @@ namespace Assets.Application.Dialogs
 				// Completion is only offered when the amount paid equals the total exactly.
 				if (decimal.Parse(txtPaid.Text) == decimal.Parse(txtTotal.Text))
 				{
-					Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Order_Complete*Order"), Language.Instance.GetLocalizationText("Window_Order_Complete*Order_Title"), DialogType.YesNo, Response =>
+					Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Complete*Order"), Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Complete*Order_Title"), DialogType.YesNo, Response =>
 					{
 						if (Response != DialogResponse.Yes)
 							return;
@@ -1395,7 +1395,7 @@ namespace Assets.Application.Dialogs
 				objWindow.Close();
 			};
 
-			objWindow = Utility.OpenWindow(objPrompt, Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
+			objWindow = Utility.OpenWindow(objPrompt, Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Barcode*Add_Title"));
 
 		}
 
@@ -1403,7 +1403,7 @@ namespace Assets.Application.Dialogs
 		{
 			if (CurrentInvoice == null)
 			{
-				Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Purchase*Order_Error*On*Paid"), Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
+				Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Error*On*Paid"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
 				return;
 			}
 			else
@@ -1416,7 +1416,7 @@ namespace Assets.Application.Dialogs
 				Utility.OpenWindow(new control_Order_Payment()
 				{
 					InvoicePayments = CurrentInvoice.InvoicePayments
-				}, Language.Instance.GetLocalizationText("Window_Order_Payments_Title"));
+				}, Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Payments_Title"));
 			}
 		}
 

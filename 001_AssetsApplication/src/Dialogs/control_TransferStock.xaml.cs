@@ -50,7 +50,7 @@ namespace Assets.Application.Dialogs
         {
             Service.Base.Instance.OnGotAssetSimpleSearch += Instance_OnGotAssetSimpleSearch;
             Service.Base.Instance.OnGotLocationSearch += Instance_OnGotLocationSearch;
-            Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
+            Bridge.Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
         }
         private ViewSimpleResults AssetSearch { get; set; }
         /// <summary>

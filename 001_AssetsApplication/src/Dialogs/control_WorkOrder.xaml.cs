@@ -25,7 +25,7 @@ namespace Assets.Application.Dialogs
 			// Subscribed once per AppDomain from the static constructor, so the handler outlives
 			// every screen and must look up the current Instance on each scan instead of capturing
 			// one.
-			Bridge.Instance.OnBarcodeScanned += delegate(Bridge.Barcode obj) {
+			Bridge.Bridge.Instance.OnBarcodeScanned += delegate(Bridge.Barcode obj) {
 				if (Instance != null)
 				{
 					// A collapsed screen has been detached or hidden; scans are dropped rather
@@ -248,11 +248,11 @@ namespace Assets.Application.Dialogs
 			// results while the screen is collapsed.
 			Assets.Application.Service.Base.Instance.PaymentTerms_Get();
 			Assets.Application.Service.Base.Instance.ShippingProviders_Get();
-			Assets.Application.Service.Base.Instance.Print_GetForType(SystemDAS.Print_Template_Type.WorkOrder);
+			Assets.Application.Service.Base.Instance.Print_GetForType(SystemDAS.Print_Template_Type.Invoice);
 			Assets.Application.Service.Base.Instance.GetEntities(SystemDAS.EntityType.Contact);
 			Assets.Application.Service.Base.Instance.GetEntities(SystemDAS.EntityType.Employee);
 			Assets.Application.Service.Base.Instance.GetEntities(SystemDAS.EntityType.Supplier);
-			Assets.Application.Service.Base.Instance.Emails_GetSpecificType(SystemDAS.EmailTemplateType.Order);
+			Assets.Application.Service.Base.Instance.Emails_GetSpecificType(SystemDAS.EmailTemplateType.Invoice);
 			ddSalesPerson.SelectionChanged += ddSalesPerson_SelectionChanged;
 			ddShipping.SelectionChanged += ddShipping_SelectionChanged;
 			ddBillTo.SelectionChanged += ddBillTo_SelectionChanged;
@@ -561,7 +561,7 @@ namespace Assets.Application.Dialogs
 			try {
 				objInvoice.Invoice_Shipper_ID = ShippingProviders[ddShipping.SelectedIndex].Id.Value;
 				objInvoice.Invoice_SalesPerson_ID = Employee[ddSalesPerson.SelectedIndex].Entity_ID;
-				objInvoice.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id.Value;
+				objInvoice.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id;
 				objInvoice.Invoice_BillTo_ID = Contact[ddBillTo.SelectedIndex].Entity_ID;
 				objInvoice.Invoice_ShipTo_ID = Contact[ddShipTo.SelectedIndex].Entity_ID;
 			} catch {
@@ -571,7 +571,7 @@ namespace Assets.Application.Dialogs
 			}
 			// The second tax is optional, so a cleared combo leaves any stored TAX2 id unchanged.
 			if (ddTAXPercent2.SelectedIndex != -1) {
-				objInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id.Value;
+				objInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
 			}
 			// Calculate_Invoice works out tax amounts only as locals; these fields are saved as
 			// they currently stand.
@@ -749,7 +749,7 @@ namespace Assets.Application.Dialogs
 				// Only outward tax types are listed, but Save, DoServiceCheck and
 				// Calculate_Invoice index the unfiltered TaxSettings array by combo position; the
 				// two match only when no other tax type comes first.
-				List<string> lst = TaxSettings.Where((a) => a.Type == SystemDAS.TaxType.OutwardTaxable || a.Type == SystemDAS.TaxType.OutwardNonTaxable).Select((a) => a.Value + "% (" + a.Code + ")").ToList();
+				List<string> lst = TaxSettings.Where((a) => a.Type == SystemDAS.TaxType.Sales || a.Type == SystemDAS.TaxType.Both).Select((a) => a.Value + "% (" + a.Code + ")").ToList();
 				lst.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 				ddTAXPercent.ItemsSource = lst;
 				ddTAXPercent.SelectedIndex = -1;
@@ -1332,7 +1332,7 @@ namespace Assets.Application.Dialogs
 		{
 			Management.Instance.PrintingOptions_Show(delegate(Guid TemplateId) {
 				PrintTemplateId = TemplateId;
-			}, SystemDAS.Print_Template_Type.WorkOrder);
+			}, SystemDAS.Print_Template_Type.Invoice);
 		}
 
 		void On_Print_Copy(object sender, System.Windows.RoutedEventArgs e)

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ServiceModel;
 
 
-namespace Assets.Application.Service.SystemBRIRENIX
+namespace Assets.Application.Service.SystemDAS
 {
     public partial class ApplicationServiceSoapClient
     {
@@ -219,15 +219,15 @@ namespace Assets.Application.Service.SystemBRIRENIX
         {
             // The request and its Body must both be built here. The Id goes inside Body, so
             // leaving Body unset sends no id at all.
-            Service.SystemBRIRENIX.AssetMaster_GetDetailFromItemRequest inValue = new Service.SystemBRIRENIX.AssetMaster_GetDetailFromItemRequest();
-            inValue.Body = new Service.SystemBRIRENIX.AssetMaster_GetDetailFromItemRequestBody();
+            Service.SystemDAS.AssetMaster_GetDetailFromItemRequest inValue = new Service.SystemDAS.AssetMaster_GetDetailFromItemRequest();
+            inValue.Body = new Service.SystemDAS.AssetMaster_GetDetailFromItemRequestBody();
             // Guid.Empty is passed through as is; this side does not check it.
             inValue.Body.Id = Id;
             return ((ApplicationServiceSoap)(this)).BeginAssetMaster_GetDetailFromItem(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Service.SystemBRIRENIX.AssetMaster_GetDetailFromItemResponse ApplicationServiceSoap.EndAssetMaster_GetDetailFromItem(System.IAsyncResult result)
+        Service.SystemDAS.AssetMaster_GetDetailFromItemResponse ApplicationServiceSoap.EndAssetMaster_GetDetailFromItem(System.IAsyncResult result)
         {
             return base.Channel.EndAssetMaster_GetDetailFromItem(result);
         }
@@ -235,7 +235,7 @@ namespace Assets.Application.Service.SystemBRIRENIX
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private AssetDetail EndAssetMaster_GetDetailFromItem(System.IAsyncResult result)
         {
-            Service.SystemBRIRENIX.AssetMaster_GetDetailFromItemResponse retVal = ((ApplicationServiceSoap)(this)).EndAssetMaster_GetDetailFromItem(result);
+            Service.SystemDAS.AssetMaster_GetDetailFromItemResponse retVal = ((ApplicationServiceSoap)(this)).EndAssetMaster_GetDetailFromItem(result);
             // Unwraps the response so callers receive an AssetDetail rather than the message
             // object. The Body is assumed present once End returns without throwing.
             return retVal.Body.AssetMaster_GetDetailFromItemResult;
@@ -306,14 +306,14 @@ namespace Assets.Application.Service.SystemBRIRENIX
         private System.IAsyncResult BeginAssetMaster_GetDetail(System.Guid Id, System.AsyncCallback callback, object asyncState)
         {
             // Same wrapped message shape as GetDetailFromItem: the Id travels in the request Body.
-            Service.SystemBRIRENIX.AssetMaster_GetDetailRequest inValue = new Service.SystemBRIRENIX.AssetMaster_GetDetailRequest();
-            inValue.Body = new Service.SystemBRIRENIX.AssetMaster_GetDetailRequestBody();
+            Service.SystemDAS.AssetMaster_GetDetailRequest inValue = new Service.SystemDAS.AssetMaster_GetDetailRequest();
+            inValue.Body = new Service.SystemDAS.AssetMaster_GetDetailRequestBody();
             inValue.Body.Id = Id;
             return ((ApplicationServiceSoap)(this)).BeginAssetMaster_GetDetail(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Service.SystemBRIRENIX.AssetMaster_GetDetailResponse ApplicationServiceSoap.EndAssetMaster_GetDetail(System.IAsyncResult result)
+        Service.SystemDAS.AssetMaster_GetDetailResponse ApplicationServiceSoap.EndAssetMaster_GetDetail(System.IAsyncResult result)
         {
             return base.Channel.EndAssetMaster_GetDetail(result);
         }
@@ -321,7 +321,7 @@ namespace Assets.Application.Service.SystemBRIRENIX
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private AssetDetail EndAssetMaster_GetDetail(System.IAsyncResult result)
         {
-            Service.SystemBRIRENIX.AssetMaster_GetDetailResponse retVal = ((ApplicationServiceSoap)(this)).EndAssetMaster_GetDetail(result);
+            Service.SystemDAS.AssetMaster_GetDetailResponse retVal = ((ApplicationServiceSoap)(this)).EndAssetMaster_GetDetail(result);
             // The detail is taken from the response Body, so handlers get the AssetDetail
             // directly.
             return retVal.Body.AssetMaster_GetDetailResult;
@@ -392,14 +392,14 @@ namespace Assets.Application.Service.SystemBRIRENIX
         {
             // The settings object is placed in the request Body under the name objResult that the
             // wrapped message uses.
-            Service.SystemBRIRENIX.InvoiceSettings_SetRequest inValue = new Service.SystemBRIRENIX.InvoiceSettings_SetRequest();
-            inValue.Body = new Service.SystemBRIRENIX.InvoiceSettings_SetRequestBody();
+            Service.SystemDAS.InvoiceSettings_SetRequest inValue = new Service.SystemDAS.InvoiceSettings_SetRequest();
+            inValue.Body = new Service.SystemDAS.InvoiceSettings_SetRequestBody();
             inValue.Body.objResult = objResult;
             return ((ApplicationServiceSoap)(this)).BeginInvoiceSettings_Set(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Service.SystemBRIRENIX.InvoiceSettings_SetResponse ApplicationServiceSoap.EndInvoiceSettings_Set(System.IAsyncResult result)
+        Service.SystemDAS.InvoiceSettings_SetResponse ApplicationServiceSoap.EndInvoiceSettings_Set(System.IAsyncResult result)
         {
             return base.Channel.EndInvoiceSettings_Set(result);
         }
@@ -409,7 +409,7 @@ namespace Assets.Application.Service.SystemBRIRENIX
         {
             // The response carries no value back, so it is read only so that a failure is raised
             // here and reported as the event Error.
-            Service.SystemBRIRENIX.InvoiceSettings_SetResponse retVal = ((ApplicationServiceSoap)(this)).EndInvoiceSettings_Set(result);
+            Service.SystemDAS.InvoiceSettings_SetResponse retVal = ((ApplicationServiceSoap)(this)).EndInvoiceSettings_Set(result);
         }
 
         private System.IAsyncResult OnBeginInvoiceSettings_Set(object[] inValues, System.AsyncCallback callback, object asyncState)
@@ -478,13 +478,13 @@ namespace Assets.Application.Service.SystemBRIRENIX
         {
             // The request has an empty Body, since this read takes no parameters, but the Body
             // object is still built for the wrapped message.
-            Service.SystemBRIRENIX.Asset_Format_GetRequest inValue = new Service.SystemBRIRENIX.Asset_Format_GetRequest();
-            inValue.Body = new Service.SystemBRIRENIX.Asset_Format_GetRequestBody();
+            Service.SystemDAS.Asset_Format_GetRequest inValue = new Service.SystemDAS.Asset_Format_GetRequest();
+            inValue.Body = new Service.SystemDAS.Asset_Format_GetRequestBody();
             return ((ApplicationServiceSoap)(this)).BeginAsset_Format_Get(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Service.SystemBRIRENIX.Asset_Format_GetResponse ApplicationServiceSoap.EndAsset_Format_Get(System.IAsyncResult result)
+        Service.SystemDAS.Asset_Format_GetResponse ApplicationServiceSoap.EndAsset_Format_Get(System.IAsyncResult result)
         {
             return base.Channel.EndAsset_Format_Get(result);
         }
@@ -492,7 +492,7 @@ namespace Assets.Application.Service.SystemBRIRENIX
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.Collections.Generic.List<Format> EndAsset_Format_Get(System.IAsyncResult result)
         {
-            Service.SystemBRIRENIX.Asset_Format_GetResponse retVal = ((ApplicationServiceSoap)(this)).EndAsset_Format_Get(result);
+            Service.SystemDAS.Asset_Format_GetResponse retVal = ((ApplicationServiceSoap)(this)).EndAsset_Format_Get(result);
             // The list comes back as the service sent it, and may be empty.
             return retVal.Body.Asset_Format_GetResult;
         }
@@ -557,8 +557,8 @@ namespace Assets.Application.Service.SystemBRIRENIX
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginAsset_Format_Set(System.Collections.Generic.List<Format> objResult, System.AsyncCallback callback, object asyncState)
         {
-            Service.SystemBRIRENIX.Asset_Format_SetRequest inValue = new Service.SystemBRIRENIX.Asset_Format_SetRequest();
-            inValue.Body = new Service.SystemBRIRENIX.Asset_Format_SetRequestBody();
+            Service.SystemDAS.Asset_Format_SetRequest inValue = new Service.SystemDAS.Asset_Format_SetRequest();
+            inValue.Body = new Service.SystemDAS.Asset_Format_SetRequestBody();
             // The whole list is sent in one request, and the reference is placed in the Body as
             // is.
             inValue.Body.objResult = objResult;
@@ -566,7 +566,7 @@ namespace Assets.Application.Service.SystemBRIRENIX
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Service.SystemBRIRENIX.Asset_Format_SetResponse ApplicationServiceSoap.EndAsset_Format_Set(System.IAsyncResult result)
+        Service.SystemDAS.Asset_Format_SetResponse ApplicationServiceSoap.EndAsset_Format_Set(System.IAsyncResult result)
         {
             return base.Channel.EndAsset_Format_Set(result);
         }
@@ -576,7 +576,7 @@ namespace Assets.Application.Service.SystemBRIRENIX
         {
             // The response is read only so that errors from the service surface and reach
             // Asset_Format_SetCompleted.
-            Service.SystemBRIRENIX.Asset_Format_SetResponse retVal = ((ApplicationServiceSoap)(this)).EndAsset_Format_Set(result);
+            Service.SystemDAS.Asset_Format_SetResponse retVal = ((ApplicationServiceSoap)(this)).EndAsset_Format_Set(result);
         }
 
         private System.IAsyncResult OnBeginAsset_Format_Set(object[] inValues, System.AsyncCallback callback, object asyncState)
@@ -644,8 +644,8 @@ namespace Assets.Application.Service.SystemBRIRENIX
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private System.IAsyncResult BeginPaymentsView_Get(System.Guid Id, System.AsyncCallback callback, object asyncState)
         {
-            Service.SystemBRIRENIX.PaymentsView_GetRequest inValue = new Service.SystemBRIRENIX.PaymentsView_GetRequest();
-            inValue.Body = new Service.SystemBRIRENIX.PaymentsView_GetRequestBody();
+            Service.SystemDAS.PaymentsView_GetRequest inValue = new Service.SystemDAS.PaymentsView_GetRequest();
+            inValue.Body = new Service.SystemDAS.PaymentsView_GetRequestBody();
             // The Id travels inside the request Body, following the same wrapped message shape as
             // the other reads.
             inValue.Body.Id = Id;
@@ -653,7 +653,7 @@ namespace Assets.Application.Service.SystemBRIRENIX
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Service.SystemBRIRENIX.PaymentsView_GetResponse ApplicationServiceSoap.EndPaymentsView_Get(System.IAsyncResult result)
+        Service.SystemDAS.PaymentsView_GetResponse ApplicationServiceSoap.EndPaymentsView_Get(System.IAsyncResult result)
         {
             return base.Channel.EndPaymentsView_Get(result);
         }
@@ -661,7 +661,7 @@ namespace Assets.Application.Service.SystemBRIRENIX
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         private PaymentsView EndPaymentsView_Get(System.IAsyncResult result)
         {
-            Service.SystemBRIRENIX.PaymentsView_GetResponse retVal = ((ApplicationServiceSoap)(this)).EndPaymentsView_Get(result);
+            Service.SystemDAS.PaymentsView_GetResponse retVal = ((ApplicationServiceSoap)(this)).EndPaymentsView_Get(result);
             // Callers receive the PaymentsView from the response Body, not the response itself.
             return retVal.Body.PaymentsView_GetResult;
         }
@@ -731,13 +731,13 @@ namespace Assets.Application.Service.SystemBRIRENIX
         private System.IAsyncResult BeginPaymentMethods_Get(System.AsyncCallback callback, object asyncState)
         {
             // This read takes no parameters, so the Body is left with no values set.
-            Service.SystemBRIRENIX.PaymentMethods_GetRequest inValue = new Service.SystemBRIRENIX.PaymentMethods_GetRequest();
-            inValue.Body = new Service.SystemBRIRENIX.PaymentMethods_GetRequestBody();
+            Service.SystemDAS.PaymentMethods_GetRequest inValue = new Service.SystemDAS.PaymentMethods_GetRequest();
+            inValue.Body = new Service.SystemDAS.PaymentMethods_GetRequestBody();
             return ((ApplicationServiceSoap)(this)).BeginPaymentMethods_Get(inValue, callback, asyncState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-        Service.SystemBRIRENIX.PaymentMethods_GetResponse ApplicationServiceSoap.EndPaymentMethods_Get(System.IAsyncResult result)
+        Service.SystemDAS.PaymentMethods_GetResponse ApplicationServiceSoap.EndPaymentMethods_Get(System.IAsyncResult result)
         {
             // The reply is returned still wrapped; callers must read the payment methods from its
             // Body.

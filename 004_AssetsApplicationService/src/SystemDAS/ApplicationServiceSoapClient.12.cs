@@ -1,8 +1,6 @@
 namespace Assets.Application.Service.SystemDAS {
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ApplicationServiceSoapClient : System.ServiceModel.ClientBase<ApplicationServiceSoap>, ApplicationServiceSoap {
         
         private void OnEntity_DeleteCompleted(object state) {

@@ -8,8 +8,6 @@ namespace Assets.Application.Service.SystemDAS {
     using System.Collections.Generic;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class ApplicationServiceSoapClient : System.ServiceModel.ClientBase<Assets.Application.Service.SystemDAS.ApplicationServiceSoap>, Assets.Application.Service.SystemDAS.ApplicationServiceSoap {
 
         private void OnSecurityGroup_AddCompleted(object state) {

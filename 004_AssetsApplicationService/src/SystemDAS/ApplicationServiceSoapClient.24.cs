@@ -10,8 +10,6 @@ namespace Assets.Application.Service.SystemDAS {
     using System.ServiceModel.Dispatcher;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class ApplicationServiceSoapClient : System.ServiceModel.ClientBase<ApplicationServiceSoap>, ApplicationServiceSoap {
         
         #region Calendar_GetDate

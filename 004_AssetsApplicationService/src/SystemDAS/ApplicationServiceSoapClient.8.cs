@@ -4,28 +4,6 @@ namespace Assets.Application.Service.SystemDAS {
     
     public partial class ApplicationServiceSoapClient : System.ServiceModel.ClientBase<ApplicationServiceSoap>, ApplicationServiceSoap {
 
-        public event System.EventHandler<Application_ShortcutsGetCompletedEventArgs> Application_ShortcutsGetCompleted;
-
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Application_ShortcutsSetCompleted;
-
-        public event System.EventHandler<Application_ShortcutsAllGetCompletedEventArgs> Application_ShortcutsAllGetCompleted;
-
-        public event System.EventHandler<Dashboard_GetStatsCompletedEventArgs> Dashboard_GetStatsCompleted;
-
-        public event System.EventHandler<Asset_StatusCheckCompletedEventArgs> Asset_StatusCheckCompleted;
-
-        public event System.EventHandler<AssetMaster_GetByBarcodeCompletedEventArgs> AssetMaster_GetByBarcodeCompleted;
-
-        public event System.EventHandler<AssetMaster_GetItemDetailsCompletedEventArgs> AssetMaster_GetItemDetailsCompleted;
-
-        public event System.EventHandler<Application_GetAuthenticationDataCompletedEventArgs> Application_GetAuthenticationDataCompleted;
-
-        public event System.EventHandler<Application_AuthenticateCompletedEventArgs> Application_AuthenticateCompleted;
-
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> OpenCompleted;
-
-        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> CloseCompleted;
-
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult ApplicationServiceSoap.BeginView_GetAll(View_GetAllRequest request, System.AsyncCallback callback, object asyncState) {
             return base.Channel.BeginView_GetAll(request, callback, asyncState);

@@ -5,7 +5,6 @@ using System.Linq;
 using System.IO;
 using System.Data.Linq;
 using System.Collections.Generic;
-using BLL;
 using System.Web;
 
 namespace Assets.BLL.Printing

@@ -49,9 +49,9 @@ namespace Assets.BLL.Printing
             // First() throws when the order or any of the three entities is missing, so the null
             // checks further down never see null from these queries.
             PurchaseOrder objPurchaseOrderItem = (from a in dbContext.PurchaseOrders where a.PurchaseOrder_ID == PurchaseOrderId select a).First();
-            Entity supplier = (from a in dbContext.Entities where a.Entity_ID == objPurchaseOrderItem.PurchaseOrder_Supplier_ID select a).First();
-            Entity shipTo = (from a in dbContext.Entities where a.Entity_ID == objPurchaseOrderItem.PurchaseOrder_ShipTo_ID select a).First();
-            Entity billTo = (from a in dbContext.Entities where a.Entity_ID == objPurchaseOrderItem.PurchaseOrder_BillTo_ID select a).First();
+            Assets.DAL.Entity supplier = (from a in dbContext.Entities where a.Entity_ID == objPurchaseOrderItem.PurchaseOrder_Supplier_ID select a).First();
+            Assets.DAL.Entity shipTo = (from a in dbContext.Entities where a.Entity_ID == objPurchaseOrderItem.PurchaseOrder_ShipTo_ID select a).First();
+            Assets.DAL.Entity billTo = (from a in dbContext.Entities where a.Entity_ID == objPurchaseOrderItem.PurchaseOrder_BillTo_ID select a).First();
             CompanySettings settings = null;
 
             // This reads through Context.Instance again rather than dbContext; both come from the
@@ -212,7 +212,7 @@ namespace Assets.BLL.Printing
         /// Lines are separated by &lt;br&gt; in the order name, address, address1, city, town,
         /// postcode. Empty fields still leave a blank line.
         /// </summary>
-        private static string FormatAddress(Entity entity)
+        private static string FormatAddress(Assets.DAL.Entity entity)
         {
             return HttpUtility.HtmlEncode(entity.Entity_FriendlyName) + "<br>" + HttpUtility.HtmlEncode(entity.Entity_Address) + "<br>" + HttpUtility.HtmlEncode(entity.Entity_Address1) + "<br>" + HttpUtility.HtmlEncode(entity.Entity_City) + "<br>" + HttpUtility.HtmlEncode(entity.Entity_Town) + "<br>" + HttpUtility.HtmlEncode(entity.Entity_Postcode);
         }

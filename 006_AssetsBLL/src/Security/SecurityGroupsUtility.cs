@@ -4,7 +4,6 @@ using System.Linq;
 using System.Web;
 using Assets.BE;
 using Assets.Shared;
-using Assets.BE.CrossProduct;
 
 namespace Assets.BLL.Security
 {

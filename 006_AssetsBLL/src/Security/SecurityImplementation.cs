@@ -8,6 +8,11 @@ namespace Assets.BLL.Security
 {
 	public class SecurityImplementation : WebService
 	{
+		/// <summary>
+		/// Makes the simple name Context in the services mean Assets.BLL.Context, not WebService.Context.
+		/// </summary>
+		public new class Context : Assets.BLL.Context { }
+
 
 		/// <summary>
 		/// Gets the authorisation data from the Server,

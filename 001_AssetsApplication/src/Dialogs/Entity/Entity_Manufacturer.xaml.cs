@@ -13,9 +13,8 @@ using Assets.Application.Service.SystemDAS;
 using Assets.Common;
 using Assets.Application.Service;
 using System.Windows.Resources;
-using Assets.Common.Reports;
 
-namespace Assets.Application.Dialogs.Entity
+namespace Assets.Application.Dialogs.Entities
 {
     public partial class control_Entity_Manufacturer : UserControl, iEntityDialog
     {
@@ -64,7 +63,7 @@ namespace Assets.Application.Dialogs.Entity
             Base.Instance.OnGotEntities += new Action<GetEntitiesCompletedEventArgs>(Instance_OnGotEntities);
             // Contacts arrive later through Instance_OnGotEntities, so Contacts stays null until
             // then.
-            Base.Instance.GetEntities(Application.Service.SystemDAS.EntityType.CONTACT);
+            Base.Instance.GetEntities(Application.Service.SystemDAS.EntityType.Contact);
 
             datepDOB.SelectedDateChanged += new EventHandler<SelectionChangedEventArgs>(datepDOB_SelectedDateChanged);
 
@@ -87,7 +86,7 @@ namespace Assets.Application.Dialogs.Entity
 
         void Instance_OnAddEntityCompleted(bool arg1, object arg2)
         {
-            Base.Instance.GetEntities(Application.Service.SystemDAS.EntityType.CONTACT);
+            Base.Instance.GetEntities(Application.Service.SystemDAS.EntityType.Contact);
         }
 
         void Instance_OnGotAssetCategories(List<AssetCategory> obj)
@@ -99,7 +98,7 @@ namespace Assets.Application.Dialogs.Entity
         /// </summary>
         void Instance_OnGotEntities(GetEntitiesCompletedEventArgs obj)
         {
-            if (obj.Result.Type == Application.Service.SystemDAS.EntityType.CONTACT)
+            if (obj.Result.Type == Application.Service.SystemDAS.EntityType.Contact)
             {
                 List<string> lst = new List<string>();
                 if (obj.Result.Items != null)
@@ -158,7 +157,7 @@ namespace Assets.Application.Dialogs.Entity
                 Common.Utility.WindowExtended objWindow = null;
                 Window_AddEntity win = new Window_AddEntity
                 {
-                    Type = Application.Service.SystemDAS.EntityType.CONTACT,
+                    Type = Application.Service.SystemDAS.EntityType.Contact,
                     OnClose = delegate()
                     {
                         objWindow.Close();
@@ -342,7 +341,7 @@ namespace Assets.Application.Dialogs.Entity
 
         public Application.Service.SystemDAS.EntityType Type
         {
-            get { return Application.Service.SystemDAS.EntityType.MANUFACTORER; }
+            get { return Application.Service.SystemDAS.EntityType.Manufacturer; }
         }
 
         /// <summary>

@@ -10,9 +10,9 @@ using C1.Silverlight.Shapes;
 using Assets.Application.Service.SystemDAS;
 using Assets.Common;
 
-namespace Assets.Application.Dialogs.Entity
+namespace Assets.Application.Dialogs.Entities
 {
-    public static class Utility
+    public static class EntityUtility
     {
         /// <summary>
         /// A new list is built on each read, so callers may change it. It holds fewer titles than

@@ -11,12 +11,8 @@ using System.Collections.Generic;
 using Assets.Application.Service;
 using Assets.Application.Service.SystemDAS;
 using Assets.Common;
-using Assets.Application.Service.ApplicationDAS;
-using Assets.Common.BusinessLogic;
-using Assets.Application.Service.DashBoardDAS;
-using Assets.Common.DashBoardWidgets;
 
-namespace Assets.Application.Dialogs.Entity
+namespace Assets.Application.Dialogs.Entities
 {
     public partial class control_Entity_Company : System.Windows.Controls.UserControl, iEntityDialog
     {
@@ -31,7 +27,7 @@ namespace Assets.Application.Dialogs.Entity
         {
             InitializeComponent();
 
-            txtNotes.Text = Language.Instance.GetLocalizationText("Window_Add*Asset_Notes*Information");
+            txtNotes.Text = Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Notes*Information");
 
             Base.Instance.OnGotEntities += new Action<GetEntitiesCompletedEventArgs>(Instance_OnGotEntities);
             Base.Instance.GetEntities(EntityType.Contact);
@@ -69,7 +65,7 @@ namespace Assets.Application.Dialogs.Entity
                 }
                 // The "new" entry goes last, so combo indexes 0 to Contacts.Length-1 line up with
                 // the Contacts array. Index Contacts.Length is the "new" entry.
-                items.Add(Language.Instance.GetLocalizationText("Common_NEW"));
+                items.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
                 cbContact.ItemsSource = items;
                 // The contact list arrives asynchronously, either before or after Set. The owner
                 // is reselected here and again in Set_Contact's caller path, so whichever comes
@@ -100,7 +96,7 @@ namespace Assets.Application.Dialogs.Entity
         private void cbContact_SelectedIndexChanged(object sender, PropertyChangedEventArgs<int> e)
         {
             // The "new" entry is detected by its localized text, not by its index.
-            if ((string)cbContact.SelectedItem == Language.Instance.GetLocalizationText("Common_NEW"))
+            if ((string)cbContact.SelectedItem == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
                 Utility.WindowExtended objWindow = null;
                 // objWindow is captured by the close callback and is only assigned once OpenWindow
@@ -139,7 +135,7 @@ namespace Assets.Application.Dialogs.Entity
             // Only one file can be uploaded. Its ID is kept in AttachImageId and previewed from
             // the temporary picture location.
             FileUploadControl upCtrl = new FileUploadControl() { MaxNumberToUpload = 1, OnComplete = (Guid Id) => { AttachImageId = Id; imgPhoto.Source = new BitmapImage(Utility.GetTempPictUri(Id)); } };
-            objWindow = Utility.OpenWindow(upCtrl, Language.Instance.GetLocalizationText("Window_File*Upload"));
+            objWindow = Utility.OpenWindow(upCtrl, Assets.Common.Language.Instance.GetLocalizationText("Window_File*Upload"));
         }
 
         private void chkAllowLogin_Unchecked(object sender, RoutedEventArgs e)
@@ -170,9 +166,9 @@ namespace Assets.Application.Dialogs.Entity
         private void ValidateEmail()
         {
             if (!txtEmail.Text.Contains("@"))
-                Assets.Common.Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail"), Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail_Title"), Utility.DialogType.Error, (Utility.DialogResponse resp) => { txtEmail.Focus(); });
+                Assets.Common.Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail"), Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail_Title"), Utility.DialogType.Error, (Utility.DialogResponse resp) => { txtEmail.Focus(); });
             else if (!txtEmail.Text.Substring(txtEmail.Text.IndexOf("@")).Contains("."))
-                Assets.Common.Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail"), Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail_Title"), Utility.DialogType.Error, (Utility.DialogResponse resp) => { txtEmail.Focus(); });
+                Assets.Common.Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail"), Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail_Title"), Utility.DialogType.Error, (Utility.DialogResponse resp) => { txtEmail.Focus(); });
         }
 
         private void ShowFullName()
@@ -217,7 +213,7 @@ namespace Assets.Application.Dialogs.Entity
             objEntity.Entity_TelephoneNumber_Work = txtWorkTel.Text;
             // Notes still showing the localized placeholder are not written, so the entity keeps
             // its previous notes.
-            if (txtNotes.Text != Language.Instance.GetLocalizationText("Window_Add*Asset_Notes*Information"))
+            if (txtNotes.Text != Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Notes*Information"))
             {
                 objEntity.Entity_Notes = txtNotes.Text;
             }

@@ -11,12 +11,8 @@ using System.Collections.Generic;
 using Assets.Application.Service;
 using Assets.Application.Service.SystemDAS;
 using Assets.Common;
-using Assets.Application.Service.ApplicationDAS;
-using Assets.Common.BusinessLogic;
-using Assets.Application.Service.DashBoardDAS;
-using Assets.Common.DashBoardWidgets;
 
-namespace Assets.Application.Dialogs.Entity
+namespace Assets.Application.Dialogs.Entities
 {
     public partial class control_Entity_Contact : System.Windows.Controls.UserControl, iEntityDialog
     {
@@ -38,7 +34,7 @@ namespace Assets.Application.Dialogs.Entity
             this.cbGender.ItemsSource = new List<string>() { "Male", "Female" };
             this.cbGender.SelectedIndex = 0;
 
-            txtNotes.Text = Language.Instance.GetLocalizationText("Window_Add*Asset_Notes*Information");
+            txtNotes.Text = Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Notes*Information");
             
             txtForename.KeyUp += new KeyEventHandler(txtForename_KeyUp);
             txtEmail.LostFocus += new RoutedEventHandler(txtEmail_LostFocus);
@@ -55,7 +51,7 @@ namespace Assets.Application.Dialogs.Entity
             // Only one file can be uploaded. Its ID is kept in AttachImageId and previewed from
             // the temporary picture location.
             FileUploadControl upCtrl = new FileUploadControl() { MaxNumberToUpload = 1, OnComplete = (Guid Id) => { AttachImageId = Id; imgPhoto.Source = new BitmapImage(Utility.GetTempPictUri(Id)); } };
-            objWindow = Utility.OpenWindow(upCtrl, Language.Instance.GetLocalizationText("Window_File*Upload"));
+            objWindow = Utility.OpenWindow(upCtrl, Assets.Common.Language.Instance.GetLocalizationText("Window_File*Upload"));
         }
 
         private void chkAllowLogin_Unchecked(object sender, RoutedEventArgs e)
@@ -96,9 +92,9 @@ namespace Assets.Application.Dialogs.Entity
         private void ValidateEmail()
         {
             if (!txtEmail.Text.Contains("@"))
-                Assets.Common.Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail"), Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail_Title"), Utility.DialogType.Error, (Utility.DialogResponse resp) => { txtEmail.Focus(); });
+                Assets.Common.Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail"), Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail_Title"), Utility.DialogType.Error, (Utility.DialogResponse resp) => { txtEmail.Focus(); });
             else if (!txtEmail.Text.Substring(txtEmail.Text.IndexOf("@")).Contains("."))
-                Assets.Common.Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail"), Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail_Title"), Utility.DialogType.Error, (Utility.DialogResponse resp) => { txtEmail.Focus(); });
+                Assets.Common.Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail"), Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail_Title"), Utility.DialogType.Error, (Utility.DialogResponse resp) => { txtEmail.Focus(); });
         }
 
         private void ShowFullName()
@@ -139,7 +135,7 @@ namespace Assets.Application.Dialogs.Entity
             objEntity.Entity_Gender = this.cbGender.SelectedValue as string == "Male" ? (int?)0 : (int?)1;
             // Notes still showing the localized placeholder are not written, so the entity keeps
             // its previous notes.
-            if (txtNotes.Text != Language.Instance.GetLocalizationText("Window_Add*Asset_Notes*Information"))
+            if (txtNotes.Text != Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Notes*Information"))
             {
                 objEntity.Entity_Notes = txtNotes.Text;
             }

@@ -14,7 +14,7 @@ using C1.Silverlight;
 using Assets.Common;
 using Assets.Application.Service.SystemDAS;
 
-namespace Assets.Application.Dialogs.Entity
+namespace Assets.Application.Dialogs.Entities
 {
     public partial class control_Entity_Customer : UserControl, iEntityDialog
     {

@@ -5,7 +5,7 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Controls;
 
-namespace Assets.Application.Dialogs.Entity
+namespace Assets.Application.Dialogs.Entities
 {
     public partial class control_Entity_Department : UserControl, iEntityDialog
     {
@@ -30,7 +30,7 @@ namespace Assets.Application.Dialogs.Entity
             Service.Base.Instance.OnGotEntities += new Action<Service.SystemDAS.GetEntitiesCompletedEventArgs>(Instance_OnGotEntities);
             // Both lists are requested, but Instance_OnGotEntities only handles the person result.
             Service.Base.Instance.GetEntities(Application.Service.SystemDAS.EntityType.Department);
-            Service.Base.Instance.GetEntities(Application.Service.SystemDAS.EntityType.Person);
+            Service.Base.Instance.GetEntities(Application.Service.SystemDAS.EntityType.Employee);
 
             this.txtForename.KeyUp += new System.Windows.Input.KeyEventHandler(txtForename_KeyUp);
             this.txtEmail.LostFocus += new System.Windows.RoutedEventHandler(txtEmail_LostFocus);
@@ -58,7 +58,7 @@ namespace Assets.Application.Dialogs.Entity
             if (this.Visibility == System.Windows.Visibility.Visible)
             {
                 Service.Base.Instance.GetEntities(Application.Service.SystemDAS.EntityType.Department);
-                Service.Base.Instance.GetEntities(Application.Service.SystemDAS.EntityType.Person);
+                Service.Base.Instance.GetEntities(Application.Service.SystemDAS.EntityType.Employee);
             }
         }
 
@@ -176,7 +176,7 @@ namespace Assets.Application.Dialogs.Entity
                 Common.Utility.WindowExtended objWindow = null;
                 Window_AddEntity objDlg = new Window_AddEntity()
                 {
-                    Type = Application.Service.SystemDAS.EntityType.Person,
+                    Type = Application.Service.SystemDAS.EntityType.Employee,
                     OnClose = delegate()
                     {
                         objWindow.Close();
@@ -237,7 +237,7 @@ namespace Assets.Application.Dialogs.Entity
 
         void Instance_OnGotEntities(Service.SystemDAS.GetEntitiesCompletedEventArgs obj)
         {
-            if (obj.Result.Type == Application.Service.SystemDAS.EntityType.Person)
+            if (obj.Result.Type == Application.Service.SystemDAS.EntityType.Employee)
             {
                 System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
                 if (obj.Result.Items != null)

@@ -17,7 +17,7 @@ using Assets.Common;
 
 #endregion
 
-namespace Assets.Application.Dialogs.Entity
+namespace Assets.Application.Dialogs.Entities
 {
 	using Entity = Assets.Application.Service.SystemDAS.Entity;
 
@@ -54,7 +54,7 @@ namespace Assets.Application.Dialogs.Entity
 
 			Base.Instance.OnGotEntities += new Action<GetEntitiesCompletedEventArgs>(Instance_OnGotEntities);
 			Base.Instance.OnAddEntityCompleted += new Action<bool, object>(Instance_OnAddEntityCompleted);
-			Base.Instance.GetEntities(EntityType.Dept);
+			Base.Instance.GetEntities(EntityType.Department);
 			Base.Instance.GetEntities(EntityType.Manager);
 			Base.Instance.OnUpdatedSecurityGroups += new Action(Instance_OnUpdatedSecurityGroups);
 
@@ -127,7 +127,7 @@ namespace Assets.Application.Dialogs.Entity
 		{
 			if (this.Visibility == System.Windows.Visibility.Visible)
 			{
-				Base.Instance.GetEntities(EntityType.Dept);
+				Base.Instance.GetEntities(EntityType.Department);
 				Base.Instance.GetEntities(EntityType.Manager);
 				Base.Instance.GetEntities(EntityType.Location);
 			}
@@ -322,7 +322,7 @@ namespace Assets.Application.Dialogs.Entity
 			{
 				Window_AddEntity control_AddEntity = new Window_AddEntity();
 
-				control_AddEntity.Type = EntityType.Dept;
+				control_AddEntity.Type = EntityType.Department;
 				Utility.WindowExtended objWindow = null;
 				//set the close event
 				control_AddEntity.OnClose += new Action(delegate()
@@ -414,7 +414,7 @@ namespace Assets.Application.Dialogs.Entity
 			}
 
 
-			if (obj.Result.Type == EntityType.Dept)
+			if (obj.Result.Type == EntityType.Department)
 			{
 				List<string> StrDepartments = new List<string>();
 				if (obj.Result.Items != null)

@@ -8,16 +8,15 @@ using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media.Animation;
 using Assets.Common;
-using Assets.Common.Utility;
+using static Assets.Common.Utility;
 using System.Windows.Media.Imaging;
-using Assets.Application.ServiceHandler;
 using C1.Silverlight;
 using Assets.Application.Service.SystemDAS;
 using Assets.Application.Service;
 using Stimulsoft.Report.Dictionary;
 using C1.Silverlight.Extended;
 
-namespace Assets.Application.Dialogs.Entity
+namespace Assets.Application.Dialogs.Entities
 {
     using Entity = Assets.Application.Service.SystemDAS.Entity;
 
@@ -45,7 +44,7 @@ namespace Assets.Application.Dialogs.Entity
             // The event on Base.Instance carries results for every entity type, so the handler
             // filters by type. Replies arrive asynchronously and may come before or after Set.
             Base.Instance.OnGotEntities += new Action<GetEntitiesCompletedEventArgs>(Instance_OnGotEntities);
-            Base.Instance.GetEntities(EntityType.Department_Branch);
+            Base.Instance.GetEntities(EntityType.Department);
             Base.Instance.GetEntities(EntityType.Manager);
 
             this.txtForename.KeyUp += new KeyEventHandler(txtForename_KeyUp);
@@ -74,7 +73,7 @@ namespace Assets.Application.Dialogs.Entity
         /// </summary>
         void Instance_OnAddEntityCompleted(bool arg1, object arg2)
         {
-            Base.Instance.GetEntities(EntityType.Department_Branch);
+            Base.Instance.GetEntities(EntityType.Department);
             Base.Instance.GetEntities(EntityType.Manager);
         }
 

@@ -10,7 +10,7 @@ using Assets.Application.Service.SystemDAS;
 using Assets.Common;
 using System.Windows.Media.Imaging;
 
-namespace Assets.Application.Dialogs.Entity
+namespace Assets.Application.Dialogs.Entities
 {
     public partial class control_Entity_Supplier : UserControl,iEntityDialog
     {
@@ -28,7 +28,7 @@ namespace Assets.Application.Dialogs.Entity
 
             // The notes box starts with a localized placeholder, which Update compares against so
             // the placeholder text is never saved.
-            txtNotes.Text = Language.Instance.GetLocalizationText("Window_Add*Asset_Notes*Information");
+            txtNotes.Text = Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Notes*Information");
 
             txtSupplierName.KeyUp += new KeyEventHandler(txtSupplierName_KeyUp);
 
@@ -97,7 +97,7 @@ namespace Assets.Application.Dialogs.Entity
                     }
                 }
 
-                comboOptions.Add(Language.Instance.GetLocalizationText("Common_NEW"));
+                comboOptions.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
                 cbContact.ItemsSource = comboOptions;
 
                 // Runs after the items are set because the list can arrive before or after Set.
@@ -142,7 +142,7 @@ namespace Assets.Application.Dialogs.Entity
             {
 
             }
-            else if ((cbContact.SelectedItem as string) == Language.Instance.GetLocalizationText("Common_NEW"))
+            else if ((cbContact.SelectedItem as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
                 #region Create New
 
@@ -206,7 +206,7 @@ namespace Assets.Application.Dialogs.Entity
                 imgPhoto.Source = new BitmapImage(Utility.GetTempPictUri(Id));
             }) };
 
-            window = Utility.OpenWindow(control, Language.Instance.GetLocalizationText("Window_File*Upload")); 
+            window = Utility.OpenWindow(control, Assets.Common.Language.Instance.GetLocalizationText("Window_File*Upload")); 
         }
 
         void SetAge()
@@ -245,8 +245,8 @@ namespace Assets.Application.Dialogs.Entity
             // leaving it blank brings up the message and returns focus here.
             if (txtEmail.Text.Contains("@") == false)
             {
-                string body = Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail");
-                string header = Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail_Title");
+                string body = Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail");
+                string header = Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail_Title");
                 Utility.DialogType type = Utility.DialogType.OK;
                 Action<Utility.DialogResponse> OnClosed = delegate(Utility.DialogResponse response)
                 {
@@ -257,8 +257,8 @@ namespace Assets.Application.Dialogs.Entity
             }
             else if (txtEmail.Text.Substring(txtEmail.Text.IndexOf("@")).Contains(".") == false)
             {
-                string body = Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail");
-                string header = Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail_Title");
+                string body = Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail");
+                string header = Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Validation_InvalidEmail_Title");
                 Utility.DialogType type = Utility.DialogType.OK;
                 Action<Utility.DialogResponse> OnClosed = delegate(Utility.DialogResponse response)
                 {
@@ -357,7 +357,7 @@ namespace Assets.Application.Dialogs.Entity
                 TaxCode = txtTax.Text
             });
 
-            if (txtNotes.Text != Language.Instance.GetLocalizationText("Window_Add*Asset_Notes*Information"))
+            if (txtNotes.Text != Assets.Common.Language.Instance.GetLocalizationText("Window_Add*Asset_Notes*Information"))
             {
                 objEntity.Entity_Notes = txtNotes.Text;
             }

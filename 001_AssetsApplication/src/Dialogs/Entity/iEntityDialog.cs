@@ -4,7 +4,7 @@ using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
 
-namespace Assets.Application.Dialogs.Entity
+namespace Assets.Application.Dialogs.Entities
 {
     using Service.SystemDAS;
 

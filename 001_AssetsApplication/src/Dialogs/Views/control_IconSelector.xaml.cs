@@ -102,7 +102,7 @@ namespace Assets.Application.Dialogs.Views
             foreach (Icons objIcon in objIcons.Icons)
             {
                 BitmapImage objBmp = new BitmapImage();
-                objBmp.ImageFailed += new EventHandler<ExceptionRoutedEventArgs>(objBmp_ImageFailed);
+                objBmp.DownloadFailed += delegate { objBmp_ImageFailed(objBmp, null); };
                 // The URL is trimmed for loading, but Tag keeps the untrimmed string that is
                 // returned on Select.
                 objBmp.UriSource = Utility.GetViewIconUri(objIcon.Url.Trim());

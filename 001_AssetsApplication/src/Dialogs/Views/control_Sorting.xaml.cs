@@ -55,7 +55,7 @@ namespace Assets.Application.Dialogs.Views
             {
                 TreeViewItem e2 = new TreeViewItem()
                 {
-                    Header = Assets.Common.Language.Instance.GetLocalizationText("Field_" + a.FieldName) + " (" + (a.SortOrder == SortDirectionEnum.Ascending ? "Ascending" : "Descending") + ")",
+                    Header = Assets.Common.Language.Instance.GetLocalizationText("Field_" + a.FieldName) + " (" + (a.SortOrder == SortDirectionEnum.Asc ? "Ascending" : "Descending") + ")",
                     Tag = a.FieldName
                 };
                 return e2;
@@ -97,7 +97,7 @@ namespace Assets.Application.Dialogs.Views
                 // Add to sorting
                 if (Sorting.Where(a => a.FieldName == FieldSelected.Tag as string).FirstOrDefault() == null)
                 {
-                    Sorting.Add(new SortItem() { FieldName = FieldSelected.Tag as string, SortOrder = SortDirectionEnum.Ascending });
+                    Sorting.Add(new SortItem() { FieldName = FieldSelected.Tag as string, SortOrder = SortDirectionEnum.Asc });
                     Populate();
                 }
             }
@@ -167,7 +167,7 @@ namespace Assets.Application.Dialogs.Views
             SortItem a =  Sorting.Where(b => (objTempSelectedValue).Tag as string == b.FieldName).FirstOrDefault();
             if (a == null)
                 return;
-            a.SortOrder = a.SortOrder == SortDirectionEnum.Ascending ? SortDirectionEnum.Descending : SortDirectionEnum.Ascending;
+            a.SortOrder = a.SortOrder == SortDirectionEnum.Asc ? SortDirectionEnum.Descending : SortDirectionEnum.Asc;
             Populate();
         }
 

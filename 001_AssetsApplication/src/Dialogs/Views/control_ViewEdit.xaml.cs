@@ -95,12 +95,12 @@ namespace Assets.Application.Dialogs.Views
             {
                 // Each public static field of an enum is one of its members. Tag keeps the value
                 // and the caption is looked up under "View_Enum_" plus the member name.
-                cboDisplayType.Items.Add(new C1ComboBoxItem() { Tag = (DisplayType)field.GetValue(null), Content = Language.Instance.GetLocalizationText("View_Enum_" + field.Name) });
+                cboDisplayType.Items.Add(new C1ComboBoxItem() { Tag = (DisplayType)field.GetValue(null), Content = Assets.Common.Language.Instance.GetLocalizationText("View_Enum_" + field.Name) });
             }
 
             foreach (FieldInfo field in typeof(AlignmentType).GetFields(BindingFlags.Static | BindingFlags.Public))
             {
-                cboAlignment.Items.Add(new C1ComboBoxItem() { Tag = (DisplayType)field.GetValue(null), Content = Language.Instance.GetLocalizationText("View_Enum_" + field.Name) });
+                cboAlignment.Items.Add(new C1ComboBoxItem() { Tag = (DisplayType)field.GetValue(null), Content = Assets.Common.Language.Instance.GetLocalizationText("View_Enum_" + field.Name) });
             }
 
         }
@@ -132,7 +132,7 @@ private void chkGroupBy_Checked(object sender, RoutedEventArgs e)
 	if (VisibleFields.Count(a => a.GroupBy) > 0
 		&& VisibleFields[lstVisible.SelectedIndex].GroupBy == false)
 	{
-		Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_View*Edit_Already*GroupBy"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
+		Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_View*Edit_Already*GroupBy"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
 		chkGroupBy.IsChecked = false;
 	}
 	else
@@ -176,7 +176,7 @@ private void chkGroupBy_Checked(object sender, RoutedEventArgs e)
             }
             set
             {
-                cboAlignment.Text = Language.Instance.GetLocalizationText("View_Enum_" + value.ToString());
+                cboAlignment.Text = Assets.Common.Language.Instance.GetLocalizationText("View_Enum_" + value.ToString());
             }
         }
 
@@ -192,7 +192,7 @@ private void chkGroupBy_Checked(object sender, RoutedEventArgs e)
             }
             set
             {
-                cboDisplayType.Text = Language.Instance.GetLocalizationText("View_Enum_" + value.ToString());
+                cboDisplayType.Text = Assets.Common.Language.Instance.GetLocalizationText("View_Enum_" + value.ToString());
             }
         }
 
@@ -264,7 +264,7 @@ private static void Instance_OnViewPreviewCompleted(ViewResults obj)
 
             if (txtDescription.Text == string.Empty)
             {
-                Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_View*Edit_No*Description"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_View*Edit_No*Description"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                 // The plain exception only aborts the caller after the message is shown;
                 // btnSave_Click and Refresh_Clicked catch and drop it.
                 throw new Exception();
@@ -279,7 +279,7 @@ private static void Instance_OnViewPreviewCompleted(ViewResults obj)
 
             if (View.VisibleFields.Count == 0)
             {
-                Utility.ShowMessageBox(Language.Instance.GetLocalizationText("Window_View*Edit_No*Visible*Fields"), Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
+                Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_View*Edit_No*Visible*Fields"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                 throw new Exception();
             }
 
@@ -303,7 +303,7 @@ private static void Instance_OnViewPreviewCompleted(ViewResults obj)
                 foreach (VisibleField field in VisibleFields)
                 {
 
-                    lstVisible.Items.Add(new ListBoxItem() { Content = Language.Instance.GetLocalizationText("Field_" + field.FieldName), Tag = field.FieldName });
+                    lstVisible.Items.Add(new ListBoxItem() { Content = Assets.Common.Language.Instance.GetLocalizationText("Field_" + field.FieldName), Tag = field.FieldName });
                 }
                 // Clearing the selection raises SelectionChanged with index -1; that handler's
                 // catch absorbs the out-of-range access and the settings panel keeps its previous
@@ -324,13 +324,13 @@ private static void Instance_OnView_GetAvailableFieldsCompleted(List<ViewPropert
 	if (control_ViewEdit.Instance == null) return;
 	if (Instance.Visibility == Visibility.Collapsed) return;
 	Instance.Properties = Items;
-	TreeViewItem Base = new TreeViewItem() { Header = Language.Instance.GetLocalizationText("Views_ViewTable_" + control_ViewEdit.Instance.Type.ToString()) };
+	TreeViewItem Base = new TreeViewItem() { Header = Assets.Common.Language.Instance.GetLocalizationText("Views_ViewTable_" + control_ViewEdit.Instance.Type.ToString()) };
 
 	foreach (ViewPropertyInfo Item in Items)
 	{
 		// Tag carries the raw property name, which Right_Click stores as the new VisibleField's
 		// FieldName.
-		Base.Items.Add(new TreeViewItem() { Header = Language.Instance.GetLocalizationText("Field_" + Item.PropertyName), Tag = Item.PropertyName });
+		Base.Items.Add(new TreeViewItem() { Header = Assets.Common.Language.Instance.GetLocalizationText("Field_" + Item.PropertyName), Tag = Item.PropertyName });
 	}
 	Base.IsExpanded = true;
 	control_ViewEdit.Instance.tvAvailable.Items.Clear();
@@ -553,8 +553,8 @@ private void btnSave_Click(object sender, RoutedEventArgs e)
 			cpickerForeground.SelectedColor = Colors.Black;
 			// Setting these combo boxes by text raises their value-changed handlers, which write
 			// the same values back to the selected field.
-			cboDisplayType.Text =  Language.Instance.GetLocalizationText("View_Enum_" + VisibleFields[lstVisible.SelectedIndex].DisplayMode.ToString());
-			cboAlignment.Text = Language.Instance.GetLocalizationText("View_Enum_" + VisibleFields[lstVisible.SelectedIndex].Alignment.ToString());
+			cboDisplayType.Text =  Assets.Common.Language.Instance.GetLocalizationText("View_Enum_" + VisibleFields[lstVisible.SelectedIndex].DisplayMode.ToString());
+			cboAlignment.Text = Assets.Common.Language.Instance.GetLocalizationText("View_Enum_" + VisibleFields[lstVisible.SelectedIndex].Alignment.ToString());
 			chkGroupBy.IsChecked = VisibleFields[lstVisible.SelectedIndex].GroupBy;
 			try
 			{
@@ -757,11 +757,11 @@ private void btnSave_Click(object sender, RoutedEventArgs e)
 					// summary. A null or empty list leaves the previous text in place.
 					if (i == 0)
 					{
-						txtSearchSummary.Text = "Where " + Language.Instance.GetLocalizationText("Field_" + Qry.Field.ToString()) + " " + Language.Instance.GetLocalizationText(Qry.Operator.ToString()) + " " + Qry.Value;
+						txtSearchSummary.Text = "Where " + Assets.Common.Language.Instance.GetLocalizationText("Field_" + Qry.Field.ToString()) + " " + Assets.Common.Language.Instance.GetLocalizationText(Qry.Operator.ToString()) + " " + Qry.Value;
 					}
 					else
 					{
-						txtSearchSummary.Text = txtSearchSummary.Text + " " + Language.Instance.GetLocalizationText(Qry.Operator.ToString()) + " " + Language.Instance.GetLocalizationText("Field_" + Qry.Field.ToString()) + " " + Language.Instance.GetLocalizationText(Qry.Operator.ToString()) + " " + Qry.Value;
+						txtSearchSummary.Text = txtSearchSummary.Text + " " + Assets.Common.Language.Instance.GetLocalizationText(Qry.Operator.ToString()) + " " + Assets.Common.Language.Instance.GetLocalizationText("Field_" + Qry.Field.ToString()) + " " + Assets.Common.Language.Instance.GetLocalizationText(Qry.Operator.ToString()) + " " + Qry.Value;
 					}
 					i++;
 				}
@@ -783,12 +783,12 @@ private void btnSave_Click(object sender, RoutedEventArgs e)
 					// the previous text.
 					if (i == 0)
 					{
-						txtSortOrderSummary.Text = "Sort on " + Language.Instance.GetLocalizationText("Field_" + Sort.FieldName) + " " + Sort.SortOrder.ToString();
+						txtSortOrderSummary.Text = "Sort on " + Assets.Common.Language.Instance.GetLocalizationText("Field_" + Sort.FieldName) + " " + Sort.SortOrder.ToString();
 
 					}
 					else
 					{
-						txtSortOrderSummary.Text = txtSortOrderSummary.Text + " And Then " + Language.Instance.GetLocalizationText("Field_" + Sort.FieldName) + " " + Sort.SortOrder.ToString();
+						txtSortOrderSummary.Text = txtSortOrderSummary.Text + " And Then " + Assets.Common.Language.Instance.GetLocalizationText("Field_" + Sort.FieldName) + " " + Sort.SortOrder.ToString();
 					}
 					i++;
 				}

@@ -7,6 +7,7 @@ using System.Web.UI.WebControls;
 using Assets.BLL;
 using Assets.BE;
 using Assets.BLL.SOE;
+using View = Assets.BE.View;
 
 namespace Assets.Application.Web
 {

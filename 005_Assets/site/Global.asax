@@ -1,0 +1,1 @@
+<%@ Application Language="C#" Inherits="Assets.Application.Web.Global" %>

@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" Class="Assets.Application.Web.Handlers.Output" %>
