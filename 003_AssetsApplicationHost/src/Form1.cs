@@ -60,7 +60,7 @@ namespace Assets.Application.Host
                 mutex = new Mutex(true, "AEAPP", out GotLock);
                 // On Mono a named mutex is not seen across processes: the IPC server's name, taken
                 // by a running copy, tells instead.
-                if (GotLock) try { IPCStart(); } catch (InvalidOperationException) { GotLock = false; }
+                if (GotLock) try { IPCStart(); } catch (Exception ex) when ((ex.InnerException ?? ex) is InvalidOperationException) { GotLock = false; }
                 if (GotLock == false)
                 {
                     BringToFore();

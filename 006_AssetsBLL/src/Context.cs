@@ -33,7 +33,8 @@ namespace Assets.BLL
             get
             {
                 ConnectionStringSettings objSetting = ConfigurationManager.ConnectionStrings["DAL"];
-                return objSetting == null ? null : objSetting.ConnectionString;
+                // LINQ to SQL looks for the data file by the literal name, so |DataDirectory| is resolved here.
+                return objSetting == null ? null : objSetting.ConnectionString.Replace("|DataDirectory|", Convert.ToString(AppDomain.CurrentDomain.GetData("DataDirectory")));
             }
         }
 

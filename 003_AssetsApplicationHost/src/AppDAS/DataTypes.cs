@@ -26,6 +26,24 @@ namespace Assets.Application.Host.AppDAS {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        private System.Nullable<bool> UpdateRecordsField;
+        
+        private System.Nullable<bool> AddNewRcordsField;
+        
+        private System.Nullable<bool> MatchNameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string OUPathField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string ServerField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string UsernameField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string PasswordField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -33,6 +51,97 @@ namespace Assets.Application.Host.AppDAS {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Nullable<bool> UpdateRecords {
+            get {
+                return this.UpdateRecordsField;
+            }
+            set {
+                if ((this.UpdateRecordsField.Equals(value) != true)) {
+                    this.UpdateRecordsField = value;
+                    this.RaisePropertyChanged("UpdateRecords");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public System.Nullable<bool> AddNewRcords {
+            get {
+                return this.AddNewRcordsField;
+            }
+            set {
+                if ((this.AddNewRcordsField.Equals(value) != true)) {
+                    this.AddNewRcordsField = value;
+                    this.RaisePropertyChanged("AddNewRcords");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public System.Nullable<bool> MatchName {
+            get {
+                return this.MatchNameField;
+            }
+            set {
+                if ((this.MatchNameField.Equals(value) != true)) {
+                    this.MatchNameField = value;
+                    this.RaisePropertyChanged("MatchName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string OUPath {
+            get {
+                return this.OUPathField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.OUPathField, value) != true)) {
+                    this.OUPathField = value;
+                    this.RaisePropertyChanged("OUPath");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string Server {
+            get {
+                return this.ServerField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ServerField, value) != true)) {
+                    this.ServerField = value;
+                    this.RaisePropertyChanged("Server");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string Username {
+            get {
+                return this.UsernameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.UsernameField, value) != true)) {
+                    this.UsernameField = value;
+                    this.RaisePropertyChanged("Username");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
+        public string Password {
+            get {
+                return this.PasswordField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.PasswordField, value) != true)) {
+                    this.PasswordField = value;
+                    this.RaisePropertyChanged("Password");
+                }
             }
         }
         
@@ -349,6 +458,9 @@ namespace Assets.Application.Host.AppDAS {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string DescriptionField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -381,6 +493,19 @@ namespace Assets.Application.Host.AppDAS {
                 if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
                     this.DescriptionField = value;
                     this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
                 }
             }
         }
@@ -734,6 +859,13 @@ namespace Assets.Application.Host.AppDAS {
         
         private System.Guid Stock_IDField;
         
+        private System.Nullable<System.Guid> IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DescriptionField;
+        
+        private System.Nullable<bool> ReturnValueField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -818,6 +950,45 @@ namespace Assets.Application.Host.AppDAS {
                 if ((this.Stock_IDField.Equals(value) != true)) {
                     this.Stock_IDField = value;
                     this.RaisePropertyChanged("Stock_ID");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=6)]
+        public System.Nullable<System.Guid> Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=8)]
+        public System.Nullable<bool> ReturnValue {
+            get {
+                return this.ReturnValueField;
+            }
+            set {
+                if ((this.ReturnValueField.Equals(value) != true)) {
+                    this.ReturnValueField = value;
+                    this.RaisePropertyChanged("ReturnValue");
                 }
             }
         }
@@ -1809,6 +1980,66 @@ namespace Assets.Application.Host.AppDAS {
                 if ((object.ReferenceEquals(this.UrlField, value) != true)) {
                     this.UrlField = value;
                     this.RaisePropertyChanged("Url");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="IdentitiesResult", Namespace="http://tempuri.org/")]
+    [System.SerializableAttribute()]
+    public partial class IdentitiesResult : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
+        
+        [System.NonSerializedAttribute()]
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private Assets.Application.Host.AppDAS.EntityType TypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private Assets.Application.Host.AppDAS.Entity[] ItemsField;
+        
+        [global::System.ComponentModel.BrowsableAttribute(false)]
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public Assets.Application.Host.AppDAS.EntityType Type {
+            get {
+                return this.TypeField;
+            }
+            set {
+                if ((this.TypeField.Equals(value) != true)) {
+                    this.TypeField = value;
+                    this.RaisePropertyChanged("Type");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public Assets.Application.Host.AppDAS.Entity[] Items {
+            get {
+                return this.ItemsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ItemsField, value) != true)) {
+                    this.ItemsField = value;
+                    this.RaisePropertyChanged("Items");
                 }
             }
         }
@@ -3062,6 +3293,22 @@ namespace Assets.Application.Host.AppDAS {
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
         
+        private System.Nullable<System.Guid> IdField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string NameField;
+        
+        private System.Nullable<Assets.Application.Host.AppDAS.PaymentTermsType> TypeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DaysNetField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DaysDiscountField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DiscountValueField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -3069,6 +3316,84 @@ namespace Assets.Application.Host.AppDAS {
             }
             set {
                 this.extensionDataField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Nullable<System.Guid> Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=2)]
+        public System.Nullable<Assets.Application.Host.AppDAS.PaymentTermsType> Type {
+            get {
+                return this.TypeField;
+            }
+            set {
+                if ((this.TypeField.Equals(value) != true)) {
+                    this.TypeField = value;
+                    this.RaisePropertyChanged("Type");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string DaysNet {
+            get {
+                return this.DaysNetField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DaysNetField, value) != true)) {
+                    this.DaysNetField = value;
+                    this.RaisePropertyChanged("DaysNet");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string DaysDiscount {
+            get {
+                return this.DaysDiscountField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DaysDiscountField, value) != true)) {
+                    this.DaysDiscountField = value;
+                    this.RaisePropertyChanged("DaysDiscount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string DiscountValue {
+            get {
+                return this.DiscountValueField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DiscountValueField, value) != true)) {
+                    this.DiscountValueField = value;
+                    this.RaisePropertyChanged("DiscountValue");
+                }
             }
         }
         
@@ -4488,6 +4813,14 @@ namespace Assets.Application.Host.AppDAS {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string ValueField;
         
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CodeField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DescriptionField;
+        
+        private System.Nullable<Assets.Application.Host.AppDAS.TaxType> TypeField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -4524,6 +4857,45 @@ namespace Assets.Application.Host.AppDAS {
             }
         }
         
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string Code {
+            get {
+                return this.CodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CodeField, value) != true)) {
+                    this.CodeField = value;
+                    this.RaisePropertyChanged("Code");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public System.Nullable<Assets.Application.Host.AppDAS.TaxType> Type {
+            get {
+                return this.TypeField;
+            }
+            set {
+                if ((this.TypeField.Equals(value) != true)) {
+                    this.TypeField = value;
+                    this.RaisePropertyChanged("Type");
+                }
+            }
+        }
+        
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
         
         protected void RaisePropertyChanged(string propertyName) {
@@ -4532,6 +4904,20 @@ namespace Assets.Application.Host.AppDAS {
                 propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
             }
         }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="TaxType", Namespace="http://tempuri.org/")]
+    public enum TaxType : int {
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Both = 0,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Purchases = 1,
+        
+        [System.Runtime.Serialization.EnumMemberAttribute()]
+        Sales = 2,
     }
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -4566,6 +4952,15 @@ namespace Assets.Application.Host.AppDAS {
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private Assets.Application.Host.AppDAS.ArrayOfString SearchFieldsField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string CategoryField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string DateDividerField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string SearchFieldField;
         
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
@@ -4690,6 +5085,45 @@ namespace Assets.Application.Host.AppDAS {
                 if ((object.ReferenceEquals(this.SearchFieldsField, value) != true)) {
                     this.SearchFieldsField = value;
                     this.RaisePropertyChanged("SearchFields");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=9)]
+        public string Category {
+            get {
+                return this.CategoryField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CategoryField, value) != true)) {
+                    this.CategoryField = value;
+                    this.RaisePropertyChanged("Category");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=10)]
+        public string DateDivider {
+            get {
+                return this.DateDividerField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DateDividerField, value) != true)) {
+                    this.DateDividerField = value;
+                    this.RaisePropertyChanged("DateDivider");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=11)]
+        public string SearchField {
+            get {
+                return this.SearchFieldField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.SearchFieldField, value) != true)) {
+                    this.SearchFieldField = value;
+                    this.RaisePropertyChanged("SearchField");
                 }
             }
         }
@@ -5130,6 +5564,14 @@ namespace Assets.Application.Host.AppDAS {
         
         private bool GroupByField;
         
+        private System.Nullable<Assets.Application.Host.AppDAS.FontFamily> FontFamilyField;
+        
+        private System.Nullable<Assets.Application.Host.AppDAS.FontWeight> FontWeightField;
+        
+        private System.Nullable<Assets.Application.Host.AppDAS.FontStyle> FontStyleField;
+        
+        private System.Nullable<double> WidthField;
+        
         [global::System.ComponentModel.BrowsableAttribute(false)]
         public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
             get {
@@ -5179,62 +5621,54 @@ namespace Assets.Application.Host.AppDAS {
             }
         }
         
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="IdentitiesResult", Namespace="http://tempuri.org/")]
-    [System.SerializableAttribute()]
-    public partial class IdentitiesResult : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        private Assets.Application.Host.AppDAS.EntityType TypeField;
-        
-        [System.Runtime.Serialization.OptionalFieldAttribute()]
-        private Assets.Application.Host.AppDAS.Entity[] ItemsField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=3)]
+        public System.Nullable<Assets.Application.Host.AppDAS.FontFamily> FontFamily {
             get {
-                return this.extensionDataField;
+                return this.FontFamilyField;
             }
             set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
-        public Assets.Application.Host.AppDAS.EntityType Type {
-            get {
-                return this.TypeField;
-            }
-            set {
-                if ((this.TypeField.Equals(value) != true)) {
-                    this.TypeField = value;
-                    this.RaisePropertyChanged("Type");
+                if ((this.FontFamilyField.Equals(value) != true)) {
+                    this.FontFamilyField = value;
+                    this.RaisePropertyChanged("FontFamily");
                 }
             }
         }
         
-        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
-        public Assets.Application.Host.AppDAS.Entity[] Items {
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=4)]
+        public System.Nullable<Assets.Application.Host.AppDAS.FontWeight> FontWeight {
             get {
-                return this.ItemsField;
+                return this.FontWeightField;
             }
             set {
-                if ((object.ReferenceEquals(this.ItemsField, value) != true)) {
-                    this.ItemsField = value;
-                    this.RaisePropertyChanged("Items");
+                if ((this.FontWeightField.Equals(value) != true)) {
+                    this.FontWeightField = value;
+                    this.RaisePropertyChanged("FontWeight");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=5)]
+        public System.Nullable<Assets.Application.Host.AppDAS.FontStyle> FontStyle {
+            get {
+                return this.FontStyleField;
+            }
+            set {
+                if ((this.FontStyleField.Equals(value) != true)) {
+                    this.FontStyleField = value;
+                    this.RaisePropertyChanged("FontStyle");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=6)]
+        public System.Nullable<double> Width {
+            get {
+                return this.WidthField;
+            }
+            set {
+                if ((this.WidthField.Equals(value) != true)) {
+                    this.WidthField = value;
+                    this.RaisePropertyChanged("Width");
                 }
             }
         }
@@ -5283,35 +5717,6 @@ namespace Assets.Application.Host.AppDAS {
     [System.Runtime.Serialization.DataContractAttribute(Name="SoftwareModules", Namespace="http://tempuri.org/")]
     [System.SerializableAttribute()]
     public partial class SoftwareModules : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
-        
-        [System.NonSerializedAttribute()]
-        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
-        
-        [global::System.ComponentModel.BrowsableAttribute(false)]
-        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
-            get {
-                return this.extensionDataField;
-            }
-            set {
-                this.extensionDataField = value;
-            }
-        }
-        
-        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-        
-        protected void RaisePropertyChanged(string propertyName) {
-            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
-            if ((propertyChanged != null)) {
-                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
-            }
-        }
-    }
-    
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
-    [System.Runtime.Serialization.DataContractAttribute(Name="TaxType", Namespace="http://tempuri.org/")]
-    [System.SerializableAttribute()]
-    public partial class TaxType : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
         
         [System.NonSerializedAttribute()]
         private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
