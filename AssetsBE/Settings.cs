@@ -89,8 +89,10 @@ namespace Assets.BE
     }
 
     /// <summary>
-    /// The barcode masks (ConfigXML key BARCODE_SETTINGS).
+    /// The barcode masks (ConfigXML key BARCODE_SETTINGS). The service sends and stores them as Assets.BLL.Settings_Barcodes,
+    /// which takes the XML type name Settings_Barcodes.
     /// </summary>
+    [XmlType("BE_Settings_Barcodes")]
     public class Settings_Barcodes
     {
         public List<BarcodeSettingItem> Items { get; set; }
@@ -172,6 +174,16 @@ namespace Assets.BE
     {
         public Guid Id { get; set; }
         public string Value { get; set; }
+        public string Code { get; set; }
+        public string Description { get; set; }
+        public TaxType? Type { get; set; }
+
+        public enum TaxType : int
+        {
+            Both = 0,
+            Purchases = 1,
+            Sales = 2,
+        }
     }
 
     public class Currency
@@ -187,6 +199,19 @@ namespace Assets.BE
 
     public class PaymentTerms
     {
+        public Guid? Id { get; set; }
+        public string Name { get; set; }
+        public PaymentTermsType? Type { get; set; }
+        public string DaysNet { get; set; }
+        public string DaysDiscount { get; set; }
+        public string DiscountValue { get; set; }
+
+        public enum PaymentTermsType : int
+        {
+            Sales = 0,
+            Purchase = 1,
+            SalesAndOurchase = 2,
+        }
     }
 
     public class AssetCategory
@@ -200,6 +225,14 @@ namespace Assets.BE
     /// </summary>
     public class ActiveDirectorySettings
     {
+        public bool? UpdateRecords { get; set; }
+        public bool? AddNewRcords { get; set; }
+        public bool? MatchName { get; set; }
+        public string OUPath { get; set; }
+        public string Server { get; set; }
+        public string Username { get; set; }
+        public string Password { get; set; }
+
         public static string Serialize(ActiveDirectorySettings Settings)
         {
             return Configuration<ActiveDirectorySettings>.Serialize(Settings);

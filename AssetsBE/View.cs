@@ -19,6 +19,9 @@ namespace Assets.BE
         public List<ViewQuery> Queries { get; set; }
         public List<SortItem> Sorting { get; set; }
         public List<string> SearchFields { get; set; }
+        public string Category { get; set; }
+        public string DateDivider { get; set; }
+        public string SearchField { get; set; }
 
         /// <summary>
         /// The tables a view can show. The XML names are those of the service's proxies.
@@ -51,6 +54,31 @@ namespace Assets.BE
             Descending = 1,
         }
 
+        /// <summary>
+        /// A column's text formatting.
+        /// </summary>
+        public enum FontFamily : int
+        {
+            Standard = 0,
+            TimesNewRoman = 1,
+            Verdana = 2,
+            ComicSans = 3,
+            Arial = 4,
+        }
+
+        public enum FontWeight : int
+        {
+            Normal = 0,
+            Bold = 1,
+            Thin = 2,
+        }
+
+        public enum FontStyle : int
+        {
+            Normal = 0,
+            Italics = 1,
+        }
+
         public class SortItem
         {
             public string FieldName { get; set; }
@@ -62,6 +90,10 @@ namespace Assets.BE
             public string FieldName { get; set; }
             public bool Hidden { get; set; }
             public bool GroupBy { get; set; }
+            public View.FontFamily? FontFamily { get; set; }
+            public View.FontWeight? FontWeight { get; set; }
+            public View.FontStyle? FontStyle { get; set; }
+            public double? Width { get; set; }
 
             /// <summary>
             /// Another name of FieldName.
@@ -148,6 +180,10 @@ namespace Assets.BE
     {
         public Guid? Id { get; set; }
         public List<ViewColumn> Values { get; set; }
+
+        // The columns of a simple search, by position (Compiler's templates fill them; the client binds "Value" + n).
+        public string Value0 { get; set; }
+        public string Value1 { get; set; }
     }
 
     public class ViewResults

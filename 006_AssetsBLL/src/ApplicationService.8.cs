@@ -78,7 +78,7 @@ namespace Assets.BLL
             #endregion
             if (ImageId != Guid.Empty)
             {
-                ProcessUpload(ViewType.Atch_Entity, objEntity.Entity_ID, ImageId);
+                ProcessUpload(ViewType.Atch_Entity, objE.Entity_ID, ImageId);
             }
             return true;
         }

@@ -1056,9 +1056,9 @@ namespace Assets.BLL
                     "System.dll",
                     "System.Core.dll",
                     "System.Data.Linq.dll",
-                    System.Web.HttpContext.Current.Request.PhysicalApplicationPath + @"Bin\Assets.BLL.dll",
-                    System.Web.HttpContext.Current.Request.PhysicalApplicationPath + @"Bin\Assets.BE.dll",
-                    System.Web.HttpContext.Current.Request.PhysicalApplicationPath + @"Bin\Assets.DAL.dll"
+                    System.Web.HttpContext.Current.Request.PhysicalApplicationPath + @"bin\Assets.BLL.dll",
+                    System.Web.HttpContext.Current.Request.PhysicalApplicationPath + @"bin\Assets.BE.dll",
+                    System.Web.HttpContext.Current.Request.PhysicalApplicationPath + @"bin\Assets.DAL.dll"
                 }.ToArray();
             }
         }

@@ -1,15 +1,11 @@
 using System.Collections.Generic;
-using System.Xml.Serialization;
 
 namespace Assets.BLL
 {
     /// <summary>
     /// The barcode settings (ConfigXML key BARCODE_SETTINGS) as the service reads and writes
-    /// them. Its own XML type name keeps it apart from Assets.BE.Settings_Barcodes in the WSDL;
-    /// the stored XML keeps the root name of the BE type.
+    /// them; on the wire and in the stored XML it is Settings_Barcodes (the BE base takes another XML type name).
     /// </summary>
-    [XmlType("BLL_Settings_Barcodes")]
-    [XmlRoot("Settings_Barcodes")]
     public class Settings_Barcodes : Assets.BE.Settings_Barcodes
     {
         /// <summary>

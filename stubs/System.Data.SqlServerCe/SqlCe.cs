@@ -2,8 +2,8 @@
 // DbProviderFactories for "System.Data.SqlServerCe.3.5" and looks up SqlCeConnection, SqlCeDataReader,
 // SqlCeTransaction and SqlCeEngine by name in the connection's module. Each class here hands its work on
 // to SQLite (Mono.Data.Sqlite); SqlCeCommand rewrites only what SQLite does not take from the SQL that
-// LINQ to SQL writes for SQL Server Compact: TOP (n), CONVERT, the date part of DATEPART/DATEADD (both given
-// as SQLite functions below), and foreign keys added by ALTER TABLE (skipped).
+// LINQ to SQL writes for SQL Server Compact: TOP (n), CROSS/OUTER APPLY, CONVERT, + on strings, the date part of
+// DATEPART/DATEADD (both given as SQLite functions below), and foreign keys added by ALTER TABLE (skipped).
 using System.Collections;
 using System.Data.Common;
 using System.Globalization;
@@ -31,6 +31,7 @@ namespace System.Data.SqlServerCe
         {
             SqliteFunction.RegisterFunction(typeof(DatePartFunction));
             SqliteFunction.RegisterFunction(typeof(DateAddFunction));
+            SqliteFunction.RegisterFunction(typeof(ToTextFunction));
         }
 
         public SqlCeConnection() { }
@@ -167,7 +168,7 @@ namespace System.Data.SqlServerCe
             string text = (CommandText ?? string.Empty).Trim();
             if (text.StartsWith("ALTER TABLE", StringComparison.OrdinalIgnoreCase) && text.IndexOf("FOREIGN KEY", StringComparison.OrdinalIgnoreCase) > 0)
                 return false;
-            _Inner.CommandText = RewriteConvert(RewriteTop(DatePart.Replace(text, "$1('$2',")));
+            _Inner.CommandText = RewriteConcat(RewriteConvert(RewriteTop(RewriteApply(DatePart.Replace(text, "$1('$2',")))), Parameters);
             return true;
         }
 
@@ -209,8 +210,63 @@ namespace System.Data.SqlServerCe
         }
 
         /// <summary>
+        /// "CROSS APPLY (SELECT [TOP (n)] list FROM [T] AS [a] WHERE ...) AS [b]", which SQLite lacks, becomes a join of the
+        /// same table on the rows the correlated query picks: "INNER JOIN (SELECT list, [a].rowid AS [apply_rowid] FROM [T] AS [a])
+        /// AS [b] ON [b].[apply_rowid] IN (SELECT [TOP (n)] [a].rowid FROM [T] AS [a] WHERE ...)"; OUTER APPLY becomes a
+        /// LEFT OUTER JOIN the same way. Only an inner query over one table is rewritten. The last APPLY is taken first, so
+        /// one nested in another is rewritten before it.
+        /// </summary>
+        internal static string RewriteApply(string sql)
+        {
+            Match m;
+            for (int at = sql.Length; (m = Apply.Match(sql, at)).Success; at = m.Index)
+            {
+                int open = sql.IndexOf('(', m.Index);
+                int close = EndOfQuery(sql, open + 1);
+                string inner = sql.Substring(m.Index + m.Length, close - m.Index - m.Length);
+                int from = AtTop(inner, "FROM", 0);
+                Match alias = ApplyAlias.Match(sql, close);
+                if (from == inner.Length || !alias.Success) continue;
+                int where = Math.Min(AtTop(inner, "WHERE", from), AtTop(inner, "ORDER", from));
+                Match single = ApplyTable.Match(inner.Substring(from + 4, where - from - 4));
+                if (!single.Success) continue;
+                string a = single.Groups[2].Value, b = alias.Groups[1].Value;
+                sql = sql.Substring(0, m.Index) + (string.Equals(m.Groups[1].Value, "CROSS", StringComparison.OrdinalIgnoreCase) ? "INNER JOIN" : "LEFT OUTER JOIN") +
+                    " (SELECT " + inner.Substring(0, from).TrimEnd() + ", " + a + ".rowid AS [apply_rowid] FROM " + single.Groups[1].Value + " AS " + a +
+                    ") AS " + b + " ON " + b + ".[apply_rowid] IN (SELECT " + m.Groups[2].Value + a + ".rowid " + inner.Substring(from).TrimEnd() + ")" +
+                    sql.Substring(alias.Index + alias.Length);
+            }
+            return sql;
+        }
+
+        private static readonly Regex Apply = new Regex(@"\b(CROSS|OUTER) APPLY \(\s*SELECT (TOP \([^)]*\) )?", RegexOptions.IgnoreCase | RegexOptions.RightToLeft);
+        private static readonly Regex ApplyAlias = new Regex(@"\G\)\s*AS\s*(\[\w+\])");
+        private static readonly Regex ApplyTable = new Regex(@"^\s*(\[\w+\]) AS (\[\w+\])\s*$");
+
+        /// <summary>Where the word stands in the text outside parentheses, brackets and strings, from a place on; the text's length if not.</summary>
+        private static int AtTop(string sql, string word, int from)
+        {
+            int depth = 0;
+            for (int i = from; i < sql.Length; i++)
+            {
+                char c = sql[i];
+                if (c == '\'' || c == '[')
+                {
+                    i = sql.IndexOf(c == '[' ? ']' : '\'', i + 1);
+                    if (i < 0) break;
+                }
+                else if (c == '(') depth++;
+                else if (c == ')') depth--;
+                else if (depth == 0 && (i == 0 || char.IsWhiteSpace(sql[i - 1])) && string.Compare(sql, i, word, 0, word.Length, StringComparison.OrdinalIgnoreCase) == 0 &&
+                    (i + word.Length == sql.Length || char.IsWhiteSpace(sql[i + word.Length])))
+                    return i;
+            }
+            return sql.Length;
+        }
+
+        /// <summary>
         /// "CONVERT(type, x)" becomes "CAST(x AS type)"; DateTime and UniqueIdentifier are left as the value itself
-        /// (SQLite would turn their text or bytes into a number).
+        /// (SQLite would turn their text or bytes into a number); to a character type it becomes "TOTEXT(x)" (below).
         /// </summary>
         internal static string RewriteConvert(string sql)
         {
@@ -226,10 +282,40 @@ namespace System.Data.SqlServerCe
                 string type = sql.Substring(open + 1, comma - open - 1).Trim();
                 string value = sql.Substring(comma + 1, close - comma - 1);
                 bool keep = type.StartsWith("DateTime", StringComparison.OrdinalIgnoreCase) || type.StartsWith("UniqueIdentifier", StringComparison.OrdinalIgnoreCase);
-                sql = sql.Substring(0, start) + (keep ? "(" + value + ")" : "CAST(" + value + " AS " + type + ")") + sql.Substring(close + 1);
+                bool text = Regex.IsMatch(type, @"^N?(VAR)?CHAR\b|^N?TEXT\b", RegexOptions.IgnoreCase);
+                sql = sql.Substring(0, start) + (keep ? "(" + value + ")" : text ? "TOTEXT(" + value + ")" : "CAST(" + value + " AS " + type + ")") + sql.Substring(close + 1);
             }
             return sql;
         }
+
+        /// <summary>
+        /// SQL Server's + joins strings, SQLite's only adds numbers: a chain "a + b + c" with an operand that is text (a string
+        /// parameter, a quoted string, TOTEXT or a string function) becomes "a || b || c". LINQ to SQL puts every operand of +
+        /// that is not a column, value, parameter or function call in parentheses, so each operand is one of the Atom forms.
+        /// </summary>
+        internal static string RewriteConcat(string sql, DbParameterCollection parameters)
+        {
+            return Chain.Replace(sql, m =>
+            {
+                CaptureCollection operands = m.Groups["a"].Captures;
+                bool text = false;
+                foreach (Capture operand in operands)
+                {
+                    string value = operand.Value;
+                    while (value.StartsWith("(") && EndOfQuery(value, 1) == value.Length - 1) value = value.Substring(1, value.Length - 2);
+                    int index = value.StartsWith("@") ? parameters.IndexOf(value) : -1;
+                    text |= TextOperand.IsMatch(value) || index >= 0 && Array.IndexOf(TextTypes, parameters[index].DbType) >= 0;
+                }
+                string[] rewritten = new string[operands.Count];
+                for (int i = 0; i < operands.Count; i++) rewritten[i] = RewriteConcat(operands[i].Value, parameters);
+                return text ? string.Join(" || ", rewritten) : string.Join(" + ", rewritten);
+            });
+        }
+
+        private const string Atom = @"(?<![\w@\].])(?:(?:\w+\s*)?\((?>[^()']+|'[^']*'|\((?<d>)|\)(?<-d>))*(?(d)(?!))\)|N?'(?:[^']|'')*'|\[[^\]]*\](?:\.\[[^\]]*\])*|@\w+|\d+(?:\.\d+)?)";
+        private static readonly Regex Chain = new Regex("(?<a>" + Atom + @")(?:\s*\+\s*(?<a>" + Atom + "))+");
+        private static readonly Regex TextOperand = new Regex(@"^N?'|^(TOTEXT|LOWER|UPPER|LTRIM|RTRIM|SUBSTRING|REPLACE|REPLICATE|REVERSE|STUFF)\s*\(", RegexOptions.IgnoreCase);
+        private static readonly DbType[] TextTypes = { DbType.String, DbType.AnsiString, DbType.StringFixedLength, DbType.AnsiStringFixedLength };
 
         private static int EndOfQuery(string sql, int from)
         {
@@ -335,6 +421,18 @@ namespace System.Data.SqlServerCe
                 case "MILLISECOND": return value.Millisecond;
                 default: throw new NotSupportedException("DATEPART " + args[0]);
             }
+        }
+    }
+
+    /// <summary>SQL Server's conversion to a character type: a uniqueidentifier (stored as 16 bytes) as its upper-case text.</summary>
+    [SqliteFunction(Name = "TOTEXT", Arguments = 1, FuncType = FunctionType.Scalar)]
+    internal sealed class ToTextFunction : SqliteFunction
+    {
+        public override object Invoke(object[] args)
+        {
+            byte[] bytes = args[0] as byte[];
+            if (bytes != null && bytes.Length == 16) return new Guid(bytes).ToString().ToUpperInvariant();
+            return args[0] == null || args[0] is DBNull ? (object)DBNull.Value : Convert.ToString(args[0], CultureInfo.InvariantCulture);
         }
     }
 

@@ -44,12 +44,18 @@ namespace Assets.Tests
             Assert.Equal("LicenceInvalid", client.Call("Application_Authenticate", "<strData>" + answer + "</strData>").Value);
         }
 
+        /// <summary>Database_Create on the fixture's first use (it refuses an existing file).</summary>
+        void CreateDatabase(ServiceClient client)
+        {
+            if (!File.Exists(Path.Combine(service.Root, "App_Data", "Assets.sdf"))) client.Call("Database_Create", "");
+        }
+
         [Fact]
         public void Entity_AddThenSearch_FindsTheEntity()
         {
             ServiceClient client = service.NewClient();
             string surname = "Lovelace" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            client.Call("Database_Create", "");
+            CreateDatabase(client);
             client.Call("Entity_Add", "<ImageId>" + Guid.Empty + "</ImageId><objType>Customer</objType>" +
                 "<objEntity><Entity_Forename>Ada</Entity_Forename><Entity_Surname>" + surname + "</Entity_Surname></objEntity><isUpdate>false</isUpdate>");
             XElement found = client.Call("Entity_Search", "<SearchText>" + surname + "</SearchText>");
@@ -57,6 +63,35 @@ namespace Assets.Tests
             XElement entity = found.Elements().Single();
             Assert.Equal("Ada", entity.Elements().Single(e => e.Name.LocalName == "Entity_Forename").Value);
             Assert.Equal("Customer", entity.Elements().Single(e => e.Name.LocalName == "Entity_Type").Value);
+        }
+
+        [Fact]
+        public void Entity_AddWithImage_StoresItsPhotograph()
+        {
+            ServiceClient client = service.NewClient();
+            Guid image = Guid.NewGuid();
+            string surname = "Babbage" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            Directory.CreateDirectory(Path.Combine(service.Root, "Upload", "upld_" + image));
+            using (var bitmap = new System.Drawing.Bitmap(4, 4)) bitmap.Save(Path.Combine(service.Root, "Upload", "upld_" + image, "face.png"));
+            CreateDatabase(client);
+
+            client.Call("Entity_Add", "<ImageId>" + image + "</ImageId><objType>Customer</objType>" +
+                "<objEntity><Entity_Surname>" + surname + "</Entity_Surname></objEntity><isUpdate>false</isUpdate>");
+
+            XElement entity = client.Call("Entity_Search", "<SearchText>" + surname + "</SearchText>").Elements().Single();
+            Assert.Equal(image.ToString(), entity.Elements().Single(e => e.Name.LocalName == "Entity_Photograph_ID").Value);
+        }
+
+        [Fact]
+        public void PaymentTermsSettings_Set_KeepsWhatTheClientSent()
+        {
+            ServiceClient client = service.NewClient();
+            CreateDatabase(client);
+
+            XElement terms = client.Call("PaymentTermsSettings_Set", "<objData><PaymentTerms><Id>" + Guid.NewGuid() + "</Id><Name>Net 30</Name>" +
+                "<Type>Purchase</Type><DaysNet>30</DaysNet><DaysDiscount>10</DaysDiscount><DiscountValue>2</DiscountValue></PaymentTerms></objData>").Elements().Single();
+
+            Assert.Equal(new[] { "Net 30", "Purchase", "30", "10", "2" }, terms.Elements().Skip(1).Select(e => e.Value));
         }
 
         /// <summary>A site folder with Application.asmx, web.config, App_Data and the built assemblies, served at /App.</summary>

@@ -93,6 +93,7 @@ namespace Assets.Tests
             SiteReply r = site.Host.Send("GET", "Application.asmx", "wsdl", null, null);
             Assert.Equal(200, r.Status);
             Assert.Contains("ApplicationServiceSoap", r.Text);
+            Assert.Contains("name=\"Settings_BarcodesGetResult\"", r.Text);
         }
 
         static byte[] MakePng(int width, int height)
