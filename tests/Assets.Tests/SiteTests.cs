@@ -19,7 +19,7 @@ namespace Assets.Tests
 
         static readonly byte[] Png = { 0x89, (byte)'P', (byte)'N', (byte)'G' };
 
-        [Fact(Skip = "Code39 draws with a PrivateFontCollection font: libgdiplus 6.1 (Debian) measures it wrongly about 1 time in 4 (GDI+ GenericError, 500) and draws its glyphs as boxes")]
+        [Fact]
         public void Barcodes_DrawsTheQueryValueAsPng()
         {
             SiteReply r = site.Host.Send("GET", "Handlers/barcodes.ashx", "barcode=AE1234&title=Chair", null, null);

@@ -7,8 +7,8 @@ using System.Linq;
 namespace Assets.BLL.Printing
 {
     /// <summary>
-    /// Draws a Code 39 barcode as a bitmap by writing the code in a Code 39 bar font (loaded from
-    /// FontFileName), with the Title above and, when ShowCodeString is set, the code below in
+    /// Draws a Code 39 barcode as a bitmap by writing the code in a Code 39 bar font (that of
+    /// FontFileName, installed where it can be), with the Title above and, when ShowCodeString is set, the code below in
     /// plain text. The caller adds the '*' start and stop characters.
     /// </summary>
     public class Code39
@@ -36,6 +36,8 @@ namespace Assets.BLL.Printing
             {
                 objFonts.AddFontFile(FontFileName);
                 FontFamily objFamily = objFonts.Families.FirstOrDefault(a => a.Name == FontFamilyName) ?? objFonts.Families[0];
+                // libgdiplus draws a private collection's glyphs as boxes: the same family installed in fontconfig is used where there is one
+                objFamily = new InstalledFontCollection().Families.FirstOrDefault(a => a.Name == objFamily.Name) ?? objFamily;
 
                 using (Font objBarFont = new Font(objFamily, FontSize, FontStyle.Regular, GraphicsUnit.Point))
                 using (Font objTextFont = new Font(FontFamily.GenericSansSerif, 10.0f, FontStyle.Regular, GraphicsUnit.Point))
