@@ -94,6 +94,12 @@ namespace Assets.BE
             public View.FontWeight? FontWeight { get; set; }
             public View.FontStyle? FontStyle { get; set; }
             public double? Width { get; set; }
+            public string Caption { get; set; }
+            public AlignmentType Alignment { get; set; }
+            public DisplayType DisplayMode { get; set; }
+            public string Foreground { get; set; }
+            public string Background { get; set; }
+            public VisibleFieldConditional Conditional { get; set; }
 
             /// <summary>
             /// Another name of FieldName.
@@ -122,6 +128,34 @@ namespace Assets.BE
             {
                 return FieldName + (GroupBy ? "+GroupBy;" : ";");
             }
+        }
+
+        /// <summary>
+        /// A visible field's row colour when its value compares as given.
+        /// </summary>
+        public class VisibleFieldConditional
+        {
+            public string Value { get; set; }
+            public ViewQuery.OperationOperator ComparisonType { get; set; }
+            public string RowBackground { get; set; }
+        }
+
+        public enum AlignmentType : int
+        {
+            Left = 0,
+            Right = 1,
+            Centre = 2,
+        }
+
+        public enum DisplayType : int
+        {
+            Text = 0,
+            Icon = 1,
+            Image = 2,
+            ShortDateTime = 3,
+            LongDateTime = 4,
+            Number = 5,
+            Money = 6,
         }
 
         public class ViewQuery

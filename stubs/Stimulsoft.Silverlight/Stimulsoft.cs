@@ -51,6 +51,9 @@ namespace Stimulsoft.Base.Localization
 
 namespace Stimulsoft.Report
 {
+    using Stimulsoft.Report.Design;
+    using Stimulsoft.Report.Events;
+
     /// <summary>The registered services (database kinds and so on) of the report engine.</summary>
     public static class StiConfig
     {
@@ -80,34 +83,6 @@ namespace Stimulsoft.Report
             return _bytes;
         }
     }
-
-    public class StiWCFEventArgs : EventArgs
-    {
-        public string Xml { get; set; }
-    }
-
-    public class StiWCFExportEventArgs : StiWCFEventArgs
-    {
-    }
-
-    public class StiWCFRenderingInteractionsEventArgs : StiWCFEventArgs
-    {
-    }
-
-    public class StiWCFOpeningReportEventArgs : EventArgs
-    {
-        public bool Handled { get; set; }
-    }
-
-    public class StiSavingObjectEventArgs : EventArgs
-    {
-    }
-
-    public delegate void StiWCFEventHandlers(object sender, StiWCFEventArgs e);
-    public delegate void StiWCFExportEventHandlers(object sender, StiWCFExportEventArgs e);
-    public delegate void StiWCFRenderingInteractionsEventHandlers(object sender, StiWCFRenderingInteractionsEventArgs e);
-    public delegate void StiWCFOpeningReportEventEventHandlers(object sender, StiWCFOpeningReportEventArgs e);
-    public delegate void StiSavingObjectEventHandler(object sender, StiSavingObjectEventArgs e);
 
     /// <summary>The engine's global options: the WCF-service hooks, global events and viewer elements.</summary>
     public static class StiOptions
@@ -163,6 +138,18 @@ namespace Stimulsoft.Report.Dictionary
 
     public class StiSqlDatabase : StiDatabase
     {
+        public StiSqlDatabase()
+        {
+        }
+
+        public StiSqlDatabase(string name, string connectionString)
+        {
+            Name = name;
+            ConnectionString = connectionString;
+        }
+
+        public string Name { get; set; }
+        public string ConnectionString { get; set; }
     }
 }
 
@@ -184,6 +171,29 @@ namespace Stimulsoft.Report.Chart
 
 namespace Stimulsoft.Report.Events
 {
+    public class StiWCFEventArgs : EventArgs
+    {
+        public string Xml { get; set; }
+    }
+
+    public class StiWCFExportEventArgs : StiWCFEventArgs
+    {
+    }
+
+    public class StiWCFRenderingInteractionsEventArgs : StiWCFEventArgs
+    {
+    }
+
+    public class StiWCFOpeningReportEventArgs : EventArgs
+    {
+        public bool Handled { get; set; }
+    }
+
+    public delegate void StiWCFEventHandlers(object sender, StiWCFEventArgs e);
+    public delegate void StiWCFExportEventHandlers(object sender, StiWCFExportEventArgs e);
+    public delegate void StiWCFRenderingInteractionsEventHandlers(object sender, StiWCFRenderingInteractionsEventArgs e);
+    public delegate void StiWCFOpeningReportEventEventHandlers(object sender, StiWCFOpeningReportEventArgs e);
+
     /// <summary>A report event (only imported by the client).</summary>
     public class StiEvent
     {
@@ -192,6 +202,12 @@ namespace Stimulsoft.Report.Events
 
 namespace Stimulsoft.Report.Design
 {
+    public class StiSavingObjectEventArgs : EventArgs
+    {
+    }
+
+    public delegate void StiSavingObjectEventHandler(object sender, StiSavingObjectEventArgs e);
+
     /// <summary>The designer's working state: a progress display and its Cancel flag.</summary>
     public class StiProgressInformation
     {

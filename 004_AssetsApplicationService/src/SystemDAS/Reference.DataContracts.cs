@@ -5781,6 +5781,18 @@ namespace Assets.Application.Service.SystemDAS {
         
         private System.Nullable<double> WidthField;
         
+        private string CaptionField;
+        
+        private Assets.Application.Service.SystemDAS.AlignmentType AlignmentField;
+        
+        private Assets.Application.Service.SystemDAS.DisplayType DisplayModeField;
+        
+        private string ForegroundField;
+        
+        private string BackgroundField;
+        
+        private Assets.Application.Service.SystemDAS.VisibleFieldConditional ConditionalField;
+        
         [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false)]
         public string FieldName {
             get {
@@ -5868,6 +5880,144 @@ namespace Assets.Application.Service.SystemDAS {
                 if ((this.WidthField.Equals(value) != true)) {
                     this.WidthField = value;
                     this.RaisePropertyChanged("Width");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=7)]
+        public string Caption {
+            get {
+                return this.CaptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CaptionField, value) != true)) {
+                    this.CaptionField = value;
+                    this.RaisePropertyChanged("Caption");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=8)]
+        public Assets.Application.Service.SystemDAS.AlignmentType Alignment {
+            get {
+                return this.AlignmentField;
+            }
+            set {
+                if ((this.AlignmentField.Equals(value) != true)) {
+                    this.AlignmentField = value;
+                    this.RaisePropertyChanged("Alignment");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=9)]
+        public Assets.Application.Service.SystemDAS.DisplayType DisplayMode {
+            get {
+                return this.DisplayModeField;
+            }
+            set {
+                if ((this.DisplayModeField.Equals(value) != true)) {
+                    this.DisplayModeField = value;
+                    this.RaisePropertyChanged("DisplayMode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=10)]
+        public string Foreground {
+            get {
+                return this.ForegroundField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ForegroundField, value) != true)) {
+                    this.ForegroundField = value;
+                    this.RaisePropertyChanged("Foreground");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=11)]
+        public string Background {
+            get {
+                return this.BackgroundField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BackgroundField, value) != true)) {
+                    this.BackgroundField = value;
+                    this.RaisePropertyChanged("Background");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=12)]
+        public Assets.Application.Service.SystemDAS.VisibleFieldConditional Conditional {
+            get {
+                return this.ConditionalField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ConditionalField, value) != true)) {
+                    this.ConditionalField = value;
+                    this.RaisePropertyChanged("Conditional");
+                }
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Runtime.Serialization.DataContractAttribute(Name="VisibleFieldConditional", Namespace="http://tempuri.org/")]
+    public partial class VisibleFieldConditional : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private string ValueField;
+        
+        private Assets.Application.Service.SystemDAS.OperationOperator ComparisonTypeField;
+        
+        private string RowBackgroundField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string Value {
+            get {
+                return this.ValueField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ValueField, value) != true)) {
+                    this.ValueField = value;
+                    this.RaisePropertyChanged("Value");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true, Order=1)]
+        public Assets.Application.Service.SystemDAS.OperationOperator ComparisonType {
+            get {
+                return this.ComparisonTypeField;
+            }
+            set {
+                if ((this.ComparisonTypeField.Equals(value) != true)) {
+                    this.ComparisonTypeField = value;
+                    this.RaisePropertyChanged("ComparisonType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string RowBackground {
+            get {
+                return this.RowBackgroundField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RowBackgroundField, value) != true)) {
+                    this.RowBackgroundField = value;
+                    this.RaisePropertyChanged("RowBackground");
                 }
             }
         }
