@@ -3,28 +3,37 @@ namespace Assets.Tests
     using System;
     using System.IO;
     using System.Linq;
-    using System.Net;
-    using System.Net.Sockets;
     using System.Threading;
-    using System.Web.Hosting;
     using Assets.Application.Service;
     using Assets.Application.Service.SystemDAS;
     using Xunit;
 
     /// <summary>
     /// Parts 004 and 006: the client's generated proxy (SystemDAS.ApplicationServiceSoapClient, plain WCF)
-    /// calling the service's Application.asmx, which runs in-process behind an HTTP listener on this machine.
+    /// calling the service's Application.asmx, served by the program's own web server on this machine.
     /// </summary>
-    public class ClientServiceTests : IClassFixture<ClientServiceTests.Site>
+    public class ClientServiceTests : IClassFixture<ServiceTests.Service>
     {
-        readonly Site site;
+        readonly ServiceTests.Service site;
 
-        public ClientServiceTests(Site site) { this.site = site; }
+        public ClientServiceTests(ServiceTests.Service site)
+        {
+            this.site = site;
+            if (!File.Exists(Path.Combine(site.Root, "App_Data", "Assets.sdf")))
+                site.NewClient().Call("Database_Create", "");
+        }
+
+        /// <summary>The proxy as Base.GetServiceReference builds it, with cookies kept as the browser keeps them.</summary>
+        ApplicationServiceSoapClient NewClient()
+        {
+            System.ServiceModel.BasicHttpBinding binding = new System.ServiceModel.BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, AllowCookies = true };
+            return new ApplicationServiceSoapClient(binding, new System.ServiceModel.EndpointAddress(site.Address + "Application.asmx"));
+        }
 
         [Fact]
         public void SignIn_TheClientsHandshakeIsAccepted_AndTheMissingLicenceStaysInForce()
         {
-            ApplicationServiceSoapClient client = site.NewClient();
+            ApplicationServiceSoapClient client = NewClient();
             string data = Call<Application_GetAuthenticationDataCompletedEventArgs>(h => client.Application_GetAuthenticationDataCompleted += h,
                 () => client.Application_GetAuthenticationDataAsync()).Result;
             string token = Encryption.CreateHash(Encryption.SECURITY_TOKEN, Encryption.Algorithm.SHA1, Convert.FromBase64String(data));
@@ -39,7 +48,7 @@ namespace Assets.Tests
         [Fact]
         public void Entity_AddedThroughTheProxy_IsFoundBySearch()
         {
-            ApplicationServiceSoapClient client = site.NewClient();
+            ApplicationServiceSoapClient client = NewClient();
             string surname = "Hopper" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Call<Entity_AddCompletedEventArgs>(h => client.Entity_AddCompleted += h,
                 () => client.Entity_AddAsync(Guid.Empty, EntityType.Customer, new Entity { Entity_Forename = "Grace", Entity_Surname = surname }, false));
@@ -54,7 +63,7 @@ namespace Assets.Tests
         [Fact]
         public void Invoice_AddedThroughTheProxy_IsFoundBySearch()
         {
-            ApplicationServiceSoapClient client = site.NewClient();
+            ApplicationServiceSoapClient client = NewClient();
             string name = "Babbage" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Call<Entity_AddCompletedEventArgs>(h => client.Entity_AddCompleted += h,
                 () => client.Entity_AddAsync(Guid.Empty, EntityType.Customer, new Entity { Entity_Surname = name, Entity_FriendlyName = name }, false));
@@ -76,7 +85,7 @@ namespace Assets.Tests
         [Fact]
         public void Pin_AddedThroughTheProxy_IsOfferedAsAShortcutNamingIt()
         {
-            ApplicationServiceSoapClient client = site.NewClient();
+            ApplicationServiceSoapClient client = NewClient();
             PIN pin = new PIN { PIN_ID = Guid.NewGuid(), PIN_Title = "Stocktake " + Guid.NewGuid().ToString("N").Substring(0, 6), PIN_Body = "Friday" };
             Call<PINS_AddCompletedEventArgs>(h => client.PINS_AddCompleted += h, () => client.PINS_AddAsync(pin));
 
@@ -97,75 +106,6 @@ namespace Assets.Tests
             Assert.True(done.WaitOne(120000), "no reply");
             Assert.Null(args.Error);
             return args;
-        }
-
-        /// <summary>
-        /// A site folder with Application.asmx, web.config, App_Data and the built assemblies under ASP.NET at /App,
-        /// and an HTTP listener on a free local port that hands each POST to it.
-        /// </summary>
-        public class Site : IDisposable
-        {
-            public readonly string Root = Path.Combine(Path.GetTempPath(), "clientservice_" + Guid.NewGuid().ToString("N"));
-            readonly ServiceHost host;
-            readonly HttpListener listener = new HttpListener();
-            readonly string address;
-
-            public Site()
-            {
-                Directory.CreateDirectory(Path.Combine(Root, "bin"));
-                Directory.CreateDirectory(Path.Combine(Root, "App_Data"));
-                foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
-                    File.Copy(file, Path.Combine(Root, "bin", Path.GetFileName(file)));
-                File.WriteAllText(Path.Combine(Root, "Application.asmx"), "<%@ WebService Language=\"C#\" Class=\"Assets.BLL.ApplicationService\" %>");
-                File.WriteAllText(Path.Combine(Root, "web.config"),
-                    "<?xml version=\"1.0\"?><configuration><connectionStrings>" +
-                    "<add name=\"DAL\" connectionString=\"Data Source=|DataDirectory|\\Assets.sdf\" providerName=\"System.Data.SqlServerCe.3.5\" />" +
-                    "</connectionStrings><system.data><DbProviderFactories><remove invariant=\"System.Data.SqlServerCe.3.5\" />" +
-                    "<add name=\"SQL Server Compact\" invariant=\"System.Data.SqlServerCe.3.5\" description=\"SQL Server Compact\" type=\"System.Data.SqlServerCe.SqlCeProviderFactory, System.Data.SqlServerCe\" />" +
-                    "</DbProviderFactories></system.data></configuration>");
-                host = (ServiceHost)ApplicationHost.CreateApplicationHost(typeof(ServiceHost), "/App", Root);
-
-                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-                free.Start();
-                int port = ((IPEndPoint)free.LocalEndpoint).Port;
-                free.Stop();
-                address = "http://localhost:" + port + "/App/";
-                listener.Prefixes.Add(address);
-                listener.Start();
-                new Thread(Serve) { IsBackground = true }.Start();
-
-                ApplicationServiceSoapClient client = NewClient();
-                Call<Database_CreateCompletedEventArgs>(h => client.Database_CreateCompleted += h, () => client.Database_CreateAsync());
-            }
-
-            /// <summary>The proxy as Base.GetServiceReference builds it, with cookies kept as the browser keeps them.</summary>
-            public ApplicationServiceSoapClient NewClient()
-            {
-                System.ServiceModel.BasicHttpBinding binding = new System.ServiceModel.BasicHttpBinding { MaxReceivedMessageSize = int.MaxValue, AllowCookies = true };
-                return new ApplicationServiceSoapClient(binding, new System.ServiceModel.EndpointAddress(address + "Application.asmx"));
-            }
-
-            void Serve()
-            {
-                while (listener.IsListening)
-                {
-                    HttpListenerContext context;
-                    try { context = listener.GetContext(); }
-                    catch (HttpListenerException) { return; }
-                    catch (ObjectDisposedException) { return; }
-                    MemoryStream body = new MemoryStream();
-                    context.Request.InputStream.CopyTo(body);
-                    string[] reply = host.Post("Application.asmx", body.ToArray(), context.Request.Headers["SOAPAction"], context.Request.Headers["Cookie"]);
-                    foreach (string cookie in reply.Skip(1))
-                        context.Response.Headers.Add("Set-Cookie", cookie);
-                    context.Response.ContentType = "text/xml; charset=utf-8";
-                    byte[] bytes = System.Text.Encoding.UTF8.GetBytes(reply[0]);
-                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                    context.Response.Close();
-                }
-            }
-
-            public void Dispose() { listener.Close(); }
         }
     }
 }

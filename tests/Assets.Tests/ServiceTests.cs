@@ -1,19 +1,17 @@
 namespace Assets.Tests
 {
     using System;
-    using System.Collections.Generic;
     using System.IO;
     using System.Linq;
+    using System.Net;
+    using System.Net.Sockets;
     using System.Text;
-    using System.Threading;
-    using System.Web;
-    using System.Web.Hosting;
     using System.Xml.Linq;
     using Assets.BLL.Security.Cryptography;
     using Xunit;
 
     /// <summary>
-    /// Part 006: Application.asmx (Assets.BLL.ApplicationService) under ASP.NET in-process, called with the
+    /// Part 006: Application.asmx (Assets.BLL.ApplicationService) served by the program's own web server, called with the
     /// SOAP messages the client sends, with a database file in a temporary site folder.
     /// </summary>
     public class ServiceTests : IClassFixture<ServiceTests.Service>
@@ -98,7 +96,7 @@ namespace Assets.Tests
         public class Service
         {
             public readonly string Root = Path.Combine(Path.GetTempPath(), "service_" + Guid.NewGuid().ToString("N"));
-            readonly ServiceHost host;
+            public readonly string Address;
 
             public Service()
             {
@@ -113,10 +111,17 @@ namespace Assets.Tests
                     "</connectionStrings><system.data><DbProviderFactories><remove invariant=\"System.Data.SqlServerCe.3.5\" />" +
                     "<add name=\"SQL Server Compact\" invariant=\"System.Data.SqlServerCe.3.5\" description=\"SQL Server Compact\" type=\"System.Data.SqlServerCe.SqlCeProviderFactory, System.Data.SqlServerCe\" />" +
                     "</DbProviderFactories></system.data></configuration>");
-                host = (ServiceHost)ApplicationHost.CreateApplicationHost(typeof(ServiceHost), "/App", Root);
+
+                // The program's own web server (the 003 host's), on a free port.
+                TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+                free.Start();
+                int port = ((IPEndPoint)free.LocalEndpoint).Port;
+                free.Stop();
+                new Microsoft.VisualStudio.WebHost.Server(port, "/App", Root, false, false).Start();
+                Address = "http://localhost:" + port + "/App/";
             }
 
-            public ServiceClient NewClient() { return new ServiceClient(host); }
+            public ServiceClient NewClient() { return new ServiceClient(Address + "Application.asmx"); }
         }
     }
 
@@ -125,99 +130,31 @@ namespace Assets.Tests
     {
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Tempuri = "http://tempuri.org/";
-        readonly ServiceHost host;
-        readonly Dictionary<string, string> cookies = new Dictionary<string, string>();
+        readonly string url;
+        readonly CookieContainer cookies = new CookieContainer();
 
-        public ServiceClient(ServiceHost host) { this.host = host; }
+        public ServiceClient(string url) { this.url = url; }
 
         /// <summary>The method's result element (the SOAP fault's text fails the test).</summary>
         public XElement Call(string method, string arguments)
         {
             string envelope = "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\">" +
                 "<soap:Body><" + method + " xmlns=\"http://tempuri.org/\">" + arguments + "</" + method + "></soap:Body></soap:Envelope>";
-            string cookie = string.Join("; ", cookies.Select(c => c.Key + "=" + c.Value));
-            string[] reply = host.Post("Application.asmx", Encoding.UTF8.GetBytes(envelope), "\"http://tempuri.org/" + method + "\"", cookie);
-            foreach (string set in reply.Skip(1))
-            {
-                string pair = set.Split(';')[0];
-                cookies[pair.Substring(0, pair.IndexOf('='))] = pair.Substring(pair.IndexOf('=') + 1);
-            }
-            XElement body = XDocument.Parse(reply[0]).Root.Element(Soap + "Body");
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+            request.Method = "POST";
+            request.ContentType = "text/xml; charset=utf-8";
+            request.Headers["SOAPAction"] = "\"http://tempuri.org/" + method + "\"";
+            request.CookieContainer = cookies;
+            byte[] bytes = Encoding.UTF8.GetBytes(envelope);
+            using (Stream stream = request.GetRequestStream()) stream.Write(bytes, 0, bytes.Length);
+            WebResponse response;
+            try { response = request.GetResponse(); }
+            catch (WebException e) when (e.Response != null) { response = e.Response; }
+            string reply;
+            using (StreamReader reader = new StreamReader(response.GetResponseStream())) reply = reader.ReadToEnd();
+            XElement body = XDocument.Parse(reply).Root.Element(Soap + "Body");
             Assert.Null(body.Element(Soap + "Fault"));
             return body.Element(Tempuri + method + "Response").Element(Tempuri + method + "Result") ?? new XElement("none");
-        }
-    }
-
-    /// <summary>Lives in the site's application domain; returns the body and then every Set-Cookie value.</summary>
-    public class ServiceHost : MarshalByRefObject
-    {
-        public override object InitializeLifetimeService() { return null; }
-
-        public string[] Post(string page, byte[] body, string soapAction, string cookie)
-        {
-            Request wr = new Request(page, body, soapAction, cookie);
-            HttpRuntime.ProcessRequest(wr);
-            wr.Done.WaitOne(60000);
-            return new[] { Encoding.UTF8.GetString(wr.Output.ToArray()) }.Concat(wr.SetCookies).ToArray();
-        }
-
-        class Request : SimpleWorkerRequest
-        {
-            public readonly ManualResetEvent Done = new ManualResetEvent(false);
-            public readonly MemoryStream Output = new MemoryStream();
-            public readonly List<string> SetCookies = new List<string>();
-            readonly string path, soapAction, cookie;
-            readonly byte[] body;
-
-            public Request(string page, byte[] body, string soapAction, string cookie)
-                : base(page, string.Empty, TextWriter.Null)
-            {
-                this.path = "/App/" + page;
-                this.body = body;
-                this.soapAction = soapAction;
-                this.cookie = cookie;
-            }
-
-            public override string GetHttpVerbName() { return "POST"; }
-            public override string GetUriPath() { return path; }
-            public override string GetFilePath() { return path; }
-            public override string GetPathInfo() { return string.Empty; }
-            public override string GetServerName() { return "localhost"; }
-            public override int GetLocalPort() { return 93; }
-            public override string GetKnownRequestHeader(int index)
-            {
-                if (index == HeaderContentType) return "text/xml; charset=utf-8";
-                if (index == HeaderContentLength) return body.Length.ToString();
-                if (index == HeaderHost) return "localhost:93";
-                if (index == HeaderCookie) return cookie;
-                return null;
-            }
-            public override string GetUnknownRequestHeader(string name) { return name == "SOAPAction" ? soapAction : null; }
-            public override string[][] GetUnknownRequestHeaders() { return new[] { new[] { "SOAPAction", soapAction } }; }
-            public override byte[] GetPreloadedEntityBody() { return body; }
-            public override int GetPreloadedEntityBodyLength() { return body.Length; }
-            public override int GetTotalEntityBodyLength() { return body.Length; }
-            public override bool IsEntireEntityBodyIsPreloaded() { return true; }
-            public override string MapPath(string virtualPath)
-            {
-                string relative = virtualPath.Length > GetAppPath().Length ? virtualPath.Substring(GetAppPath().Length).TrimStart('/') : string.Empty;
-                return Path.Combine(GetAppPathTranslated(), relative);
-            }
-            public override void SendKnownResponseHeader(int index, string value)
-            {
-                if (index == HeaderSetCookie) SetCookies.Add(value);
-            }
-            public override void SendUnknownResponseHeader(string name, string value)
-            {
-                if (string.Equals(name, "Set-Cookie", StringComparison.OrdinalIgnoreCase)) SetCookies.Add(value);
-            }
-            public override void SendResponseFromMemory(byte[] data, int length) { Output.Write(data, 0, length); }
-            public override void SendResponseFromFile(string filename, long offset, long length)
-            {
-                byte[] data = File.ReadAllBytes(filename);
-                Output.Write(data, (int)offset, length < 0 ? data.Length - (int)offset : (int)length);
-            }
-            public override void EndOfRequest() { Done.Set(); }
         }
     }
 }
