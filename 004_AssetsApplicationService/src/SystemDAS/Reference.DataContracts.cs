@@ -6505,6 +6505,10 @@ namespace Assets.Application.Service.SystemDAS {
         
         private System.Collections.Generic.List<Assets.Application.Service.SystemDAS.ViewColumn> ValuesField;
         
+        private string Value0Field;
+        
+        private string Value1Field;
+        
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
         public System.Nullable<System.Guid> Id {
             get {
@@ -6527,6 +6531,32 @@ namespace Assets.Application.Service.SystemDAS {
                 if ((object.ReferenceEquals(this.ValuesField, value) != true)) {
                     this.ValuesField = value;
                     this.RaisePropertyChanged("Values");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string Value0 {
+            get {
+                return this.Value0Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Value0Field, value) != true)) {
+                    this.Value0Field = value;
+                    this.RaisePropertyChanged("Value0");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string Value1 {
+            get {
+                return this.Value1Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.Value1Field, value) != true)) {
+                    this.Value1Field = value;
+                    this.RaisePropertyChanged("Value1");
                 }
             }
         }
