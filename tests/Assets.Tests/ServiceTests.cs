@@ -42,18 +42,12 @@ namespace Assets.Tests
             Assert.Equal("LicenceInvalid", client.Call("Application_Authenticate", "<strData>" + answer + "</strData>").Value);
         }
 
-        /// <summary>Database_Create on the fixture's first use (it refuses an existing file).</summary>
-        void CreateDatabase(ServiceClient client)
-        {
-            if (!File.Exists(Path.Combine(service.Root, "App_Data", "Assets.sdf"))) client.Call("Database_Create", "");
-        }
-
         [Fact]
         public void Entity_AddThenSearch_FindsTheEntity()
         {
             ServiceClient client = service.NewClient();
             string surname = "Lovelace" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            CreateDatabase(client);
+            service.CreateDatabase(client);
             client.Call("Entity_Add", "<ImageId>" + Guid.Empty + "</ImageId><objType>Customer</objType>" +
                 "<objEntity><Entity_Forename>Ada</Entity_Forename><Entity_Surname>" + surname + "</Entity_Surname></objEntity><isUpdate>false</isUpdate>");
             XElement found = client.Call("Entity_Search", "<SearchText>" + surname + "</SearchText>");
@@ -71,7 +65,7 @@ namespace Assets.Tests
             string surname = "Babbage" + Guid.NewGuid().ToString("N").Substring(0, 6);
             Directory.CreateDirectory(Path.Combine(service.Root, "Upload", "upld_" + image));
             using (var bitmap = new System.Drawing.Bitmap(4, 4)) bitmap.Save(Path.Combine(service.Root, "Upload", "upld_" + image, "face.png"));
-            CreateDatabase(client);
+            service.CreateDatabase(client);
 
             client.Call("Entity_Add", "<ImageId>" + image + "</ImageId><objType>Customer</objType>" +
                 "<objEntity><Entity_Surname>" + surname + "</Entity_Surname></objEntity><isUpdate>false</isUpdate>");
@@ -84,7 +78,7 @@ namespace Assets.Tests
         public void PaymentTermsSettings_Set_KeepsWhatTheClientSent()
         {
             ServiceClient client = service.NewClient();
-            CreateDatabase(client);
+            service.CreateDatabase(client);
 
             XElement terms = client.Call("PaymentTermsSettings_Set", "<objData><PaymentTerms><Id>" + Guid.NewGuid() + "</Id><Name>Net 30</Name>" +
                 "<Type>Purchase</Type><DaysNet>30</DaysNet><DaysDiscount>10</DaysDiscount><DiscountValue>2</DiscountValue></PaymentTerms></objData>").Elements().Single();
@@ -122,6 +116,12 @@ namespace Assets.Tests
             }
 
             public ServiceClient NewClient() { return new ServiceClient(Address + "Application.asmx"); }
+
+            /// <summary>Database_Create on the fixture's first use (it refuses an existing file).</summary>
+            public void CreateDatabase(ServiceClient client)
+            {
+                lock (this) if (!File.Exists(Path.Combine(Root, "App_Data", "Assets.sdf"))) client.Call("Database_Create", "");
+            }
         }
     }
 
