@@ -21,6 +21,7 @@ namespace Assets.BE
 
         public static T Deserialize(string Xml)
         {
+            if (string.IsNullOrEmpty(Xml)) return default(T);
             XmlSerializer objSerializer = new XmlSerializer(typeof(T));
             using (StringReader objReader = new StringReader(Xml))
             {

@@ -99,7 +99,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_FriendlyName", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_FriendlyName", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string BankAccount_FriendlyName
 		{
 			get
@@ -117,7 +117,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Name", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Name", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string BankAccount_Name
 		{
 			get
@@ -135,7 +135,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Address1", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Address1", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string BankAccount_Address1
 		{
 			get
@@ -153,7 +153,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Address2", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Address2", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string BankAccount_Address2
 		{
 			get
@@ -171,7 +171,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Address3", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Address3", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string BankAccount_Address3
 		{
 			get
@@ -189,7 +189,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_City", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_City", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string BankAccount_City
 		{
 			get
@@ -207,7 +207,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Town", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Town", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string BankAccount_Town
 		{
 			get
@@ -225,7 +225,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Postcode", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Postcode", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string BankAccount_Postcode
 		{
 			get
@@ -243,7 +243,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_PhoneNumber", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_PhoneNumber", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string BankAccount_PhoneNumber
 		{
 			get
@@ -285,7 +285,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_BranchNo", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_BranchNo", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string BankAccount_BranchNo
 		{
 			get
@@ -303,7 +303,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_AccountNo", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_AccountNo", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string BankAccount_AccountNo
 		{
 			get
@@ -446,7 +446,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Notes", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BankAccount_Notes", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string BankAccount_Notes
 		{
 			get

@@ -103,7 +103,7 @@ namespace Assets.DAL
 		/// CanBeNull=false matches the NOT NULL column, so a null here is only caught when the row
 		/// is saved.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RMA_Invoice_Number", DbType="ntext NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RMA_Invoice_Number", DbType="ntext NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
 		public string RMA_Invoice_Number
 		{
 			get
@@ -121,7 +121,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RMA_Number", DbType="ntext NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RMA_Number", DbType="ntext NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
 		public string RMA_Number
 		{
 			get
@@ -219,7 +219,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RMA_Comment", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RMA_Comment", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string RMA_Comment
 		{
 			get
@@ -255,7 +255,7 @@ namespace Assets.DAL
 			}
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RMA_MachineName", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RMA_MachineName", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string RMA_MachineName
 		{
 			get

@@ -684,7 +684,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Report_Summary", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Report_Summary", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string Report_Summary
 		{
 			get
@@ -704,7 +704,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Report_QueryDef", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Report_QueryDef", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string Report_QueryDef
 		{
 			get
@@ -724,7 +724,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Report_QuerySQL", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Report_QuerySQL", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string Report_QuerySQL
 		{
 			get
@@ -744,7 +744,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Report_Sorting", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Report_Sorting", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string Report_Sorting
 		{
 			get

@@ -875,7 +875,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_Notes", DbType="NText")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_Notes", DbType="NText", UpdateCheck=UpdateCheck.Never)]
 		public string Entity_Notes
 		{
 			get
@@ -935,7 +935,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_FingerPrint", DbType="NText")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_FingerPrint", DbType="NText", UpdateCheck=UpdateCheck.Never)]
 		public string Entity_FingerPrint
 		{
 			get
@@ -975,7 +975,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_Message", DbType="NText")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_Message", DbType="NText", UpdateCheck=UpdateCheck.Never)]
 		public string Entity_Message
 		{
 			get
@@ -1175,7 +1175,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_ADDITIONAL_NAME", DbType="NText")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_ADDITIONAL_NAME", DbType="NText", UpdateCheck=UpdateCheck.Never)]
 		public string Entity_ADDITIONAL_NAME
 		{
 			get
@@ -1195,7 +1195,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_EXTRA_1", DbType="NText")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_EXTRA_1", DbType="NText", UpdateCheck=UpdateCheck.Never)]
 		public string Entity_EXTRA_1
 		{
 			get
@@ -1215,7 +1215,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_ViewsXML", DbType="NText")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_ViewsXML", DbType="NText", UpdateCheck=UpdateCheck.Never)]
 		public string Entity_ViewsXML
 		{
 			get
@@ -1235,7 +1235,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_Financial_Encrypt", DbType="NText")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Entity_Financial_Encrypt", DbType="NText", UpdateCheck=UpdateCheck.Never)]
 		public string Entity_Financial_Encrypt
 		{
 			get

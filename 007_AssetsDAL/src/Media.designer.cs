@@ -539,7 +539,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Calendar_Message", DbType="NText")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Calendar_Message", DbType="NText", UpdateCheck=UpdateCheck.Never)]
 		public string Calendar_Message
 		{
 			get

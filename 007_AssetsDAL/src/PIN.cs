@@ -136,7 +136,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PIN_Title", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PIN_Title", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string PIN_Title
 		{
 			get
@@ -154,7 +154,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PIN_Body", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PIN_Body", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string PIN_Body
 		{
 			get

@@ -164,7 +164,7 @@ namespace Assets.DAL
 		/// <summary>
 		/// NOT NULL text; a null value fails only when changes are submitted.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RMAItem_MachineName", DbType="ntext NOT NULL", CanBeNull=false)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RMAItem_MachineName", DbType="ntext NOT NULL", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
 		public string RMAItem_MachineName
 		{
 			get

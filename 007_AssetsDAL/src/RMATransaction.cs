@@ -100,7 +100,7 @@ namespace Assets.DAL
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RMATransaction_MachineName", DbType="ntext")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RMATransaction_MachineName", DbType="ntext", UpdateCheck=UpdateCheck.Never)]
 		public string RMATransaction_MachineName
 		{
 			get

@@ -20,6 +20,7 @@ namespace Assets.Shared
 
         public static TTarget CloneSingle(TSource source, TTarget target, string[] exclude)
         {
+            if (source == null) return default(TTarget);
             object boxed = target;
             Members.Copy(source, boxed, typeof(TSource), typeof(TTarget), exclude);
             return (TTarget)boxed;

@@ -3,7 +3,8 @@
 // SqlCeTransaction and SqlCeEngine by name in the connection's module. Each class here hands its work on
 // to SQLite (Mono.Data.Sqlite); SqlCeCommand rewrites only what SQLite does not take from the SQL that
 // LINQ to SQL writes for SQL Server Compact: TOP (n), CROSS/OUTER APPLY, CONVERT, + on strings, the date part of
-// DATEPART/DATEADD (both given as SQLite functions below), and foreign keys added by ALTER TABLE (skipped).
+// DATEPART/DATEADD (both given as SQLite functions below), and foreign keys added by ALTER TABLE (skipped); text is
+// compared without regard to case, and a whole number that no column declares is read as int, as SQL Server Compact does.
 using System.Collections;
 using System.Data.Common;
 using System.Globalization;
@@ -168,8 +169,26 @@ namespace System.Data.SqlServerCe
             string text = (CommandText ?? string.Empty).Trim();
             if (text.StartsWith("ALTER TABLE", StringComparison.OrdinalIgnoreCase) && text.IndexOf("FOREIGN KEY", StringComparison.OrdinalIgnoreCase) > 0)
                 return false;
-            _Inner.CommandText = RewriteConcat(RewriteConvert(RewriteTop(RewriteApply(DatePart.Replace(text, "$1('$2',")))), Parameters);
+            if (text.StartsWith("CREATE TABLE", StringComparison.OrdinalIgnoreCase) || text.StartsWith("ALTER TABLE", StringComparison.OrdinalIgnoreCase))
+                text = TextColumn.Replace(text, "$1 COLLATE NOCASE");
+            _Inner.CommandText = RewriteTextParameters(RewriteConcat(RewriteConvert(RewriteTop(RewriteApply(DatePart.Replace(text, "$1('$2',")))), Parameters), Parameters);
             return true;
+        }
+
+        /// <summary>
+        /// SQL Server Compact compares text without regard to case (=, &lt;&gt;, IN, LIKE, ORDER BY); SQLite does so under the
+        /// NOCASE collation. Every character or text column gets it where a table is made or a column added, and every text
+        /// parameter too, so that a comparison with no column on either side (UPPER(x) = @p0) also ignores case.
+        /// </summary>
+        private static readonly Regex TextColumn = new Regex(@"(\]\s+N?(?:VAR)?CHAR\s*(?:\(\s*(?:\d+|MAX)\s*\))?|\]\s+N?TEXT)(?=[\s,)]|$)", RegexOptions.IgnoreCase);
+
+        internal static string RewriteTextParameters(string sql, DbParameterCollection parameters)
+        {
+            return Regex.Replace(sql, @"@\w+", m =>
+            {
+                int index = parameters.IndexOf(m.Value);
+                return index >= 0 && Array.IndexOf(TextTypes, parameters[index].DbType) >= 0 ? m.Value + " COLLATE NOCASE" : m.Value;
+            });
         }
 
         /// <summary>DATEPART(HOUR, x) and DATEADD(HOUR, n, x): the part becomes a string for the SQLite functions below.</summary>
@@ -353,15 +372,42 @@ namespace System.Data.SqlServerCe
         public override bool Read() { return _Inner.Read(); }
         public override bool NextResult() { return _Inner.NextResult(); }
         public override void Close() { _Inner.Close(); }
-        public override DataTable GetSchemaTable() { return _Inner.GetSchemaTable(); }
+        public override DataTable GetSchemaTable()
+        {
+            DataTable schema = _Inner.GetSchemaTable();
+            for (int i = 0; i < schema.Rows.Count; i++)
+                if (Undeclared(i)) schema.Rows[i][SchemaTableColumn.DataType] = typeof(int);
+            return schema;
+        }
+
         public override IEnumerator GetEnumerator() { return new DbEnumerator(this); }
         public override string GetName(int ordinal) { return _Inner.GetName(ordinal); }
         public override int GetOrdinal(string name) { return _Inner.GetOrdinal(name); }
         public override string GetDataTypeName(int ordinal) { return _Inner.GetDataTypeName(ordinal); }
-        public override Type GetFieldType(int ordinal) { return _Inner.GetFieldType(ordinal); }
+        public override Type GetFieldType(int ordinal) { return Undeclared(ordinal) ? typeof(int) : _Inner.GetFieldType(ordinal); }
         public override bool IsDBNull(int ordinal) { return _Inner.IsDBNull(ordinal); }
-        public override object GetValue(int ordinal) { return _Inner.GetValue(ordinal); }
-        public override int GetValues(object[] values) { return _Inner.GetValues(values); }
+
+        public override object GetValue(int ordinal)
+        {
+            object value = _Inner.GetValue(ordinal);
+            return value is long && Undeclared(ordinal) && (long)value >= int.MinValue && (long)value <= int.MaxValue ? (int)(long)value : value;
+        }
+
+        public override int GetValues(object[] values)
+        {
+            int count = Math.Min(values.Length, FieldCount);
+            for (int i = 0; i < count; i++) values[i] = GetValue(i);
+            return count;
+        }
+
+        /// <summary>
+        /// A whole number that no column declares (SELECT 1 AS [test], COUNT(*)): SQLite types it Int64, SQL Server Compact
+        /// int, as it is reported and returned here.
+        /// </summary>
+        private bool Undeclared(int ordinal)
+        {
+            return _Inner.GetFieldType(ordinal) == typeof(long) && string.IsNullOrEmpty(_Inner.GetDataTypeName(ordinal));
+        }
 
         public override bool GetBoolean(int ordinal) { return Convert.ToBoolean(GetValue(ordinal)); }
         public override byte GetByte(int ordinal) { return Convert.ToByte(GetValue(ordinal)); }
