@@ -92,7 +92,7 @@ namespace Assets.BLL
                 returnValue = Configuration<List<Print_Template>>.Deserialize(query.First().ConfigXML_Value);
             }
 
-            returnValue.AddRange(Configuration<List<Print_Template>>.DeserializeFromPath(Context.ApplicationPath + "Resources\\Printing.xml",null));
+            returnValue.AddRange(Configuration<List<Print_Template>>.DeserializeFromPath(Context.ApplicationPath + "Resources\\Printing.xml",new List<Print_Template>()));
 
             if (Template.Default)
             {
