@@ -86,7 +86,7 @@ namespace Assets.Tests
             Assert.Equal(new[] { "Net 30", "Purchase", "30", "10", "2" }, terms.Elements().Skip(1).Select(e => e.Value));
         }
 
-        /// <summary>A site folder with Application.asmx, web.config, App_Data and the built assemblies, served at /App.</summary>
+        /// <summary>A site folder with Application.asmx, web.config, App_Data, the built assemblies and the site's shipped files, served at /App.</summary>
         public class Service
         {
             public readonly string Root = Path.Combine(Path.GetTempPath(), "service_" + Guid.NewGuid().ToString("N"));
@@ -98,6 +98,12 @@ namespace Assets.Tests
                 Directory.CreateDirectory(Path.Combine(Root, "App_Data"));
                 foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
                     File.Copy(file, Path.Combine(Root, "bin", Path.GetFileName(file)));
+                // The site's shipped page, handlers and Resources (without the Printing.xml that PrintTemplate_Add writes).
+                string site = AppDomain.CurrentDomain.BaseDirectory;
+                while (!Directory.Exists(Path.Combine(site, "005_Assets/site"))) site = Path.GetDirectoryName(site.TrimEnd('/'));
+                site = Path.Combine(site, "005_Assets/site/");
+                System.Diagnostics.Process.Start("cp", "-r " + site + "Default.html " + site + "Handlers " + site + "Resources " + Root).WaitForExit();
+                File.Delete(Path.Combine(Root, "Resources", "Printing.xml"));
                 File.WriteAllText(Path.Combine(Root, "Application.asmx"), "<%@ WebService Language=\"C#\" Class=\"Assets.BLL.ApplicationService\" %>");
                 File.WriteAllText(Path.Combine(Root, "web.config"),
                     "<?xml version=\"1.0\"?><configuration><connectionStrings>" +
