@@ -71,7 +71,7 @@ namespace Assets.Application
             btnPrintOptions.Content = Assets.Common.Language.Instance.GetLocalizationText(btnPrintOptions.Tag as string);
 
             //When the asset is loaded
-            Base.Instance.OnGotAssetDetail += new Action<Service.SystemDAS.AssetDetail>(Instance_OnGotAssetDetail);
+            Base.Instance.OnGotAssetDetailByBarcode += new Action<Service.SystemDAS.AssetDetail>(Instance_OnGotAssetDetail);
 
             //When the asset has been loaded from the barcode scanner
             Base.Instance.OnGotAssetDetailFromItem += new Action<AssetDetail>(Instance_OnGotAssetDetailFromItem);
@@ -651,7 +651,7 @@ namespace Assets.Application
             Loaded -= new RoutedEventHandler(Window_AddAsset_Loaded);
 
             //Unload the choice actions.
-            Base.Instance.OnGotAssetDetail -= new Action<AssetDetail>(Instance_OnGotAssetDetail);
+            Base.Instance.OnGotAssetDetailByBarcode -= new Action<AssetDetail>(Instance_OnGotAssetDetail);
 
             //Unhook the event
             Base.Instance.OnGotAssetCategories -= new Action<List<AssetCategory>>(Instance_OnGotAssetCategories);

@@ -46,13 +46,15 @@ namespace Assets.Application.Dialogs
             // The static constructor runs once per application, so these static handlers are wired
             // a single time and route through Instance rather than a specific control.
             Service.Base.Instance.OnGotEntities -= Instance_OnGotEntities;
-            // Barcode, RMA number, save and invoice events are shared by every RMA screen; the
-            // static handlers forward them only to the current Instance.
+            // Barcode, RMA number, save, invoice and purchase order events are shared by every RMA
+            // screen; the static handlers forward them only to the current Instance.
             Bridge.Bridge.Instance.OnBarcodeScanned += new Action<Bridge.Barcode>(Instance_OnBarcodeScanned);
             Service.Base.Instance.OnGotRMANumberNext += new Action<string>(Instance_OnGotRMANumberNext);
             Service.Base.Instance.OnRMASaveCompleted += new Action(Instance_OnRMASaveCompleted);
             Service.Base.Instance.OnInvoiceAdded += new Action<Guid>(Instance_OnInvoiceAdded);
             Service.Base.Instance.OnGotInvoice += new Action<InvoiceInfo, Object>(Instance_OnGotInvoice);
+            Service.Base.Instance.OnPurchaseOrder_AddCompleted += new Action<Guid, Object>(Instance_OnPurchaseOrder_AddCompleted);
+            Service.Base.Instance.OnPurchaseOrder_GetCompleted += new Action<PurchaseOrderInfo, Object>(Instance_OnPurchaseOrder_GetCompleted);
         }
 
         /// <summary>
@@ -99,7 +101,7 @@ namespace Assets.Application.Dialogs
         /// Event Handler invoked when Get Purchase Order Service has completed
         /// </summary>
         /// <param name="PurchaseOrder">Purchase Order Data</param>
-        private static void Instance_OnPurchaseOrder_GetCompleted(PurchaseOrderInfo PurchaseOrder)
+        private static void Instance_OnPurchaseOrder_GetCompleted(PurchaseOrderInfo PurchaseOrder, Object State)
         {
             // Unlike the invoice handler, this one does not compare State, so any purchase order
             // reply while the control is visible is taken.
@@ -165,7 +167,7 @@ namespace Assets.Application.Dialogs
         /// Event Handler invoked when a Purchase Order has been added
         /// </summary>
         /// <param name="Id">Id of the Purchase Order</param>
-        private static void Instance_OnPurchaseOrder_AddCompleted(Guid Id)
+        private static void Instance_OnPurchaseOrder_AddCompleted(Guid Id, Object State)
         {
             if (Instance != null && Instance.Visibility == System.Windows.Visibility.Visible)
             {

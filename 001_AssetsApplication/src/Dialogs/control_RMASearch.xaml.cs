@@ -51,7 +51,7 @@ namespace Assets.Application.Dialogs
             // Closing removes it.
             Base.Instance.OnGotInvoiceSearch += Instance_OnGotInvoiceSearch;
 
-            vpData.Initialise(SystemTableEnum.InvoiceView);
+            vpData.Initialise(SystemTableEnum.RMAView);
             vpData.OnSelectionChanged += vpData_OnSelectionChanged;
 
             txtSearch.KeyUp += txtSearch_KeyUp;

@@ -39,7 +39,7 @@ namespace Assets.Application.Dialogs
             // A very large page size keeps all items of the check in one result, so the totals in
             // ModifyResult cover the whole check and not just one page.
             viewPresenter.PageSizeOverride = 1000000;
-            viewPresenter.Initialise(SystemTableEnum.StockCheckView);
+            viewPresenter.Initialise(SystemTableEnum.StockCheckItemsView);
             // ModifyView shapes every query before it runs, and ModifyResult recalculates the
             // totals each time results arrive.
             viewPresenter.OnModifyView = ModifyView;
