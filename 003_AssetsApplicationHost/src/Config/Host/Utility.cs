@@ -84,6 +84,8 @@ namespace Assets.Config.Host
                 if (type == null)
                     continue;
                 System.ServiceModel.ServiceHost host = new System.ServiceModel.ServiceHost(type);
+                // The config entry's name is the service's configuration name (Mono leaves it unset).
+                host.Description.ConfigurationName = (string)service.Attribute("name");
                 foreach (XElement endpoint in service.Elements("endpoint"))
                 {
                     Type contract = type.GetInterfaces().First(i => i.FullName == (string)endpoint.Attribute("contract"));
