@@ -34,6 +34,9 @@ namespace Assets.BLL
                     objBLLRMA.RMA_ClosedDate=RMAInfo.RMA.RMA_ClosedDate;
                 }
                             objBLLRMA.RMA_Comment=RMAInfo.RMA.RMA_Comment;
+                objBLLRMA.RMA_Approved=RMAInfo.RMA.RMA_Approved;
+                objBLLRMA.RMA_Completed=RMAInfo.RMA.RMA_Completed;
+                objBLLRMA.RMA_UnderWarranty=RMAInfo.RMA.RMA_UnderWarranty;
                 objBLLRMA.RMA_Customer_ID=RMAInfo.RMA.RMA_Customer_ID;
                 objBLLRMA.RMA_DateAdded=RMAInfo.RMA.RMA_DateAdded;
                 objBLLRMA.RMA_Group_ID=RMAInfo.RMA.RMA_Group_ID;

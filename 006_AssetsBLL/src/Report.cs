@@ -32,7 +32,7 @@ namespace Assets.BLL
                 .Count();
 
             DashStats.CurrentPurchaseOrders = Context.Instance.PurchaseOrderViews
-                .Where(a => a.PurchaseOrder_Completed == false || a.PurchaseOrder_Completed.Value == false)
+                .Where(a => a.PurchaseOrder_Completed == null || a.PurchaseOrder_Completed.Value == false)
                 .Count();
 
             DashStats.MoneyToday = new Func<decimal>(() =>

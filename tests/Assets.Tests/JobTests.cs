@@ -142,10 +142,11 @@ namespace Assets.Tests
         {
             string number = Unique("RMA");
             Guid customer = AddEntity(a => a.Entity_FriendlyName = "Returns Ltd"), invoice = Guid.NewGuid(), order = Guid.NewGuid();
-            // as control_RMA saves a new RMA: no items, one transaction a loaded document
+            // as control_RMA saves a new RMA: its three check boxes, no items, a transaction for each loaded document
             client.Call("RMA_Add", "<RMAInfo><RMA><RMA_ID>" + Guid.Empty + "</RMA_ID><RMA_Invoice_Number>INV-9</RMA_Invoice_Number><RMA_Number>" + number +
                 "</RMA_Number><RMA_Group_ID>" + Guid.Empty + "</RMA_Group_ID><RMA_OpenedBy>" + Guid.Empty + "</RMA_OpenedBy><RMA_OpenedDate>2026-03-01T00:00:00</RMA_OpenedDate>" +
-                "<RMA_Comment>Cracked case</RMA_Comment><RMA_DateAdded>0001-01-01T00:00:00</RMA_DateAdded><RMA_Customer_ID>" + customer + "</RMA_Customer_ID></RMA><RMAItems />" +
+                "<RMA_Comment>Cracked case</RMA_Comment><RMA_UnderWarranty>true</RMA_UnderWarranty><RMA_Completed>false</RMA_Completed><RMA_DateAdded>0001-01-01T00:00:00</RMA_DateAdded>" +
+                "<RMA_Approved>true</RMA_Approved><RMA_Customer_ID>" + customer + "</RMA_Customer_ID></RMA><RMAItems />" +
                 "<RMATransactions><RMATransaction><RMATransaction_DateAdded>0001-01-01T00:00:00</RMATransaction_DateAdded><RMATransaction_ID>" + Guid.Empty +
                 "</RMATransaction_ID><RMATransaction_Type>ReturnedFromCustomer</RMATransaction_Type><RMATransaction_DocumentID>" + invoice + "</RMATransaction_DocumentID></RMATransaction>" +
                 "<RMATransaction><RMATransaction_DateAdded>0001-01-01T00:00:00</RMATransaction_DateAdded><RMATransaction_ID>" + Guid.Empty +
@@ -157,7 +158,8 @@ namespace Assets.Tests
             XElement rma = client.Call("RMA_Get", "<Id>" + id + "</Id>");
 
             XElement head = rma.Elements().Single(a => a.Name.LocalName == "RMA");
-            Assert.Equal(new[] { "INV-9", "Cracked case", customer.ToString() }, new[] { Child(head, "RMA_Invoice_Number"), Child(head, "RMA_Comment"), Child(head, "RMA_Customer_ID") });
+            Assert.Equal(new[] { "INV-9", "Cracked case", customer.ToString(), "true", "false", "true" }, new[] { "RMA_Invoice_Number", "RMA_Comment", "RMA_Customer_ID",
+                "RMA_UnderWarranty", "RMA_Completed", "RMA_Approved" }.Select(a => Child(head, a)));
             var transactions = rma.Elements().Single(a => a.Name.LocalName == "RMATransactions").Elements()
                 .Select(a => Child(a, "RMATransaction_Type") + " " + Child(a, "RMATransaction_DocumentID")).OrderBy(a => a);
             Assert.Equal(new[] { "PurchaseOrder " + order, "ReturnedFromCustomer " + invoice }, transactions);
@@ -182,20 +184,26 @@ namespace Assets.Tests
         }
 
         [Fact]
-        public void Dashboard_GetStats_CountsNewStockAndTodaysPayments()
+        public void Dashboard_GetStats_CountsNewStockOpenDocumentsAndTodaysPayments()
         {
             Func<string, decimal> Stats() { XElement s = client.Call("Dashboard_GetStats", ""); return name => decimal.Parse(Child(s, name), CultureInfo.InvariantCulture); }
             Func<string, decimal> before = Stats();
-            AddItem("Bolts", Unique("DB"), 4, (m, i) => { m.AssetMaster_Type = Assets.BE.AssetType.Product; i.AssetItem_BuyPrice = 2.5m; i.AssetItem_OnOrder = 3; });
+            Guid item = AddItem("Bolts", Unique("DB"), 4, (m, i) => { m.AssetMaster_Type = Assets.BE.AssetType.Product; i.AssetItem_BuyPrice = 2.5m; i.AssetItem_OnOrder = 3; });
+            Guid customer = AddEntity(a => a.Entity_FriendlyName = "Dash Ltd"), order = Guid.NewGuid();
             using (Database db = SiteDatabase())
             {
+                // an open invoice and an open one-line purchase order, neither marked completed
+                db.Invoices.InsertOnSubmit(new Invoice() { Invoice_ID = Guid.NewGuid(), Invoice_BillTo_ID = customer, Invoice_Paid = "", Invoice_PickPack = "" });
+                db.PurchaseOrders.InsertOnSubmit(new PurchaseOrder() { PurchaseOrder_ID = order });
+                db.PurchaseOrder_Items.InsertOnSubmit(new PurchaseOrder_Item() { PurchaseOrder_Item_ID = Guid.NewGuid(), PurchaseOrder_Item_PurchaseOrderID = order, PurchaseOrder_Item_AssetItem_Id = item, PurchaseOrder_Item_Count = 3 });
                 db.Invoice_Payments.InsertOnSubmit(new Invoice_Payment() { Invoice_Payment_ID = Guid.NewGuid(), Invoice_Payment_Invoice_Id = Guid.NewGuid(), Invoice_Payment_Amount = 15m, Invoice_Payment_Reference = Unique("DB"), Invoice_Payment_TimeStamp = DateTime.Now });
                 db.SubmitChanges();
             }
 
             Func<string, decimal> after = Stats();
 
-            Assert.Equal(new[] { 10m, 4m, 3m, 15m, 1m }, new[] { "StockValue", "TotalStockCount", "TotalOnOrder", "MoneyToday", "TransactionsToday" }.Select(a => after(a) - before(a)));
+            Assert.Equal(new[] { 10m, 4m, 3m, 15m, 1m, 1m, 1m, 1m, 1m }, new[] { "StockValue", "TotalStockCount", "TotalOnOrder", "MoneyToday", "TransactionsToday",
+                "TotalInvoices", "CurrentInvoices", "TotalPurchaseOrder", "CurrentPurchaseOrders" }.Select(a => after(a) - before(a)));
         }
 
         [Fact]
