@@ -99,8 +99,8 @@ namespace Assets.BLL
             {
 
             }
-            // Null is returned only when neither an item nor a master was filled in.
-            if (objResult.AssetItem == null && objResult.AssetMaster == null)
+            // Null is returned when no master was found (an item match always carries its master).
+            if (objResult.AssetMaster == null)
             {
                 objResult = null;
             }

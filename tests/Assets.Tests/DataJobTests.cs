@@ -112,7 +112,7 @@ namespace Assets.Tests
         }
 
         [Fact]
-        public void AssetMaster_GetByBarcode_FindsTheAssetAndNoMasterForAnUnknownBarcode()
+        public void AssetMaster_GetByBarcode_FindsTheAssetAndNothingForAnUnknownBarcode()
         {
             ServiceClient client = service.Client();
             string barcode = "AE" + service.Surname;
@@ -120,7 +120,7 @@ namespace Assets.Tests
 
             XElement found = client.Call("AssetMaster_GetByBarcode", "<Barcode>" + barcode + "</Barcode>");
             Assert.Equal("Desk " + barcode, Field(found.Elements().Single(e => e.Name.LocalName == "AssetMaster"), "AssetMaster_Title"));
-            Assert.DoesNotContain("AssetMaster", client.Call("AssetMaster_GetByBarcode", "<Barcode>UNKNOWN" + service.Surname + "</Barcode>").Elements().Select(e => e.Name.LocalName));
+            Assert.Empty(client.Call("AssetMaster_GetByBarcode", "<Barcode>UNKNOWN" + service.Surname + "</Barcode>").Elements());
         }
 
         [Fact]
