@@ -105,6 +105,9 @@ namespace Assets.BE
             public string ModificationMask { get; set; }
             public Guid Product_ID { get; set; }
             public Guid Stock_ID { get; set; }
+            public Guid? Id { get; set; }
+            public string Description { get; set; }
+            public bool? ReturnValue { get; set; }
 
             /// <summary>
             /// What a barcode mask applies to. The XML names are those of the service's proxies.
@@ -218,6 +221,7 @@ namespace Assets.BE
     {
         public Guid Id { get; set; }
         public string Description { get; set; }
+        public string Name { get; set; }
     }
 
     /// <summary>
@@ -286,9 +290,9 @@ namespace Assets.BE
 
             public enum Access : int
             {
-                None = 0,
+                [XmlEnum("NoAccess")] None = 0,
                 Read = 1,
-                Enabled = 2,
+                [XmlEnum("ReadWrite")] Enabled = 2,
             }
         }
     }

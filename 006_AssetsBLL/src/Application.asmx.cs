@@ -483,7 +483,7 @@ namespace Assets.BLL
             }
      
      
-            response.Items = response.Items.Where(a => a.Barcode_ID != Id ).ToList() ;
+            response.Items = response.Items.Where(a => a.Id != Id ).ToList() ;
 
 
             ConfigXMLer<Settings_Barcodes>.Set(response, "BARCODE_SETTINGS");

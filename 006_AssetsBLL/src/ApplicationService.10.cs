@@ -262,7 +262,7 @@ namespace Assets.BLL
             List<POS_AssetItem> objReturn = new List<POS_AssetItem>();
 
             List<AssetCategory> objCategories = AssetCategories_Get();
-            AssetCategory objCategory = objCategories.Where(a => a.Description == Category).FirstOrDefault();
+            AssetCategory objCategory = objCategories.Where(a => a.Name == Category).FirstOrDefault();
 
             objReturn = (from q in Context.Instance.AssetItems
                          where q.AssetMaster.AssetMaster_Category_ID == objCategory.Id

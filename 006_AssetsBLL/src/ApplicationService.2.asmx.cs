@@ -26,7 +26,7 @@ namespace Assets.BLL
 
             List<SOE.PurchaseOrder> objList = null;
             Database db = Context.Instance;
-            objList = db.PurchaseOrders.Where(a => a.PurchaseOrder_Supplier_ID == Id).Select(a => Shared.Copying<Assets.DAL.PurchaseOrder, SOE.PurchaseOrder>.CloneSingle(a, new SOE.PurchaseOrder())).ToList();
+            objList = db.PurchaseOrders.Where(a => a.PurchaseOrder_Supplier_ID == Id).ToList().Select(a => Shared.Copying<Assets.DAL.PurchaseOrder, SOE.PurchaseOrder>.CloneSingle(a, new SOE.PurchaseOrder())).ToList();
             return objList;
         }
 
@@ -37,7 +37,7 @@ namespace Assets.BLL
 
             List<SOE.PurchaseOrder> objList = null;
             Database db = Context.Instance;
-            objList = db.PurchaseOrders.Select(a => Shared.Copying<Assets.DAL.PurchaseOrder, SOE.PurchaseOrder>.CloneSingle(a, new SOE.PurchaseOrder())).ToList();
+            objList = db.PurchaseOrders.ToList().Select(a => Shared.Copying<Assets.DAL.PurchaseOrder, SOE.PurchaseOrder>.CloneSingle(a, new SOE.PurchaseOrder())).ToList();
             return objList;
         }
 
@@ -53,7 +53,7 @@ namespace Assets.BLL
 
             List<SOE.Invoice> objList = null;
             Database db = Context.Instance;
-            objList = db.Invoices.Select(a => Shared.Copying<Assets.DAL.Invoice, SOE.Invoice>.CloneSingle(a, new SOE.Invoice())).ToList();
+            objList = db.Invoices.ToList().Select(a => Shared.Copying<Assets.DAL.Invoice, SOE.Invoice>.CloneSingle(a, new SOE.Invoice())).ToList();
             return objList;
         }
 
@@ -71,7 +71,7 @@ namespace Assets.BLL
                 objInvoice.Invoice = Shared.Copying<Assets.DAL.Invoice, Assets.BLL.SOE.Invoice>.CloneSingle(q1.First(), new SOE.Invoice());
                 List<Assets.DAL.Invoice_Item> q2 = db.Invoice_Items.Where(b => b.Invoice_Item_InvoiceID == objInvoice.Invoice.Invoice_ID).ToList();
                 objInvoice.InvoiceItems = q2.Select(b => Shared.Copying<Assets.DAL.Invoice_Item, SOE.Invoice_Item>.CloneSingle(b, new SOE.Invoice_Item())).ToList();
-                objInvoice.InvoicePayments = db.Invoice_Payments.Where(b => b.Invoice_Payment_Invoice_Id == objInvoice.Invoice.Invoice_ID).Select(b => Shared.Copying<Assets.DAL.Invoice_Payment, SOE.Invoice_Payment>.CloneSingle(b, new SOE.Invoice_Payment())).ToList();
+                objInvoice.InvoicePayments = db.Invoice_Payments.Where(b => b.Invoice_Payment_Invoice_Id == objInvoice.Invoice.Invoice_ID).ToList().Select(b => Shared.Copying<Assets.DAL.Invoice_Payment, SOE.Invoice_Payment>.CloneSingle(b, new SOE.Invoice_Payment())).ToList();
             }
             return objInvoice;
         }
@@ -88,7 +88,7 @@ namespace Assets.BLL
                 objPurchaseOrder = new PurchaseOrderInfo();
                 objPurchaseOrder.PurchaseOrder = Copying<Assets.DAL.PurchaseOrder, Assets.BLL.SOE.PurchaseOrder>.CloneSingle(q1, new SOE.PurchaseOrder());
                 objPurchaseOrder.PurchaseOrderItems = db.PurchaseOrder_Items.Where(b => b.PurchaseOrder_Item_PurchaseOrderID == objPurchaseOrder.PurchaseOrder.PurchaseOrder_ID).ToList().Select(a => Copying<Assets.DAL.PurchaseOrder_Item, Assets.BLL.SOE.PurchaseOrder_Item>.CloneSingle(a, new SOE.PurchaseOrder_Item())).ToList();
-                objPurchaseOrder.Payments = db.PurchaseOrder_Payments.Where(b => b.PurchaseOrder_Payment_PurchaseOrder_Id == objPurchaseOrder.PurchaseOrder.PurchaseOrder_ID).Select(b => Copying<Assets.DAL.PurchaseOrder_Payment, Assets.BLL.SOE.PurchaseOrder_Payment>.CloneSingle(b, new SOE.PurchaseOrder_Payment())).ToList();
+                objPurchaseOrder.Payments = db.PurchaseOrder_Payments.Where(b => b.PurchaseOrder_Payment_PurchaseOrder_Id == objPurchaseOrder.PurchaseOrder.PurchaseOrder_ID).ToList().Select(b => Copying<Assets.DAL.PurchaseOrder_Payment, Assets.BLL.SOE.PurchaseOrder_Payment>.CloneSingle(b, new SOE.PurchaseOrder_Payment())).ToList();
             }
             return objPurchaseOrder;
         }

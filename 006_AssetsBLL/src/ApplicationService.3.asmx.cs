@@ -24,7 +24,7 @@ namespace Assets.BLL
 				objBarcodes = new Settings_Barcodes();
 			if (objBarcodes.Items == null)
 				objBarcodes.Items = new List<Settings_Barcodes.BarcodeSettingItem>();
-			objBarcodes.Items = objBarcodes.Items.Where(a => a.Product_ID != Item.Product_ID && a.Stock_ID != Item.Stock_ID).ToList();
+			objBarcodes.Items = objBarcodes.Items.Where(a => a.Id != Item.Id).ToList();
 			objBarcodes.Items.Add(Item);
 			ConfigXMLer<Settings_Barcodes>.Set(objBarcodes, "BARCODE_SETTINGS");
 			return objBarcodes;
@@ -322,7 +322,7 @@ namespace Assets.BLL
 				else
 					return (from a in Context.Instance.Entities
 							where
-								(a.Entity_UserName.ToLower() == Credential.ToLower()
+								((a.Entity_UserName.ToLower() == Credential.ToLower() || a.Entity_LogonName.ToLower() == Credential.ToLower())
 								&& a.Entity_Password == Password
 								&& (a.Entity_Type == EntityType.Employee || a.Entity_Type == EntityType.Manager)
 								&& (a.Entity_RestrictionOverride.HasValue && a.Entity_RestrictionOverride.Value))

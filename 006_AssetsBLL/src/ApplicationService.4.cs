@@ -296,7 +296,7 @@ namespace Assets.BLL
 	                    if (PurchaseOrders.Count() != 0)
 	                    {
 	                        PurchaseOrderInfo po = PurchaseOrder_Get(PurchaseOrders.First().PurchaseOrder_ID);
-	                        foreach (PurchaseOrder_Item poItem in po.PurchaseOrderItems)
+	                        foreach (PurchaseOrder_Item poItem in po.PurchaseOrderItems.Where(a => a.PurchaseOrder_Item_AssetItem_Id == assetItem.AssetItem_ID))
 	                        {
                                 poItem.PurchaseOrder_Item_CountRemaining -= item.AssetCount;
                                 if (poItem.PurchaseOrder_Item_CountRemaining < 1)

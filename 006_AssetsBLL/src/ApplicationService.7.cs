@@ -28,7 +28,7 @@ namespace Assets.BLL
 
             AEDB db = Context.Instance;
             Search = Search.ToLower();
-            objList = (from a in db.AssetItems where (a.AssetMaster.AssetMaster_Title.ToLower().Contains(Search) || a.AssetItem_Description.ToLower().Contains(Search) || a.AssetItem_Barcode == Search || a.AssetItem_SerialNumber == Search) select Copying<Assets.DAL.AssetItem, SOE.AssetItem>.CloneSingle(a, new SOE.AssetItem())).ToList();
+            objList = (from a in db.AssetItems where (a.AssetMaster.AssetMaster_Title.ToLower().Contains(Search) || a.AssetItem_Description.ToLower().Contains(Search) || a.AssetItem_Barcode == Search || a.AssetItem_SerialNumber == Search) select a).ToList().Select(a => Copying<Assets.DAL.AssetItem, SOE.AssetItem>.CloneSingle(a, new SOE.AssetItem())).ToList();
             return objList;
         }
 
@@ -38,12 +38,11 @@ namespace Assets.BLL
 
             List<SOE.AssetDetail> objList = new List<SOE.AssetDetail>();
 
-            objList = (from a in Context.Instance.AssetMasters
-                        where a.AssetMaster_Type == objType
+            objList = (from a in Context.Instance.AssetMasters.Where(a => a.AssetMaster_Type == objType).ToList()
                         select new SOE.AssetDetail
                         {
                             AssetMaster = Copying<Assets.DAL.AssetMaster, SOE.AssetMaster>.CloneSingle(a, new SOE.AssetMaster()),
-                            AssetItem = Copying<Assets.DAL.AssetItem, SOE.AssetItem>.CloneSingle((from b in Context.Instance.AssetItems where b.AssetItem_AssetMaster_ID == a.AssetMaster_ID select b).First(), new SOE.AssetItem()
+                            AssetItem = Copying<Assets.DAL.AssetItem, SOE.AssetItem>.CloneSingle((from b in Context.Instance.AssetItems where b.AssetItem_AssetMaster_ID == a.AssetMaster_ID select b).FirstOrDefault(), new SOE.AssetItem()
                             )
                         }).ToList();
 
@@ -55,8 +54,7 @@ namespace Assets.BLL
         {
             List<Assets.BLL.SOE.AssetMaster> objList = new List<Assets.BLL.SOE.AssetMaster>();
 
-            var _var = (from a in Context.Instance.AssetMasters
-                        where a.AssetMaster_Type == objType
+            var _var = (from a in Context.Instance.AssetMasters.Where(a => a.AssetMaster_Type == objType).ToList()
                         select Copying<Assets.DAL.AssetMaster, SOE.AssetMaster>.CloneSingle(a, new SOE.AssetMaster())).ToList();
 
             objList = _var;

@@ -189,7 +189,7 @@ namespace Assets.BLL
             Database db = Context.Instance;
 
             returnValue =
-                db.Entities.Where(a => a.Entity_Forename.Contains(SearchText) || a.Entity_Surname.Contains(SearchText)).
+                db.Entities.Where(a => a.Entity_Forename.Contains(SearchText) || a.Entity_Surname.Contains(SearchText)).ToList().
                     Select(a => Shared.Copying<DAL.Entity, SOE.Entity>.CloneSingle(a, new SOE.Entity(), null)).ToList();
 
             return returnValue;

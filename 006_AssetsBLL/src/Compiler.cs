@@ -314,9 +314,9 @@ namespace Assets.BLL
 
             // Page is 1-based. For example, Page 3 with Count 20 skips 40 rows and takes the next
             // 20. A Page of 0 or less gives a negative Skip.
-            IQueryable<T> Data2 = Data.Skip<T>( ( Page - 1 ) * Count ).Take( Count );
+            IQueryable<T> Data2 = ( ( AEDB )Context ).IsCompact ? Data : Data.Skip<T>( ( Page - 1 ) * Count ).Take( Count );
             List<Assets.BE.ViewItem> Columns = this.GetDynamicColumns( Data2, View, false );
-            Results.Items = Columns;
+            Results.Items = ( ( AEDB )Context ).IsCompact ? Columns.Skip( ( Page - 1 ) * Count ).Take( Count ).ToList() : Columns;
             Results.PageRecordSize = Count;
             Results.TotalRecords = Data.Count();
 
@@ -336,9 +336,9 @@ namespace Assets.BLL
             Data = Compile( View, Context, SearchTerm, true ).GetQueryable( Context ) as IQueryable<T>;
             Results.View = View;
 
-            IQueryable<T> Data2 = Data.Skip<T>( StartIndex ).Take( EndIndex - StartIndex );
+            IQueryable<T> Data2 = ( ( AEDB )Context ).IsCompact ? Data : Data.Skip<T>( StartIndex ).Take( EndIndex - StartIndex );
             List<Assets.BE.ViewItem> Columns = this.GetDynamicColumns( Data2, View, true );
-            Results.Items = Columns;
+            Results.Items = ( ( AEDB )Context ).IsCompact ? Columns.Skip( StartIndex ).Take( EndIndex - StartIndex ).ToList() : Columns;
             Results.TotalRecords = Data.Count();
 
             Assets.BE.ViewSeekResults Result = new Assets.BE.ViewSeekResults();

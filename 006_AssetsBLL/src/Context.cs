@@ -26,6 +26,14 @@ namespace Assets.BLL
         private static volatile bool _Upgrading;
 
         /// <summary>
+        /// The ADO.NET provider that the connection string named "DAL" names.
+        /// </summary>
+        public static System.Data.Common.DbProviderFactory DALFactory
+        {
+            get { return System.Data.Common.DbProviderFactories.GetFactory(ConfigurationManager.ConnectionStrings["DAL"].ProviderName); }
+        }
+
+        /// <summary>
         /// The connection string named "DAL" in the site's web.config.
         /// </summary>
         public static string DALKey

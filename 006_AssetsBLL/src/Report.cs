@@ -520,14 +520,16 @@ namespace Assets.BLL
 
                 try
                 {
-                    using (System.Data.SqlClient.SqlConnection sqlCon = new System.Data.SqlClient.SqlConnection(strCon))
+                    using (System.Data.Common.DbConnection sqlCon = Context.DALFactory.CreateConnection())
                     {
+                        sqlCon.ConnectionString = strCon;
                         sqlCon.Open();
 
-                        using (System.Data.SqlClient.SqlDataAdapter sqlDA = new System.Data.SqlClient.SqlDataAdapter())
+                        using (System.Data.Common.DbDataAdapter sqlDA = Context.DALFactory.CreateDataAdapter())
                         {
-                            using (System.Data.SqlClient.SqlCommand sqlCmd = new System.Data.SqlClient.SqlCommand(Query, sqlCon))
+                            using (System.Data.Common.DbCommand sqlCmd = sqlCon.CreateCommand())
                             {
+                                sqlCmd.CommandText = Query;
                                 sqlDA.SelectCommand = sqlCmd;
                                 sqlDA.TableMappings.Add("Table", SchemaName);
                                 sqlDA.Fill(ds);
@@ -607,14 +609,16 @@ namespace Assets.BLL
 
                 try
                 {
-                    using (System.Data.SqlClient.SqlConnection sqlCon = new System.Data.SqlClient.SqlConnection(strCon))
+                    using (System.Data.Common.DbConnection sqlCon = Context.DALFactory.CreateConnection())
                     {
+                        sqlCon.ConnectionString = strCon;
                         sqlCon.Open();
 
-                        using (System.Data.SqlClient.SqlDataAdapter sqlDA = new System.Data.SqlClient.SqlDataAdapter())
+                        using (System.Data.Common.DbDataAdapter sqlDA = Context.DALFactory.CreateDataAdapter())
                         {
-                            using (System.Data.SqlClient.SqlCommand sqlCmd = new System.Data.SqlClient.SqlCommand(Query, sqlCon))
+                            using (System.Data.Common.DbCommand sqlCmd = sqlCon.CreateCommand())
                             {
+                                sqlCmd.CommandText = Query;
                                 sqlDA.SelectCommand = sqlCmd;
                                 if (!string.IsNullOrEmpty(SchemaName))
                                 {
@@ -869,18 +873,20 @@ namespace Assets.BLL
 
                 try
                 {
-                    using (SqlConnection sqlCon = new SqlConnection(strConnection))
+                    using (System.Data.Common.DbConnection sqlCon = Context.DALFactory.CreateConnection())
                     {
+                        sqlCon.ConnectionString = strConnection;
                         sqlCon.Open();
                         using (SqlDataAdapter sqlDA = new SqlDataAdapter())
                         {
-                            using (SqlCommand sqlCmd = new SqlCommand(Query, sqlCon))
+                            using (System.Data.Common.DbCommand sqlCmd = sqlCon.CreateCommand())
                             {
+                                sqlCmd.CommandText = Query;
                                 try
                                 {
-                                    SqlDataReader sqlDR = sqlCmd.ExecuteReader();
+                                    System.Data.Common.DbDataReader sqlDR = sqlCmd.ExecuteReader();
                                 }
-                                catch (SqlException e) 
+                                catch (System.Data.Common.DbException e) 
                                 {
                                     strResult = e.Message;
                                 }

@@ -20,7 +20,11 @@ namespace System.Data.SqlServerCe
         public override DbConnection CreateConnection() { return new SqlCeConnection(); }
         public override DbCommand CreateCommand() { return new SqlCeCommand(); }
         public override DbParameter CreateParameter() { return new SqliteParameter(); }
+        public override DbDataAdapter CreateDataAdapter() { return new SqlCeDataAdapter(); }
     }
+
+    /// <summary>Fills data sets through the base class, from the SelectCommand's reader.</summary>
+    public sealed class SqlCeDataAdapter : DbDataAdapter { }
 
     public sealed class SqlCeConnection : DbConnection
     {

@@ -17,7 +17,7 @@ namespace Assets.BLL.Printing
              // The scheme and host come from the current request, so this needs
              // HttpContext.Current. Barcode and title are URL-encoded, and "&amp;" keeps the query
              // valid inside the HTML attribute.
-             str += "<img width=\"200\" src=\"" + (HttpContext.Current.Request.IsSecureConnection == true ? "https://" : "http://") + HttpContext.Current.Request.Url.Authority +"/Handlers/barcodes.ashx?barcode="+HttpUtility.UrlEncode(Barcode)+"&amp;title="+HttpUtility.UrlEncode(Text)+"\" class=\"img\" />";
+             str += "<img width=\"200\" src=\"" + (HttpContext.Current.Request.IsSecureConnection == true ? "https://" : "http://") + HttpContext.Current.Request.Url.Authority + HttpContext.Current.Request.ApplicationPath.TrimEnd('/') + "/Handlers/barcodes.ashx?barcode="+HttpUtility.UrlEncode(Barcode)+"&amp;title="+HttpUtility.UrlEncode(Text)+"\" class=\"img\" />";
              return str;
          }
 
@@ -28,7 +28,7 @@ namespace Assets.BLL.Printing
              if (Id != Guid.Empty)
              {
                  string str = string.Empty;
-                 str += "<img src=\"" + (HttpContext.Current.Request.IsSecureConnection == true ? "https://" : "http://") + HttpContext.Current.Request.Url.Authority + "/Handlers/images.ashx?height=70&width=140&type=photograph&Id=" + Id + "\" class=\"img\" />";
+                 str += "<img src=\"" + (HttpContext.Current.Request.IsSecureConnection == true ? "https://" : "http://") + HttpContext.Current.Request.Url.Authority + HttpContext.Current.Request.ApplicationPath.TrimEnd('/') + "/Handlers/images.ashx?height=70&width=140&type=photograph&Id=" + Id + "\" class=\"img\" />";
                  return str;
              }
              else
@@ -40,7 +40,7 @@ namespace Assets.BLL.Printing
              if (Id != null)
              {
                  string str = string.Empty;
-                 str += "<img src=\"" + (HttpContext.Current.Request.IsSecureConnection == true ? "https://" : "http://") + HttpContext.Current.Request.Url.Authority + "/Handlers/images.ashx?height=70&width=140&type=asset&Id=" + Id + "\" class=\"img\" />";
+                 str += "<img src=\"" + (HttpContext.Current.Request.IsSecureConnection == true ? "https://" : "http://") + HttpContext.Current.Request.Url.Authority + HttpContext.Current.Request.ApplicationPath.TrimEnd('/') + "/Handlers/images.ashx?height=70&width=140&type=asset&Id=" + Id + "\" class=\"img\" />";
                  return str;
              }
              else
@@ -52,7 +52,7 @@ namespace Assets.BLL.Printing
              if (Id != null)
              {
                  string str = string.Empty;
-                 str += "<img src=\"" + (HttpContext.Current.Request.IsSecureConnection == true ? "https://" : "http://") + HttpContext.Current.Request.Url.Authority + "/Handlers/images.ashx?height=70&width=140&type=entity&Id=" + Id + "\" class=\"img\" />";
+                 str += "<img src=\"" + (HttpContext.Current.Request.IsSecureConnection == true ? "https://" : "http://") + HttpContext.Current.Request.Url.Authority + HttpContext.Current.Request.ApplicationPath.TrimEnd('/') + "/Handlers/images.ashx?height=70&width=140&type=entity&Id=" + Id + "\" class=\"img\" />";
                  return str;
              }
              else
@@ -68,7 +68,7 @@ namespace Assets.BLL.Printing
              if (Id != null)
              {
                  string str = string.Empty;
-                 str += "<img src=\"" + (HttpContext.Current.Request.IsSecureConnection == true ? "https://" : "http://") + HttpContext.Current.Request.Url.Authority  +"/Handlers/images.ashx?height=70&width=140&type=photograph&Id=" + Id + "\" class=\"img\" />";
+                 str += "<img src=\"" + (HttpContext.Current.Request.IsSecureConnection == true ? "https://" : "http://") + HttpContext.Current.Request.Url.Authority + HttpContext.Current.Request.ApplicationPath.TrimEnd('/') + "/Handlers/images.ashx?height=70&width=140&type=photograph&Id=" + Id + "\" class=\"img\" />";
                  return str;
              }
              else
@@ -80,7 +80,7 @@ namespace Assets.BLL.Printing
              if (Id != null)
              {
                  string str = string.Empty;
-                 str += "<img src=\"" + (HttpContext.Current.Request.IsSecureConnection == true ? "https://" : "http://") + HttpContext.Current.Request.Url.Authority + "/Handlers/images.ashx?height=70&width=140&type=asset&Id=" + Id + "\" class=\"img\" />";
+                 str += "<img src=\"" + (HttpContext.Current.Request.IsSecureConnection == true ? "https://" : "http://") + HttpContext.Current.Request.Url.Authority + HttpContext.Current.Request.ApplicationPath.TrimEnd('/') + "/Handlers/images.ashx?height=70&width=140&type=asset&Id=" + Id + "\" class=\"img\" />";
                  return str;
              }
              else

@@ -209,7 +209,7 @@ namespace Assets.BLL.Process
                    // AssetItems view can update either the assetmaster or the assetitem table.
                    switch (Descriptor.View.Table)
                     {
-                        case Assets.BE.View.SystemTableEnum.AssetItems:
+                        case Assets.BE.View.SystemTableEnum.Assets:
                             {                        
                                 if (Descriptor.Field.ToLower().Contains("assetmaster"))
                                 {
@@ -223,7 +223,7 @@ namespace Assets.BLL.Process
                                 }
                             }
                             break;
-                        case Assets.BE.View.SystemTableEnum.Entity:
+                        case Assets.BE.View.SystemTableEnum.Entities:
                             {
                                 if (Descriptor.Field.ToLower().Contains("entity"))
                                 {
@@ -237,7 +237,7 @@ namespace Assets.BLL.Process
                 {
                     switch (Descriptor.View.Table)
                     {
-                        case Assets.BE.View.SystemTableEnum.AssetItems:
+                        case Assets.BE.View.SystemTableEnum.Assets:
                             {
                                 if (Descriptor.Field.ToLower().Contains("assetmaster"))
                                 {
@@ -249,7 +249,7 @@ namespace Assets.BLL.Process
                                 }
                             }
                             break;
-                        case Assets.BE.View.SystemTableEnum.Entity:
+                        case Assets.BE.View.SystemTableEnum.Entities:
                             {
                                 if (Descriptor.Field.ToLower().Contains("entity"))
                                 {

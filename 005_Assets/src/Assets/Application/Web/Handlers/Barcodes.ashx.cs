@@ -25,7 +25,7 @@ namespace Assets.Application.Web.Handlers
             byte[] bBarcode = bcBarcode.Code39();
             context.Response.AddHeader("Content-Length",
             bBarcode.Length.ToString());
-            context.Response.BinaryWrite(bBarcode);
+            if (bBarcode.Length > 0) context.Response.BinaryWrite(bBarcode);
         }
         /// <summary>
         /// Gets a value indicating whether this instance is reusable.

@@ -28,7 +28,7 @@ namespace Assets.Application.Web.Handlers
 
             byte[] b = Process(context);
             context.Response.AddHeader("Content-Length", b.Length.ToString());
-            context.Response.BinaryWrite(b);
+            if (b.Length > 0) context.Response.BinaryWrite(b);
         }
 
         /// <summary>
