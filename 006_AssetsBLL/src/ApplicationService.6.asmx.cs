@@ -207,7 +207,7 @@ namespace Assets.BLL
 
                 #region Set Category
 
-                collection.Category = category.Replace(Context.ApplicationPath + "Resources\\Icons\\Views", string.Empty).Replace("\\", string.Empty);
+                collection.Category = category.Replace(Context.ApplicationPath + "Resources\\Icons\\Views", string.Empty).Replace("\\", string.Empty).Replace("/", string.Empty);
 
                 #endregion
 

@@ -69,6 +69,7 @@ namespace Assets.Tests
 
             string url = Child(collection, "Default");
             Assert.Equal("Resources/Icons/Views/General/View.png", url);
+            Assert.Equal("General", Child(collection, "Category"));
             Assert.Equal(new byte[] { 0x89, (byte)'P', (byte)'N', (byte)'G' }, new WebClient().DownloadData(service.Address + url).Take(4));
         }
 
