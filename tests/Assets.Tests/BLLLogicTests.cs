@@ -6,6 +6,7 @@ namespace Assets.Tests
     using System.Xml.Linq;
     using Assets.DAL;
     using Xunit;
+    using static ServiceClient;
 
     /// <summary>
     /// Part 006, the jobs that rest on its own once-missing classes (the StockCheck manager, the view
@@ -25,11 +26,6 @@ namespace Assets.Tests
             if (!File.Exists(file))
                 service.NewClient().Call("Database_Create", "");
             return new Database("Data Source=" + file);
-        }
-
-        static string Child(XElement e, string name)
-        {
-            return e.Elements().Single(a => a.Name.LocalName == name).Value;
         }
 
         [Fact]

@@ -4,6 +4,7 @@ namespace Assets.Tests
     using System.Linq;
     using System.Xml.Linq;
     using Xunit;
+    using static ServiceClient;
 
     /// <summary>
     /// Parts 007, 008, AssetsBE and the SQL Server Compact stand-in: the service's jobs that edit and delete rows with ntext
@@ -25,7 +26,7 @@ namespace Assets.Tests
             {
                 client.Call("Entity_Add", "<ImageId>" + Guid.Empty + "</ImageId><objType>Customer</objType><objEntity><Entity_ID>" + id +
                     "</Entity_ID><Entity_Surname>" + service.Surname + "</Entity_Surname><Entity_Notes>" + notes + "</Entity_Notes></objEntity><isUpdate>true</isUpdate>");
-                Assert.Equal(notes, Field(client.Call("Entity_Search", "<SearchText>" + service.Surname + "</SearchText>").Elements().Single(), "Entity_Notes"));
+                Assert.Equal(notes, Child(client.Call("Entity_Search", "<SearchText>" + service.Surname + "</SearchText>").Elements().Single(), "Entity_Notes"));
             }
         }
 
@@ -35,7 +36,7 @@ namespace Assets.Tests
             ServiceClient client = service.Client();
             Guid id = service.AddEntity(client, "Employee", "<Entity_UserName>JD" + service.Surname + "</Entity_UserName><Entity_Password>Secret1</Entity_Password>");
 
-            Assert.Equal(id.ToString(), Field(client.Call("Logon", "<strUsername>jd" + service.Surname + "</strUsername><strPassword>Secret1</strPassword>"), "ID"));
+            Assert.Equal(id.ToString(), Child(client.Call("Logon", "<strUsername>jd" + service.Surname + "</strUsername><strPassword>Secret1</strPassword>"), "ID"));
             Assert.Empty(client.Call("Logon", "<strUsername>jd" + service.Surname + "</strUsername><strPassword>Secret2</strPassword>").Elements());
         }
 
@@ -47,10 +48,10 @@ namespace Assets.Tests
             client.Call("Logon", "<strUsername>V" + service.Surname + "</strUsername><strPassword>Pw</strPassword>");
 
             client.Call("View_Save", "<View><Id>" + Guid.Empty + "</Id><Description>Desks</Description><Table>AssetsView</Table></View>");
-            Assert.Contains("Desks", client.Call("View_GetAll", "").Elements().Select(v => Field(v, "Description")));
+            Assert.Contains("Desks", client.Call("View_GetAll", "").Elements().Select(v => Child(v, "Description")));
             client.Call("View_Save", "<View><Id>" + Guid.Empty + "</Id><Description>Chairs</Description><Table>AssetsView</Table></View>");
 
-            Assert.Equal(new[] { "Chairs", "Desks" }, client.Call("View_GetAll", "").Elements().Select(v => Field(v, "Description")).Where(d => d == "Desks" || d == "Chairs").OrderBy(d => d));
+            Assert.Equal(new[] { "Chairs", "Desks" }, client.Call("View_GetAll", "").Elements().Select(v => Child(v, "Description")).Where(d => d == "Desks" || d == "Chairs").OrderBy(d => d));
         }
 
         [Fact]
@@ -63,7 +64,7 @@ namespace Assets.Tests
             client.Call("Scratch_Add", "<Id>" + id + "</Id><strScratch>Order paper</strScratch>");
 
             XElement items = client.Call("Scratch_Get", "<Id>" + id + "</Id>").Elements().Single(e => e.Name.LocalName == "Items");
-            Assert.Equal(new[] { "Ring the supplier", "Order paper" }, items.Elements().Select(i => Field(i, "ScratchBody")));
+            Assert.Equal(new[] { "Ring the supplier", "Order paper" }, items.Elements().Select(i => Child(i, "ScratchBody")));
         }
 
         [Fact]
@@ -77,7 +78,7 @@ namespace Assets.Tests
             client.Call("Report_Save", "<ReportA><Report_ID>" + id + "</Report_ID><Report_Title>All desks</Report_Title>" + report + "</ReportA><SaveReportDefinition>false</SaveReportDefinition>");
             string byType = "<ViewName>" + view + "</ViewName><ReportType><ReportTypeEnum>Base</ReportTypeEnum></ReportType>";
 
-            Assert.Equal("All desks", Field(client.Call("Report_GetReportsByType", byType).Elements().Single(), "Report_Title"));
+            Assert.Equal("All desks", Child(client.Call("Report_GetReportsByType", byType).Elements().Single(), "Report_Title"));
             Assert.Equal("true", client.Call("Report_Delete", "<ID>" + id + "</ID>").Value);
             Assert.Empty(client.Call("Report_GetReportsByType", byType).Elements());
         }
@@ -92,7 +93,7 @@ namespace Assets.Tests
             client.Call("PINS_Add", "<Pin><PIN_ID>" + pin + "</PIN_ID>" + dates + "<PIN_Title>Fire drill moved</PIN_Title><PIN_Body>At two</PIN_Body></Pin>");
 
             XElement found = client.Call("PINS_Get", "<ID>" + target + "</ID>").Elements().Single();
-            Assert.Equal(new[] { "Fire drill moved", "At two" }, new[] { Field(found, "PIN_Title"), Field(found, "PIN_Body") });
+            Assert.Equal(new[] { "Fire drill moved", "At two" }, new[] { Child(found, "PIN_Title"), Child(found, "PIN_Body") });
             client.Call("PINS_Del", "<ID>" + pin + "</ID>");
             Assert.Empty(client.Call("PINS_Get", "<ID>" + target + "</ID>").Elements());
         }
@@ -108,7 +109,7 @@ namespace Assets.Tests
                 "<BankAccount_FriendlyName>Current (main)</BankAccount_FriendlyName><BankAccount_AccountNo>222</BankAccount_AccountNo></BankAccount>");
 
             XElement account = client.Call("BankAccount_Get", "<Id>" + id + "</Id>");
-            Assert.Equal(new[] { "Current (main)", "222" }, new[] { Field(account, "BankAccount_FriendlyName"), Field(account, "BankAccount_AccountNo") });
+            Assert.Equal(new[] { "Current (main)", "222" }, new[] { Child(account, "BankAccount_FriendlyName"), Child(account, "BankAccount_AccountNo") });
         }
 
         [Fact]
@@ -119,7 +120,7 @@ namespace Assets.Tests
             service.AddAsset(client, Guid.NewGuid(), barcode);
 
             XElement found = client.Call("AssetMaster_GetByBarcode", "<Barcode>" + barcode + "</Barcode>");
-            Assert.Equal("Desk " + barcode, Field(found.Elements().Single(e => e.Name.LocalName == "AssetMaster"), "AssetMaster_Title"));
+            Assert.Equal("Desk " + barcode, Child(found.Elements().Single(e => e.Name.LocalName == "AssetMaster"), "AssetMaster_Title"));
             Assert.Empty(client.Call("AssetMaster_GetByBarcode", "<Barcode>UNKNOWN" + service.Surname + "</Barcode>").Elements());
         }
 
@@ -139,14 +140,8 @@ namespace Assets.Tests
 
             XElement[] found = client.Call("Receiving_GetItemFromId", "<Id>" + item + "</Id>").Elements().ToArray();
 
-            Assert.Equal(new[] { "PO-1", "PO-2" }, found.Select(r => Field(r, "PurchaseOrderReference")).OrderBy(r => r));
-            Assert.All(found, r => Assert.Equal("Acme", Field(r, "Supplier")));
-        }
-
-        static string Field(XElement parent, string name)
-        {
-            XElement field = parent.Elements().SingleOrDefault(e => e.Name.LocalName == name);
-            return field == null ? null : field.Value;
+            Assert.Equal(new[] { "PO-1", "PO-2" }, found.Select(r => Child(r, "PurchaseOrderReference")).OrderBy(r => r));
+            Assert.All(found, r => Assert.Equal("Acme", Child(r, "Supplier")));
         }
 
         /// <summary>The shared service with a fresh surname for each test, so that each finds only its own rows.</summary>
@@ -169,7 +164,7 @@ namespace Assets.Tests
             {
                 client.Call("Entity_Add", "<ImageId>" + Guid.Empty + "</ImageId><objType>" + type + "</objType><objEntity><Entity_ID>" + Guid.Empty +
                     "</Entity_ID><Entity_Surname>" + Surname + "</Entity_Surname>" + fields + "</objEntity><isUpdate>false</isUpdate>");
-                return Guid.Parse(Field(client.Call("Entity_Search", "<SearchText>" + Surname + "</SearchText>").Elements().Single(), "Entity_ID"));
+                return Guid.Parse(Child(client.Call("Entity_Search", "<SearchText>" + Surname + "</SearchText>").Elements().Single(), "Entity_ID"));
             }
 
             /// <summary>Asset_Add of a new master and its item, as the asset screen sends them.</summary>

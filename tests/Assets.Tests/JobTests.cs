@@ -7,6 +7,7 @@ namespace Assets.Tests
     using System.Xml.Linq;
     using Assets.DAL;
     using Xunit;
+    using static ServiceClient;
 
     /// <summary>
     /// Part 006: one job a test (password change, stock transfer, status check, purchase orders, RMA, payments,
@@ -26,8 +27,6 @@ namespace Assets.Tests
         }
 
         Database SiteDatabase() { return new Database("Data Source=" + Path.Combine(service.Root, "App_Data", "Assets.sdf")); }
-
-        static string Child(XElement e, string name) { return e.Elements().Single(a => a.Name.LocalName == name).Value; }
 
         static string Unique(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 8); }
 

@@ -62,19 +62,6 @@ namespace Assets.Tests
             return client.Call("Invoice_Add", "<InvoiceOrder>" + invoice + "</InvoiceOrder><OrderItems>" + lines + "</OrderItems><Payments>" + paid + "</Payments>").Value;
         }
 
-        /// <summary>Copies files of the 005 site (its handlers, its barcode font) into the fixture's site.</summary>
-        void FromSite(params string[] files)
-        {
-            string source = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(source, "005_Assets/site"))) source = Path.GetDirectoryName(source.TrimEnd('/'));
-            foreach (string file in files)
-            {
-                Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(service.Root, file)));
-                // Once served, a file is left as it stands: a changed handler would have the site compile it again.
-                if (!File.Exists(Path.Combine(service.Root, file))) File.Copy(Path.Combine(source, "005_Assets/site", file), Path.Combine(service.Root, file));
-            }
-        }
-
         /// <summary>A GET's status, content type and length.</summary>
         static string Get(string url)
         {
@@ -242,7 +229,6 @@ namespace Assets.Tests
         [Fact]
         public void InvoicePrint_ThePicturesUrlIsUnderTheSitesPath_AndLoads()
         {
-            FromSite("Handlers/barcodes.ashx", "Resources/FREE3OF9.TTF");
             string template = Guid.NewGuid().ToString(), reference = Unique("INV");
             File.WriteAllText(Path.Combine(service.Root, "Resources", "Printing.xml"), "<ArrayOfPrint_Template><Print_Template><Id>" + template + "</Id><Name>Plain</Name>" +
                 "<Type>Invoice</Type><Body>[REFBARCODE]</Body><Default>false</Default><System>true</System><IsDeleting>false</IsDeleting></Print_Template></ArrayOfPrint_Template>");
@@ -258,8 +244,6 @@ namespace Assets.Tests
         [Fact]
         public void Handlers_EmptyBarcodeAndUnknownImage_AnswerEmptyWithoutAnError()
         {
-            FromSite("Handlers/barcodes.ashx", "Handlers/images.ashx");
-
             Assert.Equal("200 image/png 0", Get(service.Address + "Handlers/barcodes.ashx?barcode=&title="));
             Assert.Equal("200 image/png 0", Get(service.Address + "Handlers/images.ashx?type=asset&Id=" + Guid.NewGuid()));
         }

@@ -141,6 +141,13 @@ namespace Assets.Tests
 
         public ServiceClient(string url) { this.url = url; }
 
+        /// <summary>The text of the element's child of that name (null where it has none).</summary>
+        public static string Child(XElement e, string name)
+        {
+            XElement child = e.Elements().SingleOrDefault(a => a.Name.LocalName == name);
+            return child == null ? null : child.Value;
+        }
+
         /// <summary>The method's result element (the SOAP fault's text fails the test).</summary>
         public XElement Call(string method, string arguments)
         {

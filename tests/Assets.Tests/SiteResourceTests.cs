@@ -5,6 +5,7 @@ namespace Assets.Tests
     using System.Net;
     using System.Xml.Linq;
     using Xunit;
+    using static ServiceClient;
 
     /// <summary>
     /// Part 005: the files the site ships for the service's jobs (Resources: preset views, view icons, report views,
@@ -15,11 +16,6 @@ namespace Assets.Tests
         readonly ServiceTests.Service service;
 
         public SiteResourceTests(ServiceTests.Service service) { this.service = service; }
-
-        static string Child(XElement e, string name)
-        {
-            return e.Elements().Single(a => a.Name.LocalName == name).Value;
-        }
 
         [Fact]
         public void PrintTemplate_Add_ThenInvoicePrint_DocumentShowsTheInvoiceLines()
