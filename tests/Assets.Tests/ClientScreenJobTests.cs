@@ -40,15 +40,15 @@ namespace Assets.Tests
                 Queries = new List<ViewQuery> { new ViewQuery { Field = "AssetItem_Barcode", Value = tag, Operator = OperationOperator.List_Operators_BeginningWith, Type = OperationType.None } }
             })).Result;
 
-            // The view and query the dialog's ModifyView sends (its own call is View_Search_Advanced).
+            // The view and query the dialog's ModifyView sends, with the dialog's own call.
             View view = new View
             {
                 Id = Guid.NewGuid(), Table = SystemTableEnum.StockCheckItemsView,
                 VisibleFields = new List<VisibleField> { new VisibleField { FieldName = "AssetItem_Barcode" }, new VisibleField { FieldName = "StockCheckItem_Checked", Hidden = true } },
                 Queries = new List<ViewQuery> { new ViewQuery { Field = "StockCheck_ID", Value = check.StockCheck_ID.ToString(), Operator = OperationOperator.List_Operators_EqualTo, Type = OperationType.None } }
             };
-            Func<Dictionary<string, ViewItem>> list = () => Call<View_SearchCompletedEventArgs>(h => client.View_SearchCompleted += h,
-                () => client.View_SearchAsync(view, string.Empty, 1000000, 1)).Result.Items.ToDictionary(a => (string)Value(a, "AssetItem_Barcode"));
+            Func<Dictionary<string, ViewItem>> list = () => Call<View_Search_AdvancedCompletedEventArgs>(h => client.View_Search_AdvancedCompleted += h,
+                () => client.View_Search_AdvancedAsync(view, string.Empty, 1000000, 1)).Result.Items.ToDictionary(a => (string)Value(a, "AssetItem_Barcode"));
             Dictionary<string, ViewItem> items = list();
             Assert.Equal(new[] { tag + "A", tag + "B" }, items.Keys.OrderBy(a => a));
 
