@@ -178,7 +178,10 @@ namespace Assets.Application.Dialogs.Entities
 
                 // Gender is stored as an index into the gender list, where 0 is "Male" and 1 is
                 // "Female".
-                cbGender.SelectedIndex = item.Entity_Gender.Value;
+                if (item.Entity_Gender.HasValue)
+                {
+                    cbGender.SelectedIndex = item.Entity_Gender.Value;
+                }
                 cbTitle.SelectedItem = item.Entity_Title;
 
                 // With no stored date of birth, the previously shown date stays in place.
@@ -428,7 +431,7 @@ namespace Assets.Application.Dialogs.Entities
             }
             // The picture is requested at 200x150, which matches the image control's size.
             imgPhoto.Source = new System.Windows.Media.Imaging.BitmapImage(Common.Utility.GetPictUri(Common.Utility.ImageType.ENTITY, objEntity.Entity_ID, 200, 150));
-            this.cbGender.SelectedItem = objEntity.Entity_Gender.Value == 0 ? "Male" : "Female";
+            this.cbGender.SelectedItem = objEntity.Entity_Gender.GetValueOrDefault() == 0 ? "Male" : "Female";
 
             ShowFullName();
             SetAge();

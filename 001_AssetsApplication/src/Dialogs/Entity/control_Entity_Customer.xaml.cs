@@ -429,7 +429,7 @@ namespace Assets.Application.Dialogs.Entities
             // The photo is requested at 200 by 150, matching the size of imgPhoto.
             imgPhoto.Source = new BitmapImage(Utility.GetPictUri(Assets.Common.Utility.ImageType.Entity, objEntity.Entity_ID, 200, 150));
 
-            cbGender.SelectedItem = objEntity.Entity_Gender.Value == 0 ? "Male" : "Female";
+            cbGender.SelectedItem = objEntity.Entity_Gender.GetValueOrDefault() == 0 ? "Male" : "Female";
 
             // The name is rebuilt from forename and surname, replacing the Entity_FriendlyName
             // that was just loaded.

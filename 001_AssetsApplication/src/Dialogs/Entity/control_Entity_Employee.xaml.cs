@@ -642,7 +642,7 @@ namespace Assets.Application.Dialogs.Entities
 			{
 				txtPassword.Password = objEntity.Entity_Password;
 			}
-			cbGender.SelectedItem = objEntity.Entity_Gender.Value == 0 ? "Male" : "Female";
+			cbGender.SelectedItem = objEntity.Entity_Gender.GetValueOrDefault() == 0 ? "Male" : "Female";
 
 			ShowFullName();
 
