@@ -68,7 +68,7 @@ namespace Assets.Application.Dialogs.Entities
                 items.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
                 cbContact.ItemsSource = items;
                 // The contact list arrives asynchronously, either before or after Set. The owner
-                // is reselected here and again in Set_Contact's caller path, so whichever comes
+                // is reselected here and again in Set, so whichever comes
                 // second makes the selection.
                 Set_Contact();
             }
@@ -250,6 +250,7 @@ namespace Assets.Application.Dialogs.Entities
 
             // The shown name is rebuilt from the fields, replacing the stored friendly name that
             // was loaded above.
+            Set_Contact();
             ShowFullName();
             SetAge();
         }
