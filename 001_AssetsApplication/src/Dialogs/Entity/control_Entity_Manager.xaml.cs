@@ -74,11 +74,12 @@ namespace Assets.Application.Dialogs.Entities
         private void SetAge()
         {
             if (datepDOB.SelectedDate.HasValue)
-                this.txtAge.Text = ((DateTime.Now.Subtract(datepDOB.SelectedDate.Value).TotalDays) / 365).ToString();
+                this.txtAge.Text = ((DateTime.Now.Subtract(datepDOB.SelectedDate.Value).TotalDays) / 365).ToString(System.Globalization.CultureInfo.InvariantCulture);
             else
                 this.txtAge.Text = "0.0";
 
-            this.txtAge.Text = this.txtAge.Text.Substring(0, this.txtAge.Text.IndexOf("."));
+            if (this.txtAge.Text.IndexOf(".") >= 0)
+                this.txtAge.Text = this.txtAge.Text.Substring(0, this.txtAge.Text.IndexOf("."));
         }
 
         private void datepDOB_SelectedDateChanged(object sender, SelectionChangedEventArgs e)
