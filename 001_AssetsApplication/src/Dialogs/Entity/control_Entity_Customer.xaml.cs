@@ -72,11 +72,13 @@ namespace Assets.Application.Dialogs.Entities
                 // Sorting here fixes the order that both SetLocation and Update rely on. The combo
                 // box index is read back as an index into Entities, so the combo items and
                 // Entities must stay in the same order.
-                Entities = obj.Result.Items.OrderBy(a => a.Entity_FriendlyName).ToList();
+                Entities = obj.Result.Items.Where(a => string.IsNullOrEmpty(a.Entity_FriendlyName) == false).OrderBy(a => a.Entity_FriendlyName).ToList();
 
                 // Names are trimmed for display only. The stored Entity_FriendlyName values keep
                 // their spacing.
-                cbOwnerLocation.ItemsSource = Entities.Where(a=>string.IsNullOrEmpty(a.Entity_FriendlyName) == false).Select(a => a.Entity_FriendlyName.TrimStart().TrimEnd()).ToList();
+                List<string> locationNames = Entities.Where(a=>string.IsNullOrEmpty(a.Entity_FriendlyName) == false).Select(a => a.Entity_FriendlyName.TrimStart().TrimEnd()).ToList();
+                locationNames.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
+                cbOwnerLocation.ItemsSource = locationNames;
 
                 // Locations can arrive after Set has run. This block selects the current owner in
                 // that case, and SetLocation covers the case where they arrived first.
@@ -97,8 +99,6 @@ namespace Assets.Application.Dialogs.Entities
                     if (inx < Entities.Count)
                         cbOwnerLocation.SelectedIndex = inx;
                 }
-
-                (cbOwnerLocation.ItemsSource as List<string>).Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
             }
         }
 
@@ -311,9 +311,9 @@ namespace Assets.Application.Dialogs.Entities
 
             objEntity.Entity_FriendlyName = this.txtName.Text;
             objEntity.Entity_Type = Type;
-            // The added date is overwritten with the current time on every Update, including
-            // edits.
-            objEntity.Entity_DateAdded = DateTime.Now;
+            // The added date is set to the current time only for a new record; edits keep it.
+            if (Current_Entity == null)
+                objEntity.Entity_DateAdded = DateTime.Now;
 
             objEntity.Entity_AllowLogin = false;
 
