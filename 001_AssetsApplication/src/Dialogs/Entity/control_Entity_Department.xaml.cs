@@ -200,8 +200,11 @@ namespace Assets.Application.Dialogs.Entities
             // Managers.
             Application.Service.SystemDAS.Entity objManager = this.Managers[this.cbManager.SelectedIndex];
             // Entity_Gender is used directly as the combo index, so 0 selects "Male" and 1
-            // "Female"; it must have a value in that range.
-            this.cbGender.SelectedIndex = objManager.Entity_Gender.Value;
+            // "Female"; with no stored gender the current selection stays.
+            if (objManager.Entity_Gender.HasValue)
+            {
+                this.cbGender.SelectedIndex = objManager.Entity_Gender.Value;
+            }
             this.cbTitle.SelectedItem = objManager.Entity_Title;
             // A manager with no date of birth leaves the previous date and age showing.
             if (objManager.Entity_DateOfBirth.HasValue)
@@ -361,7 +364,7 @@ namespace Assets.Application.Dialogs.Entities
 
             this.imgPhoto.Source = new System.Windows.Media.Imaging.BitmapImage(Common.Utility.GetPictUri(Common.Utility.ImageType.Entity, objEntity.Entity_ID, 200, 150));
             // Gender is mapped back by name, matching the 0/1 encoding used in Update.
-            this.cbGender.SelectedItem = objEntity.Entity_Gender.Value == 0 ? "Male" : "Female";
+            this.cbGender.SelectedItem = objEntity.Entity_Gender.GetValueOrDefault() == 0 ? "Male" : "Female";
             this.ShowFullName();
             this.SetAge();
 
