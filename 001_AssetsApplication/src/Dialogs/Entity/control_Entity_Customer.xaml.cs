@@ -72,7 +72,7 @@ namespace Assets.Application.Dialogs.Entities
                 // Sorting here fixes the order that both SetLocation and Update rely on. The combo
                 // box index is read back as an index into Entities, so the combo items and
                 // Entities must stay in the same order.
-                Entities = obj.Result.Items.Where(a => string.IsNullOrEmpty(a.Entity_FriendlyName) == false).OrderBy(a => a.Entity_FriendlyName).ToList();
+                Entities = (obj.Result.Items ?? new List<Assets.Application.Service.SystemDAS.Entity>()).Where(a => string.IsNullOrEmpty(a.Entity_FriendlyName) == false).OrderBy(a => a.Entity_FriendlyName).ToList();
 
                 // Names are trimmed for display only. The stored Entity_FriendlyName values keep
                 // their spacing.

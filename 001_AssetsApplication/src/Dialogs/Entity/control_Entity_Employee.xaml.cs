@@ -434,7 +434,7 @@ namespace Assets.Application.Dialogs.Entities
 			if (obj.Result.Type == EntityType.Location)
 			{
 				object objSelected = cbLocation.SelectedItem;
-				Locations = obj.Result.Items.ToArray();
+				Locations = obj.Result.Items != null ? obj.Result.Items.ToArray() : new Entity[0];
 				List<string> StrManagers = Locations.Select(a => a.Entity_FriendlyName).ToList();
 				StrManagers.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 
@@ -546,7 +546,9 @@ namespace Assets.Application.Dialogs.Entities
 			objEntity.Entity_LogonName = txtLogonName.Text;
 			objEntity.Entity_RestrictionOverride = chkPOSOverride.IsChecked;
 
-			objEntity.Entity_PIN = int.Parse(txtPIN.Text);
+			int intPIN;
+			if (int.TryParse(txtPIN.Text, out intPIN))
+				objEntity.Entity_PIN = intPIN;
 
 			objEntity.Entity_TelephoneNumber_Home = txtTelephone.Text;
 			objEntity.Entity_TelephoneNumber_Mobile = txtMobile.Text;
