@@ -113,14 +113,15 @@ namespace Assets.Application.Dialogs.Entities
             {
                 // Age is whole years by 365-day years. For example, 7305 days / 365 = 20.01...,
                 // and the truncation below keeps only "20".
-                txtAge.Text = ((DateTime.Now.Subtract(datepDOB.SelectedDate.Value)).TotalDays / 365).ToString();
+                txtAge.Text = ((DateTime.Now.Subtract(datepDOB.SelectedDate.Value)).TotalDays / 365).ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             else
             {
                 txtAge.Text = "0.0";
             }
             // Cuts the text at the decimal point so only the whole number is shown.
-            txtAge.Text = txtAge.Text.Substring(0, txtAge.Text.IndexOf("."));
+            if (txtAge.Text.IndexOf(".") >= 0)
+                txtAge.Text = txtAge.Text.Substring(0, txtAge.Text.IndexOf("."));
           
         }
         void datepDOB_SelectedDateChanged(object sender, SelectionChangedEventArgs e)
