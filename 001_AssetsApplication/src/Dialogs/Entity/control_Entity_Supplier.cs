@@ -216,17 +216,17 @@ namespace Assets.Application.Dialogs.Entities
                 // Age in whole years as days divided by 365, ignoring leap days. A birth date
                 // 10,000 days ago gives 27.39…, shown as "27". A date in the future gives a
                 // negative value.
-                txtAge.Text = ((DateTime.Now.Subtract(datepDOB.SelectedDate.Value)).TotalDays / 365).ToString();
+                txtAge.Text = ((DateTime.Now.Subtract(datepDOB.SelectedDate.Value)).TotalDays / 365).ToString(System.Globalization.CultureInfo.InvariantCulture);
             }
             else
             {
                 txtAge.Text = "0.0";
             }
 
-            // Keeps only the digits before the decimal point, so 40.9 years shows as "40". Both
-            // branches must produce text containing "."; IndexOf returns -1 otherwise and
-            // Substring then throws.
-            txtAge.Text = txtAge.Text.Substring(0, txtAge.Text.IndexOf("."));
+            // Keeps only the digits before the decimal point, so 40.9 years shows as "40". Text
+            // without a "." is left as it is.
+            if (txtAge.Text.IndexOf(".") >= 0)
+                txtAge.Text = txtAge.Text.Substring(0, txtAge.Text.IndexOf("."));
         }
 
         void datepDOB_SelectedDateChanged(object sender, SelectionChangedEventArgs e)
