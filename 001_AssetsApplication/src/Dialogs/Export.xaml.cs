@@ -29,9 +29,15 @@ namespace Assets.Application.Dialogs
             foreach (var t in typeof(ExportType).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
                 lstTypes.Items.Add(new ListBoxItem { Tag = t.GetValue(null), Content = t.Name });
 
-            // This subscription is never removed, so any export completing later opens a download
-            // and closes every dialog built so far.
+            // This subscription is held only while the dialog is loaded, so a completing export
+            // opens one download and closes only a dialog that is still shown.
             Base.Instance.View_ExportCompleted += new Action<Guid>(Instance_View_ExportCompleted);
+            Loaded += (s, e) =>
+            {
+                Base.Instance.View_ExportCompleted -= Instance_View_ExportCompleted;
+                Base.Instance.View_ExportCompleted += Instance_View_ExportCompleted;
+            };
+            Unloaded += (s, e) => Base.Instance.View_ExportCompleted -= Instance_View_ExportCompleted;
         }
 
         void Instance_View_ExportCompleted(Guid Id)
