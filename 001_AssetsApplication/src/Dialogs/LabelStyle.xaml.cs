@@ -50,7 +50,8 @@ namespace Assets.Application.Dialogs
             txtSideMargin.Value = (int)Style.LabelStyle_LabelMarginSide;
             txtTopMargin.Value = (int)Style.LabelStyle_LabelMarginTop;
             txtVerPitch.Value = (int)Style.LabelStyle_LabelPitchVertical;
-            cboPaperStyle.Text = Style.LabelStyle_PaperSize.Description;
+            if (Style.LabelStyle_PaperSize != null)
+                cboPaperStyle.Text = Style.LabelStyle_PaperSize.Description;
 
             // Built-in styles are shown read-only: every field and Save are disabled. Non-system
             // styles keep whatever enabled state the XAML gives.
@@ -90,8 +91,8 @@ namespace Assets.Application.Dialogs
         }
 
         /// <summary>
-        /// Stays null until the user picks a size in the combo, and the save sends it as is;
-        /// setting the text in code is not treated as a pick here.
+        /// Stays null until the user picks a size in the combo, and the save then falls back to
+        /// the style's stored size; setting the text in code is not treated as a pick here.
         /// </summary>
         PaperSize PaperSize { get; set; }
 
@@ -119,7 +120,7 @@ namespace Assets.Application.Dialogs
                     LabelStyle_LabelPitchHorizonal = txtHorPitch.Value,
                     LabelStyle_LabelPitchVertical = txtVerPitch.Value,
                     LabelStyle_LabelWidth = txtLabelWidth.Value,
-                    LabelStyle_PaperSize = PaperSize
+                    LabelStyle_PaperSize = PaperSize ?? (Style == null ? null : Style.LabelStyle_PaperSize)
                 });
             // Closes right after the save is requested, without waiting for it to finish.
             if (OnClose != null)
