@@ -137,7 +137,7 @@ namespace Assets.Application.Dialogs.Views
 
             // Fills the inputs from the selected condition by setting Text only.
             this.cboBoolean.Text = Assets.Common.Language.Instance.GetLocalizationText(Queries[this.gridSearch.SelectedIndex].Type.ToString());
-            this.cboField.Text = Assets.Common.Language.Instance.GetLocalizationText(Queries[this.gridSearch.SelectedIndex].Field);
+            this.cboField.Text = Assets.Common.Language.Instance.GetLocalizationText("Field_" + Queries[this.gridSearch.SelectedIndex].Field);
             this.cboOperator.Text = Assets.Common.Language.Instance.GetLocalizationText(Queries[this.gridSearch.SelectedIndex].Operator.ToString());
             this.txtValue.Text = Queries[this.gridSearch.SelectedIndex].Value;
 
@@ -150,6 +150,11 @@ namespace Assets.Application.Dialogs.Views
 
         private void btnAdd_Click(object sender, RoutedEventArgs e)
         {
+            if (this.cboField.SelectedItem == null)
+            {
+                return;
+            }
+
             // Field stores the raw property name from the item Tag, not the localized text shown.
             this.Queries.Add(new ViewQuery
             {
