@@ -90,7 +90,7 @@ namespace Assets.Application.Dialogs.Views
         {
             // Get selected item
             TreeViewItem FieldSelected = new TreeViewItem();
-            if (tvAvailable.SelectedItem as TreeViewItem != null)
+            if (tvAvailable.SelectedItem as TreeViewItem != null && ((TreeViewItem)tvAvailable.SelectedItem).Tag is string)
             {
                 FieldSelected = (TreeViewItem)tvAvailable.SelectedItem;
 
