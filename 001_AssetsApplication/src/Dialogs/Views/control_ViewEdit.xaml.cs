@@ -127,6 +127,7 @@ private void chkGroupBy_Unchecked(object sender, RoutedEventArgs e)
 /// <param name="e"></param>
 private void chkGroupBy_Checked(object sender, RoutedEventArgs e)
 {
+	if (lstVisible.SelectedIndex == -1) return;
 	// Only one visible field may be grouped. Setting IsChecked back to false raises Unchecked,
 	// which copies false into a field that was already false.
 	if (VisibleFields.Count(a => a.GroupBy) > 0
@@ -456,7 +457,8 @@ private void btnSave_Click(object sender, RoutedEventArgs e)
 	private void CopyGroupBy()
 	{
 		// VisibleFields and lstVisible are kept in the same order by PopulateVisibleFields, so the
-		// list box index addresses the matching field. An index of -1 makes this indexer throw.
+		// list box index addresses the matching field. An index of -1 means no field is selected.
+		if (lstVisible.SelectedIndex == -1) return;
 		VisibleFields[lstVisible.SelectedIndex].GroupBy = chkGroupBy.IsChecked.Value;
 	}
 	/// <summary>
@@ -464,6 +466,7 @@ private void btnSave_Click(object sender, RoutedEventArgs e)
 	/// </summary>
 	private void CopyDisplayMode()
 	{
+		if (lstVisible.SelectedIndex == -1) return;
 		VisibleFields[lstVisible.SelectedIndex].DisplayMode = CurrentDisplayField;
 	}
 
@@ -472,6 +475,7 @@ private void btnSave_Click(object sender, RoutedEventArgs e)
 	/// </summary>
 	private void CopyAlignment()
 	{
+		if (lstVisible.SelectedIndex == -1) return;
 		VisibleFields[lstVisible.SelectedIndex].Alignment = CurrentAlignmentField;
 	}
 	/// <summary>
@@ -479,6 +483,7 @@ private void btnSave_Click(object sender, RoutedEventArgs e)
 	/// </summary>
 	private void CopyCaption()
 	{
+		if (lstVisible.SelectedIndex == -1) return;
 		VisibleFields[lstVisible.SelectedIndex].Caption = txtCaption.Text;
 	}
 	/// <summary>
@@ -486,6 +491,7 @@ private void btnSave_Click(object sender, RoutedEventArgs e)
 	/// </summary>
 	private void CopyForeground()
 	{
+		if (lstVisible.SelectedIndex == -1) return;
 		VisibleFields[lstVisible.SelectedIndex].Foreground = Serializer.Xmlizer<Color>.Save(cpickerForeground.SelectedColor);
 	}
 	/// <summary>
@@ -550,7 +556,7 @@ private void btnSave_Click(object sender, RoutedEventArgs e)
 		{
 			borderColumnSettings.Opacity = 1;
 
-			cpickerForeground.SelectedColor = Colors.Black;
+			cpickerForeground.SelectedColor = VisibleFields[lstVisible.SelectedIndex].Foreground != null ? Serializer.Xmlizer<Color>.Load(VisibleFields[lstVisible.SelectedIndex].Foreground) : Colors.Black;
 			// Setting these combo boxes by text raises their value-changed handlers, which write
 			// the same values back to the selected field.
 			cboDisplayType.Text =  Assets.Common.Language.Instance.GetLocalizationText("View_Enum_" + VisibleFields[lstVisible.SelectedIndex].DisplayMode.ToString());
@@ -727,6 +733,7 @@ private void btnSave_Click(object sender, RoutedEventArgs e)
 
 	private void Conditions_Clicked(object sender, RoutedEventArgs e)
 	{
+		if (lstVisible.SelectedIndex == -1) return;
 		Utility.WindowExtended objWindow = null;
 		objWindow = Utility.OpenWindow(new control_Condition() { Conditional = VisibleFields[lstVisible.SelectedIndex].Conditional, OnComplete = delegate(VisibleFieldConditional Conditional) {
 			if (objWindow != null)
@@ -798,6 +805,7 @@ private void btnSave_Click(object sender, RoutedEventArgs e)
 
 	private void TextFormatting_Click(object sender, RoutedEventArgs e)
 	{
+		if (lstVisible.SelectedIndex == -1) return;
 		Utility.WindowExtended objWindow = null;
 		objWindow = Utility.OpenWindow(new control_TextFormatting() { VisibleField = VisibleFields[lstVisible.SelectedIndex], OnComplete = delegate(VisibleField VisibleField) {
 			if (objWindow != null)
