@@ -96,15 +96,15 @@ namespace Assets.Application.Dialogs.Views
 
         /// <summary>
         /// Detects a double click by hand: a second click on the item already held in LastClickId
-        /// selects the view and completes the dialog. Any other click records the item and restarts
-        /// the 2 second window.
+        /// selects the view and completes the dialog. Any other click on the selected row records the
+        /// item and restarts the 2 second window.
         /// </summary>
         private void objViewGrid_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            if(tvViews.SelectedItem != null)
+            if(tvViews.SelectedItem != null && tvViews.SelectedItem == sender)
             {
-                // The cast assumes a view row (a StackPanel with a Guid Tag) is selected; a
-                // category TreeViewItem there gives a null StackPanel and throws.
+                // The cast assumes a view row (a StackPanel with a Guid Tag) is selected; only a
+                // click on the selected row itself gets here.
                 if( LastClickId == (Guid)(this.tvViews.SelectedItem as StackPanel).Tag )
                 {
                     if (tvViews.SelectedItem != null)
@@ -296,7 +296,7 @@ namespace Assets.Application.Dialogs.Views
 
         private void btnDefault_Click(object sender, RoutedEventArgs e)
         {
-            if (this.tvViews.SelectedItem == null)
+            if (!(this.tvViews.SelectedItem is StackPanel))
                 return;
 
             // Only sets this view's flag and saves it. Clearing the flag on other views, and the
@@ -308,7 +308,7 @@ namespace Assets.Application.Dialogs.Views
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
-            if (this.tvViews.SelectedItem == null)
+            if (!(this.tvViews.SelectedItem is StackPanel))
                 return;
 
             // Removes on the service only; the tree changes only if a later view load refreshes it
@@ -318,7 +318,7 @@ namespace Assets.Application.Dialogs.Views
 
         private void btnCopy_Click(object sender, RoutedEventArgs e)
         {
-            if (this.tvViews.SelectedItem == null)
+            if (!(this.tvViews.SelectedItem is StackPanel))
                 return;
 
             // The copy gets a new View with no Id and " (COPY)" on its description, so saving it
@@ -368,7 +368,7 @@ namespace Assets.Application.Dialogs.Views
 
         private void btnEdit_Click(object sender, RoutedEventArgs e)
         {
-            if (this.tvViews.SelectedItem == null)
+            if (!(this.tvViews.SelectedItem is StackPanel))
                 return;
 
             Utility.WindowExtended objWindow = null;
@@ -385,7 +385,7 @@ namespace Assets.Application.Dialogs.Views
 
         private void btnSelect_Click(object sender, RoutedEventArgs e)
         {
-            if (this.tvViews.SelectedItem != null)
+            if (this.tvViews.SelectedItem is StackPanel)
             {
                 View View = Views.Where(a => a.Id == (Guid)(this.tvViews.SelectedItem as StackPanel).Tag).First();
                 if (View != null)
@@ -401,7 +401,7 @@ namespace Assets.Application.Dialogs.Views
 
         private void btnRSS_Click(object sender, RoutedEventArgs e)
         {
-            if (this.tvViews.SelectedItem != null)
+            if (this.tvViews.SelectedItem is StackPanel)
             {
                 // Opens the feed in a new browser tab; the id is the Guid of the selected row.
                 System.Windows.Browser.HtmlPage.Window.Navigate(new Uri(Base.Instance.SiteUrl + "/rss.aspx?type=view&id=" + ((Guid)(this.tvViews.SelectedItem as StackPanel).Tag).ToString(), System.UriKind.Absolute), "_blank");
