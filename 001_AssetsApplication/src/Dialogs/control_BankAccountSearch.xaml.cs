@@ -62,7 +62,10 @@ namespace Assets.Application.Dialogs
                             }
                             // Re-runs the current search after the edit window closes so the list
                             // shows any saved changes.
-                            Instance.vpData.Search(Instance.txtSearch.Text);
+                            if (Instance != null)
+                            {
+                                Instance.vpData.Search(Instance.txtSearch.Text);
+                            }
                         }
                 }, "Menu_Settings_Payment*Bank*Accounts_Title");
                 // Hides the hosted content when the window closes.
