@@ -23,7 +23,12 @@ namespace Assets.Application.Dialogs
 
             // The result arrives asynchronously through this service event; success closes the
             // dialog and failure shows an error.
-            Base.Instance.User_PasswordChangeCompleted += new Action<bool>(Instance_User_PasswordChangeCompleted);
+            Loaded += (s, e) =>
+            {
+                Base.Instance.User_PasswordChangeCompleted -= new Action<bool>(Instance_User_PasswordChangeCompleted);
+                Base.Instance.User_PasswordChangeCompleted += new Action<bool>(Instance_User_PasswordChangeCompleted);
+            };
+            Unloaded += (s, e) => Base.Instance.User_PasswordChangeCompleted -= new Action<bool>(Instance_User_PasswordChangeCompleted);
         }
 
         void Instance_User_PasswordChangeCompleted(bool Result)
