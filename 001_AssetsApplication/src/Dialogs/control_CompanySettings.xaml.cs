@@ -28,10 +28,30 @@ namespace Assets.Application.Dialogs
             Base.Instance.CompanySettings_Get();
             Theming.ApplyTheme(this.LayoutRoot);
             
-            // These handlers are attached to the shared Base instance and never removed, so each
-            // dialog instance keeps reacting to later completions.
+            // These handlers are attached to the shared Base instance; they are removed when the
+            // dialog is unloaded and attached again if it is loaded again.
             Base.Instance.OnCompanySettingsUpdateComplete +=new Action(Instance_OnCompanySettingsUpdateComplete);
             Base.Instance.OnCompanySettingsGetComplete += new Action<CompanySettings>(Instance_OnCompanySettingsGetComplete);
+            this.Loaded += new RoutedEventHandler(control_CompanySettings_Loaded);
+            this.Unloaded += new RoutedEventHandler(control_CompanySettings_Unloaded);
+        }
+
+        private void control_CompanySettings_Loaded(object sender, RoutedEventArgs e)
+        {
+            DetachServiceHandlers();
+            Base.Instance.OnCompanySettingsUpdateComplete += new Action(Instance_OnCompanySettingsUpdateComplete);
+            Base.Instance.OnCompanySettingsGetComplete += new Action<CompanySettings>(Instance_OnCompanySettingsGetComplete);
+        }
+
+        private void control_CompanySettings_Unloaded(object sender, RoutedEventArgs e)
+        {
+            DetachServiceHandlers();
+        }
+
+        private void DetachServiceHandlers()
+        {
+            Base.Instance.OnCompanySettingsUpdateComplete -= new Action(Instance_OnCompanySettingsUpdateComplete);
+            Base.Instance.OnCompanySettingsGetComplete -= new Action<CompanySettings>(Instance_OnCompanySettingsGetComplete);
         }
 
         void Instance_OnCompanySettingsUpdateComplete()
