@@ -64,7 +64,7 @@ namespace Assets.Application.Dialogs
             if (SecurityGroup != null)
             {
                 txtName.Text = SecurityGroup.Description;
-                Shortcuts = SecurityGroup.Shortcuts;
+                ShortcutsSelected = SecurityGroup.Shortcuts ?? new List<Application_Shortcuts>();
                 
                 // Each stored Access value is cast back to an index into the shared list, so it
                 // has to fall in the range 0 to 2.
@@ -169,7 +169,7 @@ namespace Assets.Application.Dialogs
                 // A shortcut already chosen is not added twice; names are compared as strings.
                 if (ShortcutsSelected.Where(b => b.Name == ((tvAvailable.SelectedItem as TreeViewItem).Header as string)).Any() == false)
                 {
-                    ShortcutsSelected.Add(Shortcuts.Where(a=>a.Name == (tvAvailable.SelectedItem as TreeViewItem).Header).First());
+                    ShortcutsSelected.Add(Shortcuts.Where(a=>a.Name == ((tvAvailable.SelectedItem as TreeViewItem).Header as string)).First());
                 }
             }
             catch { }
@@ -182,7 +182,7 @@ namespace Assets.Application.Dialogs
         {
             try
             {
-                if (ShortcutsSelected.Where(b => b.Name == (tvAvailable.SelectedItem as TreeViewItem).Name).FirstOrDefault() == null)
+                if (tvAvailable.SelectedItem == null || ShortcutsSelected.Where(b => b.Name == (tvAvailable.SelectedItem as TreeViewItem).Name).FirstOrDefault() == null)
                 {
                     // Removes every selected shortcut whose name matches the text of the chosen
                     // lstVisible row.
