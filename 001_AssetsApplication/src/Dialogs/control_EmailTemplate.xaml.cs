@@ -131,7 +131,7 @@ namespace Assets.Application.Dialogs
         void cbFields_KeyDown(object sender, KeyEventArgs e)
         {
             // The check requires Ctrl alone, so Ctrl+Shift+C does not copy the field.
-            if (Keyboard.Modifiers == ModifierKeys.Control && e.Key == Key.C)
+            if (Keyboard.Modifiers == ModifierKeys.Control && e.Key == Key.C && cbFields.SelectedItem is string)
             {
                 Clipboard.SetText((cbFields.SelectedItem as string));
             } 
