@@ -84,10 +84,10 @@ namespace Assets.Application.Dialogs
                 decimal ConvertedValue = new decimal(0);
                 decimal ConvertedValue2 = new decimal(0);
 
-                // The combo index is used directly as an index into TaxSettings, so the combo
-                // entries must stay in the same order as that array. The trailing "new" entry sits
-                // past the array's end.
-                if (ddTAXPercent.SelectedIndex != -1)
+                // The combo index is used directly as an index into TaxSettings, which holds the
+                // combo's entries in the same order. The trailing "new" entry sits past the
+                // array's end.
+                if (ddTAXPercent.SelectedIndex != -1 && ddTAXPercent.SelectedIndex < TaxSettings.Length)
                 {
                     if (decimal.TryParse(TaxSettings[ddTAXPercent.SelectedIndex].Value, out ConvertedValue))
                     {
@@ -95,7 +95,7 @@ namespace Assets.Application.Dialogs
                     }
                 }
 
-                if (ddTAXPercent2.SelectedIndex != -1)
+                if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length)
                 {
                     if (decimal.TryParse(TaxSettings[ddTAXPercent2.SelectedIndex].Value, out ConvertedValue2))
                     {
@@ -797,7 +797,7 @@ namespace Assets.Application.Dialogs
             }
 
             // The second tax is optional.
-            if (ddTAXPercent2.SelectedIndex != -1)
+            if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length)
             {
                 objInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
             }
@@ -896,7 +896,7 @@ namespace Assets.Application.Dialogs
                         Utility.WindowExtended objWindow = null;
                         objWindow = Utility.OpenWindow(new control_TaxSettings_Add
                         {
-                            TaxSettings = TaxSettings == null ? new List<TaxSettings>() : TaxSettings.ToList(),
+                            TaxSettings = allTaxSettings == null ? new List<TaxSettings>() : allTaxSettings.ToList(),
                             OnClose = () =>
                             {
                                 objWindow.Close();
@@ -925,7 +925,7 @@ namespace Assets.Application.Dialogs
                         Utility.WindowExtended objWindow = null;
                         objWindow = Utility.OpenWindow(new control_TaxSettings_Add
                         {
-                            TaxSettings = TaxSettings == null ? new List<TaxSettings>() : TaxSettings.ToList(),
+                            TaxSettings = allTaxSettings == null ? new List<TaxSettings>() : allTaxSettings.ToList(),
                             OnClose = () =>
                             {
                                 objWindow.Close();
@@ -993,6 +993,7 @@ namespace Assets.Application.Dialogs
         }
 
         TaxSettings[] TaxSettings { get; set; }
+        TaxSettings[] allTaxSettings = null;
 
         /// <summary>
         /// Both tax combos share one list and end with the "new" entry. Selections are cleared and
@@ -1003,7 +1004,8 @@ namespace Assets.Application.Dialogs
             if (Visibility == Visibility.Collapsed)
                 return;
 
-            TaxSettings = obj;
+            allTaxSettings = obj;
+            TaxSettings = obj.Where(a => a.Type == TaxType.Purchases || a.Type == TaxType.Both).ToArray();
 
             List<string> SheetNames = new List<string>();
             SheetNames = obj.Where(a => a.Type == TaxType.Purchases || a.Type == TaxType.Both).Select(a => a.Value.ToString() + "% (" + a.Code + ")").ToList();
@@ -1226,7 +1228,7 @@ namespace Assets.Application.Dialogs
                         Items.Add(new Purchase_OrderItem
                         {
                             Window_Invoice_Barcode = objDetail.AssetItem.AssetItem_Barcode,
-                            Window_Invoice_Price = objDetail.AssetItem.AssetItem_BuyPrice == null ? "0" : objDetail.AssetItem.AssetItem_Price.Value.ToString("N2"),
+                            Window_Invoice_Price = objDetail.AssetItem.AssetItem_Price == null ? "0" : objDetail.AssetItem.AssetItem_Price.Value.ToString("N2"),
                             Window_Invoice_Qty = Count.ToString(),
                             Window_Invoice_Title = objDetail.AssetMaster.AssetMaster_Title
 
@@ -1478,10 +1480,11 @@ namespace Assets.Application.Dialogs
                             return;
                         }
 
-                        // The contact's used credit is raised and saved through AddEntity with
-                        // this dialog's State token, so the completion reloads the contacts.
+                        // On a Yes answer, the contact's used credit is raised and saved through
+                        // AddEntity with this dialog's State token, so the completion reloads the contacts.
                         Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Utility.DialogType.YESNO, Response=>
                             {
+                                if (Response != Assets.Common.Utility.DialogResponse.YES) return;
                                 Entity ent = Contact[ddBillTo.SelectedIndex];
                                 ent.Entity_Credit_Used += Item.Amount;
                                 Base.Instance.AddEntity(Guid.Empty, EntityType.Contact, ent, true, State);
@@ -1496,6 +1499,7 @@ namespace Assets.Application.Dialogs
                     {
                         Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Complete*Order"), Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Complete*Order_Title"), Utility.DialogType.YESNO, Response =>
                         {
+                            if (Response != Assets.Common.Utility.DialogResponse.YES) return;
                             CurrentInvoice.Invoice.Invoice_Completed = true;
                             chkComplete.IsChecked = CurrentInvoice.Invoice.Invoice_Completed;
 

@@ -1602,7 +1602,7 @@ namespace Assets.Application.Dialogs
                             new Purchase_OrderItem()
                             {
                                 Window_Invoice_Barcode = objDetail.AssetItem.AssetItem_Barcode,
-                                Window_Invoice_Price = (objDetail.AssetItem.AssetItem_BuyPrice == null ? "0" : objDetail.AssetItem.AssetItem_Price.Value.ToString("N2")),
+                                Window_Invoice_Price = (objDetail.AssetItem.AssetItem_Price == null ? "0" : objDetail.AssetItem.AssetItem_Price.Value.ToString("N2")),
                                 Window_Invoice_Qty = Count.ToString(),
                                 Window_Invoice_Title = objDetail.AssetMaster.AssetMaster_Title
                             }

@@ -1338,7 +1338,7 @@ namespace Assets.Application.Dialogs
                             source.Add(new Purchase_OrderItem()
                             {
                                 Window_Invoice_Barcode = Detail.AssetItem.AssetItem_Barcode,
-                                Window_Invoice_Price = Detail.AssetItem.AssetItem_BuyPrice == null ? "0" : Detail.AssetItem.AssetItem_Price.Value.ToString("N2"),
+                                Window_Invoice_Price = Detail.AssetItem.AssetItem_Price == null ? "0" : Detail.AssetItem.AssetItem_Price.Value.ToString("N2"),
                                 Window_Invoice_Qty = Count.ToString(),
                                 Window_Invoice_Title = Detail.AssetMaster.AssetMaster_Title
                             });

@@ -83,8 +83,8 @@ namespace Assets.Application.Dialogs
                 if (ddTAXPercent.SelectedIndex != -1)
                 {
                     // Indexes TaxSettings by the combo position. This only lines up while every
-                    // tax setting is listed in the combo. Settings of other types are filtered out
-                    // of the list, which shifts the positions. The trailing NEW entry has no
+                    // tax setting is listed in the combo. Settings of other types are left out of
+                    // both, so the positions agree. The trailing NEW entry has no
                     // matching setting and throws out of range.
                     if (Decimal.TryParse(TaxSettings[ddTAXPercent.SelectedIndex].Value, out TAX1))
                     {
@@ -110,6 +110,8 @@ namespace Assets.Application.Dialogs
                 // From here on SubTotal holds subtotal plus taxes. The field no longer equals the
                 // subtotal box after this line.
                 SubTotal = SubTotal + TAX1 + TAX2;
+                dcTax1 = TAX1;
+                dcTax2 = TAX2;
 
 
 
@@ -180,10 +182,11 @@ namespace Assets.Application.Dialogs
 
         /// <summary>
         /// Unlike Instance_OnGotInvoice_GetNextNumber, this handler has no visibility guard. Any
-        /// open dialog takes the next number.
+        /// open dialog for a new invoice takes the next number.
         /// </summary>
         private void Instance_OnGotInvoiceNextNumber(string obj)
         {
+            if (CurrentInvoice != null) return;
             txtOrderNumber.Text = obj;
         }
         private static control_ItemReceipt Instance
@@ -564,9 +567,8 @@ namespace Assets.Application.Dialogs
                     if (TaxSettings != null)
                     {
                         int i;
-                        // Tax positions are taken from the full TaxSettings array. The combo lists
-                        // only Dynamic and Discount types, so the positions agree only when every
-                        // setting is one of those two.
+                        // Tax positions are taken from the TaxSettings array. It and the combo
+                        // hold only Purchases and Both types, so the positions agree.
                         for (i = 0; i < TaxSettings.Length; i++)
                         {
                             if (objOrder.Invoice.Invoice_TAX_ID == TaxSettings[i].Id)
@@ -684,7 +686,7 @@ namespace Assets.Application.Dialogs
 
 
             // Tax1 and Tax2 only hold the stored amounts as text. Save writes dcTax1 and dcTax2
-            // instead, and this file never assigns those two.
+            // instead, which Calculate_Invoice sets.
             Tax1 = objOrder.Invoice.Invoice_TAX1.ToString("N2");
             Tax2 = objOrder.Invoice.Invoice_TAX2.ToString("N2");
             
@@ -736,14 +738,14 @@ namespace Assets.Application.Dialogs
 
         /// <summary>
         /// Clears the grid and leaves it loading. Nothing here refills it or resets IsLoading, and
-        /// it dereferences CurrentInvoice without a null check.
+        /// it reads the invoice lines only when an invoice is loaded.
         /// </summary>
         private void Instance_On_AddedAsset()
         {
             dgItems.ItemsSource = null;
             dgItems.IsLoading = true;
 
-            if(CurrentInvoice.InvoiceItems != null)
+            if(CurrentInvoice != null && CurrentInvoice.InvoiceItems != null)
             {
             foreach (Invoice_Item item in CurrentInvoice.InvoiceItems)
             {
@@ -920,7 +922,7 @@ namespace Assets.Application.Dialogs
                     {
                         WindowExtended objWindow = null;
 
-                        objWindow = Utility.OpenWindow(new control_TaxSettings_Add() { TaxSettings = TaxSettings == null ? new List<Assets.Application.Service.SystemDAS.TaxSettings>() : TaxSettings.ToList(),
+                        objWindow = Utility.OpenWindow(new control_TaxSettings_Add() { TaxSettings = allTaxSettings == null ? new List<Assets.Application.Service.SystemDAS.TaxSettings>() : allTaxSettings.ToList(),
                              OnClose = delegate {
 
                                  objWindow.Close();
@@ -952,7 +954,7 @@ namespace Assets.Application.Dialogs
                         WindowExtended objWindow = null;
                         objWindow = Utility.OpenWindow(new control_TaxSettings_Add()
                         {
-                            TaxSettings = TaxSettings == null ? new List<Assets.Application.Service.SystemDAS.TaxSettings>() : TaxSettings.ToList(),
+                            TaxSettings = allTaxSettings == null ? new List<Assets.Application.Service.SystemDAS.TaxSettings>() : allTaxSettings.ToList(),
                             OnClose = delegate {
 
                                 objWindow.Close();
@@ -1046,6 +1048,7 @@ namespace Assets.Application.Dialogs
             }
         }
         private Assets.Application.Service.SystemDAS.TaxSettings[] taxSettingsValue = null;
+        private Assets.Application.Service.SystemDAS.TaxSettings[] allTaxSettings = null;
         /// <summary>
         /// Both tax combos share one list of "rate% (code)" entries plus NEW.
         /// </summary>
@@ -1055,10 +1058,11 @@ namespace Assets.Application.Dialogs
             {
                 return;
             }
-            this.TaxSettings = obj;
+            allTaxSettings = obj;
+            this.TaxSettings = obj.Where(a => a.Type == Assets.Application.Service.SystemDAS.TaxType.Purchases || a.Type == Assets.Application.Service.SystemDAS.TaxType.Both).ToArray();
 
-            // Only Dynamic and Discount types are listed, while Calculate_Invoice and Save index
-            // the unfiltered array by combo position.
+            // Only Purchases and Both types are kept and listed, so Calculate_Invoice and Save
+            // can index the array by combo position.
             List<string> values = (from a in TaxSettings where (a.Type == Assets.Application.Service.SystemDAS.TaxType.Purchases || a.Type == Assets.Application.Service.SystemDAS.TaxType.Both) select a.Value.ToString() + "% (" + a.Code + ")").ToList();
             values.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
             ddTAXPercent.ItemsSource = values;
@@ -1318,7 +1322,7 @@ namespace Assets.Application.Dialogs
                         values.Add(new Purchase_OrderItem()
                         {
                             Window_Invoice_Barcode = objDetail.AssetItem.AssetItem_Barcode,
-                            Window_Invoice_Price = (objDetail.AssetItem.AssetItem_BuyPrice == null) ? "0" : objDetail.AssetItem.AssetItem_Price.Value.ToString("N2"),
+                            Window_Invoice_Price = (objDetail.AssetItem.AssetItem_Price == null) ? "0" : objDetail.AssetItem.AssetItem_Price.Value.ToString("N2"),
                             Window_Invoice_Qty = Count.ToString(),
                             Window_Invoice_Title = objDetail.AssetMaster.AssetMaster_Title
                         }
@@ -1372,13 +1376,13 @@ namespace Assets.Application.Dialogs
                 return;
             }
 
-            // Adding from the ship-to list creates a Supplier, while the ship-to list is filled
-            // from Contacts.
+            // Adding from the ship-to list creates a Contact, which is what the ship-to list is
+            // filled from.
             if (ddShipTo.SelectedValue as string == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
                 Utility.OpenWindow(new Window_AddEntity()
                 {
-                    Type = UpdatedEntity = EntityType.Supplier
+                    Type = UpdatedEntity = EntityType.Contact
                 },
                 "Window_Add*New*Contact");
             }
@@ -1638,9 +1642,10 @@ namespace Assets.Application.Dialogs
                         {
 
 
-                            // The credit is charged whatever the answer, because Response is not
-                            // checked. The updated contact is sent with this dialog's State, so
-                            // its completion reloads entities.
+                            // The credit is charged only when the user answers OK. The updated
+                            // contact is sent with this dialog's State, so its completion reloads
+                            // entities.
+                            if (Response != DialogResponse.OK) return;
                             Entity obj = Contact[ddBillTo.SelectedIndex];
                             obj.Entity_Credit_Used += Item.Amount;
                             Base.Instance.AddEntity(Guid.Empty, EntityType.Contact, obj, true, State);
@@ -1650,8 +1655,8 @@ namespace Assets.Application.Dialogs
                     // The payment is added to Paid before the credit confirmation is answered.
                     txtPaid.Text = (decimal.Parse(txtPaid.Text) + Item.Amount).ToString("N2");
 
-                    // Exact equality with Total offers to complete the order. Completion is again
-                    // set whatever the answer.
+                    // Exact equality with Total offers to complete the order. Completion is set
+                    // only when the user answers OK.
                     if (decimal.Parse(txtPaid.Text) == decimal.Parse(txtTotal.Text))
                     {
                         Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Complete*Order"),
@@ -1660,6 +1665,7 @@ namespace Assets.Application.Dialogs
                         {
 
 
+                            if (Response != DialogResponse.OK) return;
                             CurrentInvoice.Invoice.Invoice_Completed = true;
                             chkComplete.IsChecked = CurrentInvoice.Invoice.Invoice_Completed;
                             foreach (OrderItemContext item in OrderItems)

@@ -35,6 +35,7 @@ namespace Assets.Application.Dialogs
         private List<PaymentTerms> _paymentTerms;
         private bool _isLoaded;
         private TaxSettings[] _taxSettings;
+        private TaxSettings[] allTaxSettings;
         public List<OrderItemContext> OrderItems = new List<OrderItemContext>();
         private EntityType UpdatedEntity;
 
@@ -1028,13 +1029,13 @@ namespace Assets.Application.Dialogs
                     {
                         WindowExtended objWindow = null;
                         var objControl = new control_TaxSettings_Add();
-                        if (TaxSettings == null)
+                        if (allTaxSettings == null)
                         {
                             objControl.TaxSettings = new List<TaxSettings>();
                         }
                         else
                         {
-                            objControl.TaxSettings = TaxSettings.ToList();
+                            objControl.TaxSettings = allTaxSettings.ToList();
                         }
                         objControl.OnClose = () =>
                         {
@@ -1113,7 +1114,8 @@ namespace Assets.Application.Dialogs
         {
             if (this.Visibility == System.Windows.Visibility.Collapsed)
                 return;
-            TaxSettings = obj;
+            allTaxSettings = obj;
+            TaxSettings = obj.Where(a => ((a.Type == TaxType.Purchases) || (a.Type == TaxType.Both))).ToArray();
 
             var Items = (from a in obj.Where(a => ((a.Type == TaxType.Purchases) || (a.Type == TaxType.Both)))
                          select a.Value.ToString() + "% (" + a.Code + ")").ToList();

@@ -813,9 +813,8 @@ namespace Assets.Application.Dialogs
                         // A missing price is set to zero on the asset detail itself, not only for
                         // display.
                         if (!Context.Detail.AssetItem.AssetItem_Price.HasValue) { Context.Detail.AssetItem.AssetItem_Price = decimal.Parse("0.0"); }
-                        // The price column shows 0 when BuyPrice is null, even though the value
-                        // shown otherwise is Price.
-                        items.Add(new Purchase_OrderItem { Window_Invoice_Barcode = Context.Detail.AssetItem.AssetItem_Barcode, Window_Invoice_Price = Context.Detail.AssetItem.AssetItem_BuyPrice == null ? "0" : Context.Detail.AssetItem.AssetItem_Price.Value.ToString("N2"), Window_Invoice_Qty = Count.ToString(), Window_Invoice_Title = Context.Detail.AssetMaster.AssetMaster_Title });
+                        // The price column shows Price, which is set to zero above when missing.
+                        items.Add(new Purchase_OrderItem { Window_Invoice_Barcode = Context.Detail.AssetItem.AssetItem_Barcode, Window_Invoice_Price = Context.Detail.AssetItem.AssetItem_Price == null ? "0" : Context.Detail.AssetItem.AssetItem_Price.Value.ToString("N2"), Window_Invoice_Qty = Count.ToString(), Window_Invoice_Title = Context.Detail.AssetMaster.AssetMaster_Title });
                     }
                     else
                     {

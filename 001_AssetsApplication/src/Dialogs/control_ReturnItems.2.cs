@@ -1247,7 +1247,7 @@ namespace Assets.Application.Dialogs
                             item.Detail.AssetItem.AssetItem_Price = decimal.Parse("0.0");
                         }
 
-                        itemsource.Add(new Purchase_OrderItem() { Window_Invoice_Barcode = item.Detail.AssetItem.AssetItem_Barcode, Window_Invoice_Price = item.Detail.AssetItem.AssetItem_BuyPrice == null ? "0" : item.Detail.AssetItem.AssetItem_Price.Value.ToString("N2"), Window_Invoice_Qty = NumPicked.ToString(), Window_Invoice_Title = item.Detail.AssetMaster.AssetMaster_Title });
+                        itemsource.Add(new Purchase_OrderItem() { Window_Invoice_Barcode = item.Detail.AssetItem.AssetItem_Barcode, Window_Invoice_Price = item.Detail.AssetItem.AssetItem_Price == null ? "0" : item.Detail.AssetItem.AssetItem_Price.Value.ToString("N2"), Window_Invoice_Qty = NumPicked.ToString(), Window_Invoice_Title = item.Detail.AssetMaster.AssetMaster_Title });
                     }
                     else
                     {

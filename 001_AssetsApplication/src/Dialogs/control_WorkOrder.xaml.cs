@@ -918,11 +918,10 @@ namespace Assets.Application.Dialogs
 							// itself, so it is also zero for later rebuilds.
 							objOrderItem.Detail.AssetItem.AssetItem_Price = decimal.Parse("0.0");
 						}
-						// The price shown is the sale price, but it is shown only when a buy price
-						// exists; otherwise the row prices at "0".
+						// The price shown is the sale price.
 						objItems.Add(new Purchase_OrderItem {
 							Window_Invoice_Barcode = objOrderItem.Detail.AssetItem.AssetItem_Barcode,
-							Window_Invoice_Price = (objOrderItem.Detail.AssetItem.AssetItem_BuyPrice == null) ? "0" : objOrderItem.Detail.AssetItem.AssetItem_Price.Value.ToString("N2"),
+							Window_Invoice_Price = (objOrderItem.Detail.AssetItem.AssetItem_Price == null) ? "0" : objOrderItem.Detail.AssetItem.AssetItem_Price.Value.ToString("N2"),
 							Window_Invoice_Qty = intCount.ToString(),
 							Window_Invoice_Title = objOrderItem.Detail.AssetMaster.AssetMaster_Title
 						});
