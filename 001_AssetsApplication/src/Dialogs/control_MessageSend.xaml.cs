@@ -17,6 +17,7 @@ namespace Assets.Application.Dialogs
         public Action OnClose; 
         List<Entity> Entites = new List<Entity>();
         public List<Guid> RecipientIds = new List<Guid>();
+        bool isSending;
  
         public control_MessageSend() 
         { 
@@ -30,6 +31,20 @@ namespace Assets.Application.Dialogs
             // message sent anywhere reaches this dialog while it stays subscribed.
             Base.Instance.OnGotEntity += new Action<Entity>(Instance_OnGotEntity);
             Base.Instance.Message_SendCompleted += new Action(Instance_Message_SendCompleted);
+
+            Loaded += (s, e) =>
+            {
+                Base.Instance.OnGotEntity -= Instance_OnGotEntity;
+                Base.Instance.Message_SendCompleted -= Instance_Message_SendCompleted;
+                Base.Instance.OnGotEntity += Instance_OnGotEntity;
+                Base.Instance.Message_SendCompleted += Instance_Message_SendCompleted;
+            };
+
+            Unloaded += (s, e) =>
+            {
+                Base.Instance.OnGotEntity -= Instance_OnGotEntity;
+                Base.Instance.Message_SendCompleted -= Instance_Message_SendCompleted;
+            };
         }
 
         /// <summary>
@@ -38,6 +53,13 @@ namespace Assets.Application.Dialogs
         /// </summary>
         void Instance_Message_SendCompleted()
         {
+            if (!isSending)
+            {
+                return;
+            }
+
+            isSending = false;
+
             if (OnClose != null)
             {
                 OnClose();
@@ -85,6 +107,7 @@ namespace Assets.Application.Dialogs
 
         private void btnSend(object sender, RoutedEventArgs e)
         {
+            isSending = true;
             Base.Instance.Message_Send(new MessageSend() { Body = rtText.Html, Subject = txtSubject.Text }, RecipientIds);
         }
 
