@@ -42,13 +42,19 @@ namespace Assets.Application.Dialogs
             dgNotifications.Columns.Add(new DataGridTextColumn { Header = Assets.Common.Language.Instance.GetLocalizationText("Window_Notifications_From"), Binding = new Binding("From") });
             dgNotifications.Columns.Add(new DataGridTextColumn { Header = Assets.Common.Language.Instance.GetLocalizationText("Window_Notifications_Subject"), Binding = new Binding("Subject") });
           
-            // The handler is attached to the shared Base instance and is not removed in the shown
-            // code, so it keeps this control alive and refreshing after close.
+            // The handler is attached to the shared Base instance while the control is loaded and
+            // removed when it unloads, so a closed control is not kept alive.
             Base.Instance.Messages_GetCompleted += new Action(Instance_Messages_GetCompleted);
+            this.Loaded += (s, e) =>
+            {
+                Base.Instance.Messages_GetCompleted -= new Action(Instance_Messages_GetCompleted);
+                Base.Instance.Messages_GetCompleted += new Action(Instance_Messages_GetCompleted);
+            };
+            this.Unloaded += (s, e) => Base.Instance.Messages_GetCompleted -= new Action(Instance_Messages_GetCompleted);
 
             // The list is ordered newest first once here. Populate does not sort again, so every
             // assignment to Messages must keep that order.
-            Messages = Base.Instance.LoggedInUser.Messages.OrderByDescending(a => a.DateTime).ToList();
+            Messages = Base.Instance.LoggedInUser.Messages.Where(a => a.Deleted == null).OrderByDescending(a => a.DateTime).ToList();
             Populate();
         }
 
@@ -70,7 +76,7 @@ namespace Assets.Application.Dialogs
         void Instance_Messages_GetCompleted()
         {
             // After a reload, rows with a Deleted value are dropped. The constructor's initial
-            // list does not filter them, so the two lists can differ.
+            // list filters them the same way.
             Messages = Base.Instance.LoggedInUser.Messages.Where(a => a.Deleted == null).OrderByDescending(a => a.DateTime).ToList();
             Populate();
         }
