@@ -35,6 +35,23 @@ namespace Assets.Application.Dialogs
             ViewPresenter.Initialise(SystemTableEnum.PINView);
             ViewPresenter.OnSelectionChanged += new Action<Guid>(ViewPresenter_OnSelectionChanged);
             Base.Instance.PINS_GetItemCompleted += new Action<PINS_GetItemCompletedEventArgs>(Instance_PINS_GetItemCompleted);
+
+            Loaded += (s, e) => { DetachServiceHandlers(); AttachServiceHandlers(); };
+            Unloaded += (s, e) => { DetachServiceHandlers(); };
+        }
+
+        private void AttachServiceHandlers()
+        {
+            Base.Instance.PINS_DelCompleted += new Action(Instance_PINS_DelCompleted);
+            Base.Instance.PINS_AddCompleted += new Action(Instance_PINS_AddCompleted);
+            Base.Instance.PINS_GetItemCompleted += new Action<PINS_GetItemCompletedEventArgs>(Instance_PINS_GetItemCompleted);
+        }
+
+        private void DetachServiceHandlers()
+        {
+            Base.Instance.PINS_DelCompleted -= new Action(Instance_PINS_DelCompleted);
+            Base.Instance.PINS_AddCompleted -= new Action(Instance_PINS_AddCompleted);
+            Base.Instance.PINS_GetItemCompleted -= new Action<PINS_GetItemCompletedEventArgs>(Instance_PINS_GetItemCompleted);
         }
 
         void ViewPresenter_OnSelectionChanged(Guid obj)
