@@ -38,6 +38,7 @@ namespace Assets.Application.Dialogs
             // Attached at construction, so each time Base.Instance reports payment terms, this
             // dialog schedules a close.
             Base.Instance.OnGotPaymentTerms += new Action<List<Service.SystemDAS.PaymentTerms>>(Instance_OnGotPaymentTerms);
+            this.Unloaded += (unloadSender, unloadArgs) => Base.Instance.OnGotPaymentTerms -= Instance_OnGotPaymentTerms;
             
         }
 
@@ -67,6 +68,8 @@ namespace Assets.Application.Dialogs
 
         void control_PaymentTerms_Add_Loaded(object sender, RoutedEventArgs e)
         {
+            Base.Instance.OnGotPaymentTerms -= Instance_OnGotPaymentTerms;
+            Base.Instance.OnGotPaymentTerms += Instance_OnGotPaymentTerms;
             if (Id.HasValue)
             {
                 // With no matching Id the fields keep their defaults and the dialog acts as an
