@@ -91,6 +91,9 @@ namespace Assets.Application.Dialogs
             pd.PrintPage += (s, printArgs) =>
             {
                 var control = (FrameworkElement)printTemplate.LoadContent();
+                control.DataContext = viewManager.Presenters[presenter];
+                control.Measure(new Size(double.PositiveInfinity, double.PositiveInfinity));
+                control.Arrange(new Rect(new Point(0, 0), control.DesiredSize));
 
                 double scale = 1;
                 // The scale only ever shrinks and keeps the smaller of the height and width
@@ -112,7 +115,6 @@ namespace Assets.Application.Dialogs
                     control.RenderTransform = new ScaleTransform() { ScaleX = scale, ScaleY = scale };
                 }
 
-                control.DataContext = viewManager.Presenters[presenter];
                 control.Margin = new Thickness(0);
                 panel.Children.Add(control);
 

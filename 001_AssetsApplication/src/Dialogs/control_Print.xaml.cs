@@ -101,6 +101,9 @@ namespace Assets.Application.Dialogs {
                 // A fresh presenter is built from the template for each page, so each page visual
                 // is a separate element.
                 FrameworkElement c1rtpresenter = (FrameworkElement)printTemplate.LoadContent();
+                c1rtpresenter.DataContext = viewManager.Presenters[presenter];
+                c1rtpresenter.Measure(new Size(double.PositiveInfinity, double.PositiveInfinity));
+                c1rtpresenter.Arrange(new Rect(new Point(0, 0), c1rtpresenter.DesiredSize));
                 double scale = 1.0;
                 // The scale only ever shrinks the page and takes the smaller of the height and
                 // width ratios. For example, a 1000 high area and a 1250 high presenter give 0.8,
