@@ -37,11 +37,15 @@ namespace Assets.Application.Dialogs
         private Action<Guid> m_OnSelected;
 
         /// <summary>
-        /// The static constructor added this handler only once and never runs again, so after this
-        /// call no dialog of this type receives template lists.
+        /// After this call no dialog of this type receives template lists until a new dialog is
+        /// constructed, which adds the handler again. Only the dialog the handler serves (the
+        /// static Instance) removes it, so closing an older dialog leaves a newer open one served.
         /// </summary>
         public void Detach()
         {
+            if (Instance != this)
+                return;
+
             Service.Base.Instance.OnGotPrint_TemplateSummary -= new Action<List<Print_TemplateSummary>>(Instance_OnGotPrint_TemplateSummary);
         }
 
@@ -80,6 +84,8 @@ namespace Assets.Application.Dialogs
             // Registers this dialog as the target of the static service handlers. A later dialog
             // takes that role over from this one.
             Instance = this;
+            Service.Base.Instance.OnGotPrint_TemplateSummary -= new Action<List<Print_TemplateSummary>>(Instance_OnGotPrint_TemplateSummary);
+            Service.Base.Instance.OnGotPrint_TemplateSummary += new Action<List<Print_TemplateSummary>>(Instance_OnGotPrint_TemplateSummary);
             Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
             Common.Theming.ApplyTheme(LayoutRoot);
 
