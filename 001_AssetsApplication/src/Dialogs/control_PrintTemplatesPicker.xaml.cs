@@ -20,12 +20,13 @@ namespace Assets.Application.Dialogs
         private Utility.WindowExtended EditWindow = null;
 
         /// <summary>
-        /// Removing a new delegate works because delegates compare equal by target and method. Only
-        /// the summary handler is removed here.
+        /// Removing a new delegate works because delegates compare equal by target and method. Both
+        /// the summary and add-completed handlers are removed here.
         /// </summary>
         public void Detach()
         {
             Base.Instance.OnGotPrint_TemplateSummary -= new Action<List<Print_TemplateSummary>>(Instance_OnGotPrint_TemplateSummary);
+            Base.Instance.PrintTemplate_AddCompleted -= new Action(Instance_PrintTemplate_AddCompleted);
         }
 
         public Print_Template_Type Type { get; set; }
@@ -67,9 +68,10 @@ namespace Assets.Application.Dialogs
 
             if (OnSelected != null)
             {
-                // The row index maps into Templates only while the grid rows keep the same order
-                // and count as Templates.
-                OnSelected(Templates[dgData.SelectedIndex].Id);
+                // Each row item carries its template id, so the grid order does not matter.
+                var item = dgData.SelectedItem as PrintItem;
+                if (item == null) return;
+                OnSelected(item.Id);
             }
         }
 
@@ -88,7 +90,7 @@ namespace Assets.Application.Dialogs
             if (Visibility == Visibility.Collapsed) return;
             Templates = obj;
             // Default and System are shown as "True" or "False".
-            dgData.ItemsSource = Templates.Select(a => new PrintItem() { Table_Template_Description = a.Name, Table_Template_Default = a.Default.ToString(), Table_Template_System = a.System.ToString() });
+            dgData.ItemsSource = Templates.Select(a => new PrintItem() { Id = a.Id, Table_Template_Description = a.Name, Table_Template_Default = a.Default.ToString(), Table_Template_System = a.System.ToString() }).ToList();
         }
 
         public class PrintItem
@@ -96,6 +98,7 @@ namespace Assets.Application.Dialogs
             public string Table_Template_Default { get; set; }
             public string Table_Template_System { get; set; }
             public string Table_Template_Description { get; set; }
+            public Guid Id { get; set; }
         }
 
         private void On_Save_Click(object sender, RoutedEventArgs e)
