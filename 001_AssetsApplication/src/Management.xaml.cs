@@ -1611,7 +1611,7 @@ namespace Assets.Application
                     })
 
                 }, "Window_RMA_Generate*RMA_Title");
-                objRMA.Closing += (object param0, CancelEventArgs param1) => { (objRMA.Content as UIElement).Visibility = Visibility.Collapsed; };
+                objRMA.Closing += (object param0, CancelEventArgs param1) => { (objRMA.Content as Assets.Application.Dialogs.control_RMA).Detach(); };
             }
 
             if (Command == "Menu_Views_PINS")

@@ -38,7 +38,12 @@ namespace Assets.Application.Dialogs
             Visibility = System.Windows.Visibility.Collapsed;
             // Clearing Instance stops the static handlers from reaching this control after it is
             // hidden.
-            Instance = null;
+            if (Instance == this)
+                Instance = null;
+            Service.Base.Instance.OnGotEntities -= Instance_OnGotEntities;
+            Service.Base.Instance.OnGotAssetDetailByBarcode -= Instance_OnGotAssetDetail;
+            Service.Base.Instance.OnGotAssetDetailFromItem -= Instance_OnGotAssetDetailFromItem;
+            Service.Base.Instance.OnGotPrint_TemplateSummary -= Instance_OnGotPrint_TemplateSummary;
         }
 
         static control_RMA()
@@ -327,8 +332,7 @@ namespace Assets.Application.Dialogs
             Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
             Common.Theming.ApplyTheme(LayoutRoot);
 
-            // These instance handlers are attached per construction and never detached in this
-            // class, so each new control adds another subscriber.
+            // These handlers are attached per construction and removed again in Detach.
             Service.Base.Instance.OnGotEntities += Instance_OnGotEntities;
             Service.Base.Instance.OnGotAssetDetailByBarcode += Instance_OnGotAssetDetail;
             Service.Base.Instance.OnGotAssetDetailFromItem += Instance_OnGotAssetDetailFromItem;

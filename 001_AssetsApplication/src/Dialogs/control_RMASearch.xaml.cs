@@ -88,13 +88,11 @@ namespace Assets.Application.Dialogs
             objOrder.OnClose = () =>
             {
                 objWindow.Close();
-                if (objOrder != null)
-                {
-                    objOrder.Detach();
-                }
             };
 
             objWindow = Utility.OpenWindow(objOrder, "Window_RMA_Title");
+            // Close raises Closing too, so the screen is detached once however the window closes.
+            objWindow.Closing += (param0, param1) => { objOrder.Detach(); };
         }
 
         public void Detach()
