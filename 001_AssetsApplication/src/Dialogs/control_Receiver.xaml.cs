@@ -63,7 +63,7 @@ namespace Assets.Application.Dialogs
             txtBacode.KeyUp += new System.Windows.Input.KeyEventHandler( txtBacode_KeyUp );
             dgItems.LostFocus += new RoutedEventHandler( dgItems_LostFocus );
             dgItems.SelectionChanged += new EventHandler<DataGridSelectionChangedEventArgs>( dgItems_SelectionChanged );
-            // Detach does not remove this handler.
+            // Detach also removes this handler.
             Base.Instance.OnGotAssetDetailByBarcode += new Action<AssetDetail>( Instance_OnGotAssetDetailByBarcode );
 
 
@@ -113,6 +113,7 @@ namespace Assets.Application.Dialogs
             Bridge.Bridge.Instance.OnBarcodeScanned -= new Action<Bridge.Barcode>( Instance_OnBarcodeScanned );
             Base.Instance.OnGotReceivingItem -= new Action<List<ReceivingItem>>( Instance_OnGotReceivingItem );
             Base.Instance.OnGotReceivingItemFromId -= new Action<List<ReceivingItem>>( Instance_OnGotReceivingItemFromId );
+            Base.Instance.OnGotAssetDetailByBarcode -= new Action<AssetDetail>( Instance_OnGotAssetDetailByBarcode );
         }
 
         /// <summary>
