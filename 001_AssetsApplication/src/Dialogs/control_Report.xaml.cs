@@ -39,6 +39,7 @@ namespace Assets.Application.Dialogs
             Theming.ApplyTheme(LayoutRoot);
 
             this.Loaded += new RoutedEventHandler(control_Report_Loaded);
+            this.Unloaded += new RoutedEventHandler(control_Report_Unloaded);
             Service.Base.Instance.OnView_GetAvailableFieldsCompleted += new Action<List<ViewPropertyInfo>>(Instance_OnView_GetAvailableFieldsCompleted);
 
             // Both combos list the public static fields of the enum by reflection. Content is the
@@ -201,6 +202,11 @@ namespace Assets.Application.Dialogs
         /// </summary>
         private void control_Report_Loaded(object sender, RoutedEventArgs e)
         {
+            control_Report_Unloaded(sender, e);
+            Service.Base.Instance.OnView_GetAvailableFieldsCompleted += new Action<List<ViewPropertyInfo>>(Instance_OnView_GetAvailableFieldsCompleted);
+            Service.Base.Instance.OnGotQueryValidationResult += new Action<string>(Instance_OnGotQueryValidationResult);
+            Service.Base.Instance.OnReportSave += new Action<Guid>(Instance_OnReportSave);
+
             if (View != null)
                 Service.Base.Instance.View_GetAvailableFields(View.PrimaryTable);
 
@@ -220,6 +226,13 @@ namespace Assets.Application.Dialogs
 
             PopulateQueries();
             PopulateSorts();
+        }
+
+        private void control_Report_Unloaded(object sender, RoutedEventArgs e)
+        {
+            Service.Base.Instance.OnView_GetAvailableFieldsCompleted -= new Action<List<ViewPropertyInfo>>(Instance_OnView_GetAvailableFieldsCompleted);
+            Service.Base.Instance.OnGotQueryValidationResult -= new Action<string>(Instance_OnGotQueryValidationResult);
+            Service.Base.Instance.OnReportSave -= new Action<Guid>(Instance_OnReportSave);
         }
 
         ReportView View { get; set; }
