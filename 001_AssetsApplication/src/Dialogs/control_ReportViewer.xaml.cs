@@ -43,13 +43,19 @@ namespace Assets.Application.Dialogs
         private void objClient_RenderReportFromIDCompleted(object sender, Service.SystemDAS.RenderReportFromIDCompletedEventArgs e)
         {
            
-            // The progress notice is closed only when a non-empty result arrives without error.
-            if (  e.Error == null && e.Result != string.Empty)
+            // The progress notice is closed on every reply; a failed or empty one is reported, as
+            // the report designer reports its errors, and a later Loaded may ask again.
+            viewer.CloseProgressInformation();
+            if (  e.Error == null && !string.IsNullOrEmpty(e.Result))
             {
                 
                     viewer.ApplyRenderedReport(e.Result);
-                    viewer.CloseProgressInformation();
                 
+            }
+            else
+            {
+                HasLoaded = false;
+                MessageBox.Show(e.Error != null ? e.Error.Message : "The report could not be generated.", "Error", MessageBoxButton.OK);
             }
             
         }
