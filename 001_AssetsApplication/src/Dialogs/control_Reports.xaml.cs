@@ -196,7 +196,7 @@ namespace Assets.Application.Dialogs
                     lbTables.SelectedIndex = 0;
                 }
             }
-            lbTables.SelectedItem = 0;
+            lbTables.SelectedIndex = lbTables.Items.Count > 0 ? 0 : -1;
         }
 
         void ReportListPopulate(ReportDetail[] Reports)
@@ -293,6 +293,8 @@ namespace Assets.Application.Dialogs
 
         private void btnNew_Click(object sender, RoutedEventArgs e)
         {
+            if (lbTables.SelectedItem == null) return;
+
             control_Report x = new control_Report();
             x.SetTable((lbTables.SelectedItem as ListBoxItem).Tag as ReportView);
 
