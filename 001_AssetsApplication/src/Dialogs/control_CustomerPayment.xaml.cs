@@ -43,8 +43,7 @@ namespace Assets.Application.Dialogs
             SubTotal = decimal.Parse(txtSubtotal.Text);
 
             // Only a List<Purchase_OrderItem> is summed. The constructor and UpdateOrderItems
-            // always assign that type, and Instance_On_AddedAsset sets the grid to null, which
-            // leaves the subtotal at zero.
+            // always assign that type; a grid set to null leaves the subtotal at zero.
             List<Purchase_OrderItem> Invoice_Items = dgItems.ItemsSource as List<Purchase_OrderItem>;
             if (Invoice_Items != null)
             {
@@ -728,12 +727,15 @@ namespace Assets.Application.Dialogs
             dgItems.ItemsSource = null;
             dgItems.IsLoading = true;
 
-            if (CurrentInvoice.InvoiceItems != null)
+            if (CurrentInvoice != null && CurrentInvoice.InvoiceItems != null)
             {
                 foreach (Invoice_Item item in CurrentInvoice.InvoiceItems)
                 {
                 }
             }
+
+            UpdateOrderItems();
+            dgItems.IsLoading = false;
         }
 
         #endregion

@@ -765,12 +765,16 @@ namespace Assets.Application.Dialogs
 
             dgItems.IsLoading = true;
 
-            if (CurrentInvoice.InvoiceItems != null)
+            if (CurrentInvoice != null && CurrentInvoice.InvoiceItems != null)
             {
                 foreach (Invoice_Item i in CurrentInvoice.InvoiceItems)
                 {
                 }
             }
+
+            UpdateOrderItems();
+
+            dgItems.IsLoading = false;
         }
 
         #endregion Set
@@ -864,7 +868,7 @@ namespace Assets.Application.Dialogs
             }
 
             // The second tax is optional and is written only when one is selected.
-            if (ddTAXPercent2.SelectedIndex != -1)
+            if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length)
             {
                 objUpdateInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
             }
@@ -1001,7 +1005,7 @@ namespace Assets.Application.Dialogs
                         (
                             new control_TaxSettings_Add()
                             {
-                                TaxSettings = (TaxSettings == null ? new List<SystemDAS.TaxSettings>() : TaxSettings.ToList()),
+                                TaxSettings = (allTaxSettings == null ? new List<SystemDAS.TaxSettings>() : allTaxSettings.ToList()),
                                 OnClose = delegate()
                                 {
                                     objWindow.Close();
@@ -1037,7 +1041,7 @@ namespace Assets.Application.Dialogs
                         (
                             new control_TaxSettings_Add()
                             {
-                                TaxSettings = (TaxSettings == null ? new List<SystemDAS.TaxSettings>() : TaxSettings.ToList()),
+                                TaxSettings = (allTaxSettings == null ? new List<SystemDAS.TaxSettings>() : allTaxSettings.ToList()),
                                 OnClose = delegate()
                                 {
                                     objWindow.Close();
@@ -1178,17 +1182,17 @@ namespace Assets.Application.Dialogs
 
                 decimal Tax2 = 0;
 
-                if (ddTAXPercent.SelectedIndex != -1)
+                if (ddTAXPercent.SelectedIndex != -1 && ddTAXPercent.SelectedIndex < TaxSettings.Length)
                 {
-                    // The combo index is used directly into TaxSettings, so the combo list order
-                    // must match the array order for a selection to map to the right setting.
+                    // The combo index is used directly into TaxSettings, which holds the same
+                    // settings in the same order as the combo.
                     if (decimal.TryParse(TaxSettings[ddTAXPercent.SelectedIndex].Value, out Tax1))
                     {
                         Tax1 = Common.Math.GetPercentage(Tax1, SubTotal);
                     }
                 }
 
-                if (ddTAXPercent2.SelectedIndex != -1)
+                if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length)
                 {
                     if (decimal.TryParse(TaxSettings[ddTAXPercent2.SelectedIndex].Value, out Tax2))
                     {
@@ -1211,6 +1215,7 @@ namespace Assets.Application.Dialogs
         #region TaxSettings
 
         private SystemDAS.TaxSettings[] TaxSettings { get; set; }
+        private SystemDAS.TaxSettings[] allTaxSettings = null;
 
         void Instance_OnGotTaxSettings(SystemDAS.TaxSettings[] obj)
         {
@@ -1219,10 +1224,11 @@ namespace Assets.Application.Dialogs
                 return;
             }
 
-            TaxSettings = obj;
+            allTaxSettings = obj;
+            TaxSettings = obj.Where(a => a.Type == SystemDAS.TaxType.Sales || a.Type == SystemDAS.TaxType.Both).ToArray();
 
-            // The combo lists only Sales and Universal tax types, but selections index the full
-            // TaxSettings array, so the two line up only when no other type precedes them.
+            // The combo lists only Sales and Universal tax types, the same settings TaxSettings
+            // keeps, so selections index TaxSettings by combo position.
             List<String> TaxList = obj.Where(a => a.Type == SystemDAS.TaxType.Sales || a.Type == SystemDAS.TaxType.Both).Select
             (
                 a => a.Value + "% (" + a.Code + ")"
@@ -1981,8 +1987,13 @@ namespace Assets.Application.Dialogs
                         DialogType.Question,
                         delegate(DialogResponse Response)
                         {
-                            // The credit usage is written back to the contact whatever the user
-                            // answers.
+                            // The credit usage is written back to the contact only when the user
+                            // answers Yes.
+                            if (Response != DialogResponse.Yes)
+                            {
+                                return;
+                            }
+
                             SystemDAS.Entity objUpdate = Contact[ddBillTo.SelectedIndex];
 
                             objUpdate.Entity_Credit_Used += Item.Amount;
@@ -2014,6 +2025,11 @@ namespace Assets.Application.Dialogs
                         DialogType.Question,
                         delegate(DialogResponse Response)
                         {
+                            if (Response != DialogResponse.Yes)
+                            {
+                                return;
+                            }
+
                             CurrentInvoice.Invoice.Invoice_Completed = true;
 
                             chkComplete.IsChecked = CurrentInvoice.Invoice.Invoice_Completed;

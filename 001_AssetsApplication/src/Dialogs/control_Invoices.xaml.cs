@@ -99,10 +99,9 @@ namespace Assets.Application.Dialogs
                 dcTax2 = new decimal(0);
 
                 // SelectedIndex indexes the combo source, which is built from only the
-                // Percentage/Both entries plus a trailing "New" entry. TaxSettings is the
-                // unfiltered array, so the index lines up only while no entries are filtered out.
-                // Selecting the last position (the "New" entry) can run past the array and throw.
-                if (ddTAXPercent.SelectedIndex != -1)
+                // Percentage/Both entries plus a trailing "New" entry. TaxSettings holds the same
+                // entries, so the index lines up; the "New" entry is past the array and adds no tax.
+                if (ddTAXPercent.SelectedIndex != -1 && ddTAXPercent.SelectedIndex < TaxSettings.Length)
                 {
                     if (decimal.TryParse(TaxSettings[ddTAXPercent.SelectedIndex].Value, out dcTax))
                     {
@@ -113,7 +112,7 @@ namespace Assets.Application.Dialogs
                 }
 
 
-                if (ddTAXPercent2.SelectedIndex != -1)
+                if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length)
                 {
                     if (decimal.TryParse(TaxSettings[ddTAXPercent2.SelectedIndex].Value, out dcTax))
                     {
@@ -686,9 +685,8 @@ namespace Assets.Application.Dialogs
                         // Tax 1
                         for (; Index < TaxSettings.Length; Index++)
                         {
-                            // The search is over the full TaxSettings array while the combo lists
-                            // only the filtered entries, so positions match only when nothing is
-                            // filtered out.
+                            // The search is over TaxSettings, which holds the entries the combo
+                            // lists, so positions match.
                             if (objOrder.Invoice.Invoice_TAX_ID == TaxSettings[Index].Id)
                             {
                                 break;
@@ -941,7 +939,7 @@ namespace Assets.Application.Dialogs
             }
 
 
-            if (ddTAXPercent2.SelectedIndex != -1)
+            if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length)
             {
                 objInvoice.Invoice_TAX2_ID = TaxSettings[this.ddTAXPercent2.SelectedIndex].Id;
             }
@@ -1030,7 +1028,7 @@ namespace Assets.Application.Dialogs
                         Utility.WindowExtended objWindow = null;
                         objWindow = Utility.OpenWindow(new control_TaxSettings_Add()
                         {
-                            TaxSettings = TaxSettings == null ? new List<SystemDAS.TaxSettings>() : new List<SystemDAS.TaxSettings>(TaxSettings),
+                            TaxSettings = allTaxSettings == null ? new List<SystemDAS.TaxSettings>() : new List<SystemDAS.TaxSettings>(allTaxSettings),
                             OnClose = delegate()
                             {
                                 objWindow.Close();
@@ -1060,7 +1058,7 @@ namespace Assets.Application.Dialogs
                         Utility.WindowExtended objWindow = null;
                         objWindow = Utility.OpenWindow(new control_TaxSettings_Add()
                         {
-                            TaxSettings = TaxSettings == null ? new List<SystemDAS.TaxSettings>() : new List<SystemDAS.TaxSettings>(TaxSettings),
+                            TaxSettings = allTaxSettings == null ? new List<SystemDAS.TaxSettings>() : new List<SystemDAS.TaxSettings>(allTaxSettings),
                             OnClose = delegate()
                             {
                                 objWindow.Close();
@@ -1129,16 +1127,18 @@ namespace Assets.Application.Dialogs
         }
 
         private SystemDAS.TaxSettings[] TaxSettings { get; set; }
+        private SystemDAS.TaxSettings[] allTaxSettings = null;
 
         void Instance_OnGotTaxSettings(SystemDAS.TaxSettings[] obj)
         {
             if (this.Visibility == System.Windows.Visibility.Collapsed)
                 return;
 
-            TaxSettings = obj;
+            allTaxSettings = obj;
+            TaxSettings = obj.Where(a => a.Type == SystemDAS.TaxType.Sales || a.Type == SystemDAS.TaxType.Both).ToArray();
 
-            // Labels look like "20% (CODE)". Only Percentage and Both types are listed, while the
-            // indexes elsewhere address the full array.
+            // Labels look like "20% (CODE)". Only Percentage and Both types are listed and kept in
+            // TaxSettings, so the indexes elsewhere address the listed entries.
             List<string> Source = new List<string>(TaxSettings.Where(a => a.Type == SystemDAS.TaxType.Sales || a.Type == SystemDAS.TaxType.Both).Select(a => a.Value.ToString() + "% (" + a.Code + ")"));
             Source.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
             ddTAXPercent.ItemsSource = Source;
@@ -1641,10 +1641,14 @@ namespace Assets.Application.Dialogs
                             }
                             else
                             {
-                                // The credit update runs whatever the Yes/No answer, and it runs
+                                // The credit update runs only on a Yes answer, and it runs
                                 // after the payment below has already been recorded.
                                 Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Utility.DialogType.YesNo, delegate(Utility.DialogResponse Response)
                                 {
+                                    if (Response != Utility.DialogResponse.Yes)
+                                    {
+                                        return;
+                                    }
                                     SystemDAS.Entity objEntity = Contact[ddBillTo.SelectedIndex];
                                     // This changes the cached contact before the server confirms,
                                     // so later checks see the new used amount.
@@ -1664,8 +1668,12 @@ namespace Assets.Application.Dialogs
                     {
                         Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Complete*Order"), Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Complete*Order_Title"), Utility.DialogType.YesNo, delegate(Utility.DialogResponse Response)
                         {
-                            // Completion is set on either answer and takes effect only when the
+                            // Completion is set on a Yes answer and takes effect only when the
                             // invoice is next saved.
+                            if (Response != Utility.DialogResponse.Yes)
+                            {
+                                return;
+                            }
                             CurrentInvoice.Invoice.Invoice_Completed = true;
                             chkComplete.IsChecked = CurrentInvoice.Invoice.Invoice_Completed;
 

@@ -737,8 +737,8 @@ namespace Assets.Application.Dialogs
         }
 
         /// <summary>
-        /// Clears the grid and leaves it loading. Nothing here refills it or resets IsLoading, and
-        /// it reads the invoice lines only when an invoice is loaded.
+        /// Clears the grid and rebuilds it from OrderItems. It reads the invoice lines only when an
+        /// invoice is loaded.
         /// </summary>
         private void Instance_On_AddedAsset()
         {
@@ -751,6 +751,9 @@ namespace Assets.Application.Dialogs
             {
             }
             }
+
+            UpdateOrderItems();
+            dgItems.IsLoading = false;
         }
         public string Tax1 { get; set; }
         public string Tax2 { get; set; }

@@ -86,21 +86,21 @@ namespace Assets.Application.Dialogs
             {
                 decimal dcTaxValue = new decimal(0);
                 decimal dcTaxValue2 = new decimal(0);
+                var objSalesTaxes = SalesTaxSettings;
 
-                if (ddTAXPercent.SelectedIndex != -1)
+                if (ddTAXPercent.SelectedIndex != -1 && ddTAXPercent.SelectedIndex < objSalesTaxes.Length)
                 {
-                    // Tax lists are indexed by combo position, which lines up with TaxSettings
-                    // only if every setting appears in the combo. The combo is built from Sales
-                    // and SalesProduct types alone, so other types shift the indexes.
-                    if (decimal.TryParse(TaxSettings[ddTAXPercent.SelectedIndex].Value, out dcTaxValue))
+                    // Tax lists are indexed by combo position, so they are read from the same
+                    // Sales and Both settings the combo is built from.
+                    if (decimal.TryParse(objSalesTaxes[ddTAXPercent.SelectedIndex].Value, out dcTaxValue))
                     {
                         dcTaxValue = Common.Math.GetPercentage(dcTaxValue, SubTotal);
                     }
                 }
 
-                if (ddTAXPercent2.SelectedIndex != -1)
+                if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < objSalesTaxes.Length)
                 {
-                    if (decimal.TryParse(TaxSettings[ddTAXPercent2.SelectedIndex].Value, out dcTaxValue2))
+                    if (decimal.TryParse(objSalesTaxes[ddTAXPercent2.SelectedIndex].Value, out dcTaxValue2))
                     {
                         dcTaxValue2 = Common.Math.GetPercentage(dcTaxValue2, SubTotal);
                     }
@@ -109,6 +109,8 @@ namespace Assets.Application.Dialogs
                 // From here on, SubTotal holds subtotal plus tax. The field is not reset until the
                 // next recalculation.
                 SubTotal = SubTotal + dcTaxValue + dcTaxValue2;
+                dcTax1 = dcTaxValue;
+                dcTax2 = dcTaxValue2;
             }
 
             txtTotal.Text = (SubTotal - Discount).ToString("N2");
@@ -342,8 +344,8 @@ namespace Assets.Application.Dialogs
         }
 
         /// <summary>
-        /// The saved invoice currency is applied first, but the default-currency selection that
-        /// follows overrides it whenever a default exists.
+        /// The saved invoice currency is applied first, and the default currency is selected only
+        /// when no saved currency could be selected.
         /// </summary>
         private void Set_Currency()
         {
@@ -363,6 +365,10 @@ namespace Assets.Application.Dialogs
                 try
                 {
                     ddCurrency.SelectedValue = CurrentInvoice.Invoice.Invoice_CurrencyCode;
+                    if (ddCurrency.SelectedIndex != -1)
+                    {
+                        return;
+                    }
                 }
                 catch
                 {
@@ -553,12 +559,10 @@ namespace Assets.Application.Dialogs
                     if (TaxSettings != null)
                     {
                         int index;
-                        for (index = 0; index < TaxSettings.Length; index++)
+                        // The position is taken among the sales-type settings the tax combo lists.
+                        for (index = 0; index < SalesTaxSettings.Length; index++)
                         {
-                            // This matches the raw TaxSettings index, while the tax combo lists
-                            // only sales-type settings, so the selected position can name a
-                            // different tax.
-                            if (objOrder.Invoice.Invoice_TAX_ID == TaxSettings[index].Id)
+                            if (objOrder.Invoice.Invoice_TAX_ID == SalesTaxSettings[index].Id)
                             {
                                 break;
                             }
@@ -576,9 +580,9 @@ namespace Assets.Application.Dialogs
                     if (TaxSettings != null)
                     {
                         int index;
-                        for (index = 0; index < TaxSettings.Length; index++)
+                        for (index = 0; index < SalesTaxSettings.Length; index++)
                         {
-                            if (objOrder.Invoice.Invoice_TAX2_ID == TaxSettings[index].Id)
+                            if (objOrder.Invoice.Invoice_TAX2_ID == SalesTaxSettings[index].Id)
                             {
                                 break;
                             }
@@ -655,8 +659,8 @@ namespace Assets.Application.Dialogs
             txtComments.Text = objOrder.Invoice.Invoice_Comments;
             dtDate.DateTime = objOrder.Invoice.Invoice_Date;
 
-            // Tax1 and Tax2 hold formatted text. Save writes dcTax1 and dcTax2 instead, and
-            // nothing shown ever assigns those fields.
+            // Tax1 and Tax2 hold formatted text. Save writes dcTax1 and dcTax2 instead, which
+            // Calculate_Invoice assigns.
             Tax1 = objOrder.Invoice.Invoice_TAX1.ToString("N2");
             Tax2 = objOrder.Invoice.Invoice_TAX2.ToString("N2");
 
@@ -707,13 +711,16 @@ namespace Assets.Application.Dialogs
             dgItems.ItemsSource = null;
             dgItems.IsLoading = true;
 
-            if (CurrentInvoice.InvoiceItems != null)
+            if (CurrentInvoice != null && CurrentInvoice.InvoiceItems != null)
             {
                 foreach (Invoice_Item item in CurrentInvoice.InvoiceItems)
                 {
 
                 }
             }
+
+            UpdateOrderItems();
+            dgItems.IsLoading = false;
         }
 
         public string Tax1 { get; set; }
@@ -757,7 +764,7 @@ namespace Assets.Application.Dialogs
             {
                 objOrder.Invoice_Shipper_ID = ShippingProviders[ddShipping.SelectedIndex].Id.Value;
                 objOrder.Invoice_SalesPerson_ID = Employee[ddSalesPerson.SelectedIndex].Entity_ID;
-                objOrder.Invoice_TAX_ID = TaxSettings[ddTAXPercent.SelectedIndex].Id;
+                objOrder.Invoice_TAX_ID = SalesTaxSettings[ddTAXPercent.SelectedIndex].Id;
                 objOrder.Invoice_BillTo_ID = Contact[ddBillTo.SelectedIndex].Entity_ID;
                 objOrder.Invoice_ShipTo_ID = Contact[ddShipTo.SelectedIndex].Entity_ID;
             }
@@ -769,9 +776,9 @@ namespace Assets.Application.Dialogs
                 return;
             }
 
-            if (ddTAXPercent2.SelectedIndex != -1)
+            if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < SalesTaxSettings.Length)
             {
-                objOrder.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
+                objOrder.Invoice_TAX2_ID = SalesTaxSettings[ddTAXPercent2.SelectedIndex].Id;
             }
 
             objOrder.Invoice_TAX1 = dcTax1;
@@ -954,6 +961,15 @@ namespace Assets.Application.Dialogs
         }
 
         private Assets.Application.Service.SystemDAS.TaxSettings[] TaxSettings { get; set; }
+
+        /// <summary>
+        /// The sales-type settings in the order both tax combos list them, so a combo position
+        /// indexes this array.
+        /// </summary>
+        private Assets.Application.Service.SystemDAS.TaxSettings[] SalesTaxSettings
+        {
+            get { return TaxSettings.Where(a => a.Type == TaxType.Sales || a.Type == TaxType.Both).ToArray(); }
+        }
 
         private void Instance_OnGotTaxSettings(Assets.Application.Service.SystemDAS.TaxSettings[] obj)
         {
@@ -1168,12 +1184,12 @@ namespace Assets.Application.Dialogs
                         {
                             objDetail.AssetItem.AssetItem_Price = decimal.Parse("0.0");
                         }
-                        // A missing BuyPrice shows 0, while otherwise the selling price is shown.
-                        // A null Price is set to 0 on the shared detail object first.
+                        // The selling price is shown. A null Price is set to 0 on the shared
+                        // detail object first.
                         objItems.Add(new Purchase_OrderItem()
                         {
                             Window_Invoice_Barcode = objDetail.AssetItem.AssetItem_Barcode,
-                            Window_Invoice_Price = objDetail.AssetItem.AssetItem_BuyPrice == null ? "0" : objDetail.AssetItem.AssetItem_Price.Value.ToString("N2"),
+                            Window_Invoice_Price = objDetail.AssetItem.AssetItem_Price == null ? "0" : objDetail.AssetItem.AssetItem_Price.Value.ToString("N2"),
                             Window_Invoice_Qty = Count.ToString(),
                             Window_Invoice_Title = objDetail.AssetMaster.AssetMaster_Title
                         });
@@ -1412,10 +1428,14 @@ namespace Assets.Application.Dialogs
                         return;
                     }
 
-                    // The contact's credit is updated whatever the answer, and the payment is
+                    // The contact's credit is updated only on a Yes answer, and the payment is
                     // recorded before this reply arrives.
                     Utility.ShowMessageBox(Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Utility.DialogType.YesNo, (Response) =>
                     {
+                        if (Response != Utility.DialogResponse.Yes)
+                        {
+                            return;
+                        }
                         Entity objEditableContact = Contact[ddBillTo.SelectedIndex];
                         objEditableContact.Entity_Credit_Used += Item.Amount;
                         Assets.Application.Service.Base.Instance.AddEntity(Guid.Empty, EntityType.Contact, objEditableContact, true, State);
@@ -1425,11 +1445,15 @@ namespace Assets.Application.Dialogs
                 txtPaid.Text = (decimal.Parse(txtPaid.Text) + Item.Amount).ToString("N2");
 
                 // The completion prompt appears only when Paid equals Total exactly, and it marks
-                // the invoice complete on either answer.
+                // the invoice complete on a Yes answer.
                 if (decimal.Parse(txtPaid.Text) == decimal.Parse(txtTotal.Text))
                 {
                     Utility.ShowMessageBox(Common.Language.Instance.GetLocalizationText("Window_Order_Complete*Order"), Common.Language.Instance.GetLocalizationText("Window_Order_Complete*Order_Title"), Utility.DialogType.YesNo, (Response) =>
                     {
+                        if (Response != Utility.DialogResponse.Yes)
+                        {
+                            return;
+                        }
                         CurrentInvoice.Invoice.Invoice_Completed = true;
                         chkComplete.IsChecked = CurrentInvoice.Invoice.Invoice_Completed;
 

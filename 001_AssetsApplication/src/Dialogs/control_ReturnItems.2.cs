@@ -115,9 +115,9 @@ namespace Assets.Application.Dialogs
                 decimal TaxApplied1 = 0;
                 decimal TaxApplied2 = 0;
 
-                // The combo's selected position is used directly as an index into TaxSettings. An
-                // unparsable Value leaves that tax at 0.
-                if (ddTAXPercent.SelectedIndex != -1)
+                // The combo's selected position is used directly as an index into TaxSettings, which
+                // holds the settings the combo lists. An unparsable Value leaves that tax at 0.
+                if (ddTAXPercent.SelectedIndex != -1 && ddTAXPercent.SelectedIndex < TaxSettings.Length)
                 {
                     if (decimal.TryParse(TaxSettings[ddTAXPercent.SelectedIndex].Value, out TaxApplied1))
                     {
@@ -126,7 +126,7 @@ namespace Assets.Application.Dialogs
                 }
 
 
-                if (ddTAXPercent2.SelectedIndex != -1)
+                if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length)
                 {
                     if (decimal.TryParse(TaxSettings[ddTAXPercent2.SelectedIndex].Value, out TaxApplied2))
                     {
@@ -744,6 +744,9 @@ namespace Assets.Application.Dialogs
         {
             dgItems.ItemsSource = null;
             dgItems.IsLoading = true;
+
+            UpdateOrderItems();
+            dgItems.IsLoading = false;
         }
 
 
@@ -807,7 +810,7 @@ namespace Assets.Application.Dialogs
             }
 
             // The second tax is optional and only overwrites the stored id when one is chosen.
-            if (ddTAXPercent2.SelectedIndex != -1)
+            if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length)
             {
                 Purchase_Order.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
             }
@@ -901,7 +904,7 @@ namespace Assets.Application.Dialogs
                     {
                         WindowExtended objWindow = null;
 
-                        objWindow = Utility.OpenWindow(new control_TaxSettings_Add() { TaxSettings = TaxSettings == null ? new List<TaxSettings>() : TaxSettings.ToList(), OnClose = delegate() { objWindow.Close(); objWindow.Content = null; objWindow = null; } }, Assets.Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
+                        objWindow = Utility.OpenWindow(new control_TaxSettings_Add() { TaxSettings = allTaxSettings == null ? new List<TaxSettings>() : allTaxSettings.ToList(), OnClose = delegate() { objWindow.Close(); objWindow.Content = null; objWindow = null; } }, Assets.Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
                     }
                     else
                     {
@@ -925,7 +928,7 @@ namespace Assets.Application.Dialogs
                     {
                         WindowExtended objWindow = null;
 
-                        objWindow = Utility.OpenWindow(new control_TaxSettings_Add() { TaxSettings = TaxSettings == null ? new List<TaxSettings>() : TaxSettings.ToList(), OnClose = delegate() { objWindow.Close(); objWindow.Content = null; objWindow = null; } }, Assets.Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
+                        objWindow = Utility.OpenWindow(new control_TaxSettings_Add() { TaxSettings = allTaxSettings == null ? new List<TaxSettings>() : allTaxSettings.ToList(), OnClose = delegate() { objWindow.Close(); objWindow.Content = null; objWindow = null; } }, Assets.Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
                     }
                     else
                     {
@@ -994,6 +997,7 @@ namespace Assets.Application.Dialogs
         }
 
         Service.SystemDAS.TaxSettings[] TaxSettings = null;
+        Service.SystemDAS.TaxSettings[] allTaxSettings = null;
 
         void Instance_OnGotTaxSettings(TaxSettings[] obj)
         {
@@ -1003,7 +1007,8 @@ namespace Assets.Application.Dialogs
             }
             else
             {
-                TaxSettings = obj;
+                allTaxSettings = obj;
+                TaxSettings = obj.Where(a => a.Type == TaxType.Both || a.Type == TaxType.Sales).ToArray();
 
                 List<string> ToReturn = new List<string>();
 
@@ -1512,6 +1517,10 @@ namespace Assets.Application.Dialogs
 
                         Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Utility.DialogType.YESNO, delegate(Utility.DialogResponse Response)
                         {
+                            if (Response != Utility.DialogResponse.Yes)
+                            {
+                                return;
+                            }
 
                             Entity Cust = Contact[ddBillTo.SelectedIndex];
                             Cust.Entity_Credit_Used = Cust.Entity_Credit_Used + Item.Amount;
@@ -1531,6 +1540,10 @@ namespace Assets.Application.Dialogs
                     {
                         Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Complete*Order"), Assets.Common.Language.Instance.GetLocalizationText("Window_Order_Complete*Order_Title"), Utility.DialogType.YESNO, delegate(Utility.DialogResponse Response)
                         {
+                            if (Response != Utility.DialogResponse.Yes)
+                            {
+                                return;
+                            }
                             CurrentInvoice.Invoice.Invoice_Completed = true;
                             chkComplete.IsChecked = CurrentInvoice.Invoice.Invoice_Completed;
 

@@ -91,13 +91,13 @@ namespace Assets.Application.Dialogs
             {
                 decimal DefaultTax = new decimal();
                 decimal DefaultTax2 = new decimal();
-                // The tax combos index straight into TaxSettings. Index -1 means no tax is
-                // selected, and that tax then counts as zero.
-                if (this.ddTAXPercent.SelectedIndex != -1)
+                // The tax combos index straight into TaxSettings, which holds the listed taxes.
+                // Index -1 or the "New" entry means no tax is selected, and that tax counts as zero.
+                if (this.ddTAXPercent.SelectedIndex != -1 && this.ddTAXPercent.SelectedIndex < TaxSettings.Length)
                     if (decimal.TryParse(TaxSettings[this.ddTAXPercent.SelectedIndex].Value, out DefaultTax))
                         DefaultTax = Common.Math.GetPercentage(DefaultTax, SubTotal);
 
-                if (this.ddTAXPercent2.SelectedIndex != -1)
+                if (this.ddTAXPercent2.SelectedIndex != -1 && this.ddTAXPercent2.SelectedIndex < TaxSettings.Length)
                     if (decimal.TryParse(TaxSettings[this.ddTAXPercent2.SelectedIndex].Value, out DefaultTax2))
                         DefaultTax2 = Common.Math.GetPercentage(DefaultTax2, SubTotal);
 
@@ -587,6 +587,9 @@ namespace Assets.Application.Dialogs
                 foreach (var item in CurrentInvoice.InvoiceItems)
                 {
                 }
+
+            UpdateOrderItems();
+            this.dgItems.IsLoading = false;
         }
         public string Tax1 { get; set; }
         public string Tax2 { get; set; }
@@ -636,7 +639,7 @@ namespace Assets.Application.Dialogs
             }
 
             // The second tax is optional. It is only written when one is selected.
-            if (this.ddTAXPercent2.SelectedIndex != -1)
+            if (this.ddTAXPercent2.SelectedIndex != -1 && this.ddTAXPercent2.SelectedIndex < TaxSettings.Length)
                 objInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
 
             objInvoice.Invoice_TAX1 = dcTax1;
@@ -721,7 +724,7 @@ namespace Assets.Application.Dialogs
                         Utility.WindowExtended objWindow = null;
                         objWindow = Utility.OpenWindow(new control_TaxSettings_Add()
                         {
-                            TaxSettings = TaxSettings == null ? new List<TaxSettings>() : TaxSettings.ToList(),
+                            TaxSettings = allTaxSettings == null ? new List<TaxSettings>() : allTaxSettings.ToList(),
                             OnClose = new Action(delegate
                             {
                                 objWindow.Close();
@@ -752,7 +755,7 @@ namespace Assets.Application.Dialogs
                         Utility.WindowExtended objWindow = null;
                         objWindow = Utility.OpenWindow(new control_TaxSettings_Add()
                         {
-                            TaxSettings = TaxSettings == null ? new List<TaxSettings>() : TaxSettings.ToList(),
+                            TaxSettings = allTaxSettings == null ? new List<TaxSettings>() : allTaxSettings.ToList(),
                             OnClose = new Action(delegate
                             {
                                 objWindow.Close();
@@ -817,13 +820,15 @@ namespace Assets.Application.Dialogs
         }
 
         TaxSettings[] TaxSettings { get; set; }
+        TaxSettings[] allTaxSettings = null;
 
         void Instance_OnGotTaxSettings(TaxSettings[] obj)
         {
             if (this.Visibility == Visibility.Collapsed) return;
-            TaxSettings = obj;
+            allTaxSettings = obj;
+            TaxSettings = obj.Where(a => a.Type == TaxType.Sales || a.Type == TaxType.Both).ToArray();
             // Each entry reads as value, percent and code. Only Sales and Combined taxes are
-            // listed.
+            // listed, the same ones TaxSettings keeps.
             List<string> Tmp = TaxSettings.Where(a => a.Type == TaxType.Sales || a.Type == TaxType.Both).Select(a => a.Value.ToString() + "% (" + a.Code + ")").ToList();
             Tmp.Add(Common.Language.Instance.GetLocalizationText("Common_NEW"));
             this.ddTAXPercent.ItemsSource = Tmp;

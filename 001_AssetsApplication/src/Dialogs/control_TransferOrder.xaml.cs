@@ -653,7 +653,7 @@ namespace Assets.Application.Dialogs
 			}
 
 			// The second tax is optional, so it is only written when one is selected.
-			if(ddTAXPercent2.SelectedIndex != -1)
+			if(ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length)
 				obj.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
 
 			obj.Invoice_TAX1 = dcTax1;
@@ -749,7 +749,7 @@ namespace Assets.Application.Dialogs
 						Assets.Common.Utility.WindowExtended objWindow = null;
 						objWindow = Utility.OpenWindow(new control_TaxSettings_Add()
 						{
-							TaxSettings = TaxSettings == null ? new List<Service.SystemDAS.TaxSettings>() : TaxSettings.ToList(),
+							TaxSettings = allTaxSettings == null ? new List<Service.SystemDAS.TaxSettings>() : allTaxSettings.ToList(),
 							OnClose = () =>
 							{
 								objWindow.Close();
@@ -779,7 +779,7 @@ namespace Assets.Application.Dialogs
 						Assets.Common.Utility.WindowExtended objWindow = null;
 						objWindow = Utility.OpenWindow(new control_TaxSettings_Add()
 						{
-							TaxSettings = TaxSettings == null ? new List<Service.SystemDAS.TaxSettings>() : TaxSettings.ToList(),
+							TaxSettings = allTaxSettings == null ? new List<Service.SystemDAS.TaxSettings>() : allTaxSettings.ToList(),
 							OnClose = () =>
 							{
 								objWindow.Close();
@@ -844,6 +844,7 @@ namespace Assets.Application.Dialogs
 		}
 
 		private TaxSettings[] TaxSettings;
+		private TaxSettings[] allTaxSettings;
 		/// <summary>
 		/// Both tax dropdowns share one list with "New" appended last. Selections are reset, then
 		/// restored from the invoice by DoServiceCheck.
@@ -852,7 +853,8 @@ namespace Assets.Application.Dialogs
 		{
 			if (this.Visibility == Visibility.Collapsed)
 				return;
-			TaxSettings = obj;
+			allTaxSettings = obj;
+			TaxSettings = obj.Where(a => a.Type == TaxType.Both || a.Type == TaxType.Sales).ToArray();
 			List<string> Data = new List<string>();
 			Data = TaxSettings.Where(a => a.Type == TaxType.Both || a.Type == TaxType.Sales).Select(a => a.Value.ToString() + "% (" + a.Code + ")").ToList();
 			Data.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
@@ -919,7 +921,7 @@ namespace Assets.Application.Dialogs
 
 				// The tax amounts are only added once the tax settings have arrived. Before then
 				// the total is just the subtotal minus the discount.
-				if (ddTAXPercent.SelectedIndex != -1)
+				if (ddTAXPercent.SelectedIndex != -1 && ddTAXPercent.SelectedIndex < TaxSettings.Length)
 				{
 					if (decimal.TryParse(TaxSettings[ddTAXPercent.SelectedIndex].Value, out TaxValue))
 					{
@@ -927,7 +929,7 @@ namespace Assets.Application.Dialogs
 					}
 				}
 
-				if (ddTAXPercent2.SelectedIndex != -1)
+				if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length)
 				{
 					if (decimal.TryParse(TaxSettings[ddTAXPercent2.SelectedIndex].Value, out TaxValue2))
 					{
@@ -1346,6 +1348,9 @@ namespace Assets.Application.Dialogs
 						{
 							Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), DialogType.YesNo, (Response) =>
 							{
+								if (Response != DialogResponse.Yes)
+									return;
+
 								var objContact = Contact[ddBillTo.SelectedIndex];
 								objContact.Entity_Credit_Used += Item.Amount;
 								Base.Instance.AddEntity(Guid.Empty, EntityType.Contact, objContact, true, State);

@@ -570,7 +570,7 @@ namespace Assets.Application.Dialogs
 				return;
 			}
 			// The second tax is optional, so a cleared combo leaves any stored TAX2 id unchanged.
-			if (ddTAXPercent2.SelectedIndex != -1) {
+			if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length) {
 				objInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
 			}
 			// Calculate_Invoice works out tax amounts only as locals; these fields are saved as
@@ -659,7 +659,7 @@ namespace Assets.Application.Dialogs
 							objWindow = null;
 						};
 #endregion
-						objWindow = Assets.Common.Utility.OpenWindow(new control_TaxSettings_Add { TaxSettings = TaxSettings == null ? new List<SystemDAS.TaxSettings>() : TaxSettings.ToList(), OnClose = doClosee }, Assets.Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
+						objWindow = Assets.Common.Utility.OpenWindow(new control_TaxSettings_Add { TaxSettings = allTaxSettings == null ? new List<SystemDAS.TaxSettings>() : allTaxSettings.ToList(), OnClose = doClosee }, Assets.Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
 					} else {
 						Calculate_Invoice();
 					}
@@ -681,7 +681,7 @@ namespace Assets.Application.Dialogs
 							objWindow = null;
 						};
 #endregion
-						objWindow = Assets.Common.Utility.OpenWindow(new control_TaxSettings_Add { TaxSettings = TaxSettings == null ? new List<SystemDAS.TaxSettings>() : TaxSettings.ToList(), OnClose = doClosee }, Assets.Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
+						objWindow = Assets.Common.Utility.OpenWindow(new control_TaxSettings_Add { TaxSettings = allTaxSettings == null ? new List<SystemDAS.TaxSettings>() : allTaxSettings.ToList(), OnClose = doClosee }, Assets.Common.Language.Instance.GetLocalizationText("Window_Tax*Settings_Add*New*Tax"));
 					} else {
 						Calculate_Invoice();
 					}
@@ -735,6 +735,7 @@ namespace Assets.Application.Dialogs
 			chkApproved.IsEnabled = Assets.Common.UserRestriction.CanApproveInvoice();
 		}
 		SystemDAS.TaxSettings[] _TaxSettings;
+		SystemDAS.TaxSettings[] allTaxSettings;
 
 		SystemDAS.TaxSettings[] TaxSettings {
 			get { return _TaxSettings; }
@@ -745,10 +746,10 @@ namespace Assets.Application.Dialogs
 		{
 			if (Visibility == Visibility.Collapsed) {
 			} else {
-				TaxSettings = obj;
-				// Only outward tax types are listed, but Save, DoServiceCheck and
-				// Calculate_Invoice index the unfiltered TaxSettings array by combo position; the
-				// two match only when no other tax type comes first.
+				allTaxSettings = obj;
+				TaxSettings = obj.Where((a) => a.Type == SystemDAS.TaxType.Sales || a.Type == SystemDAS.TaxType.Both).ToArray();
+				// Only outward tax types are listed and kept in TaxSettings, so Save, DoServiceCheck
+				// and Calculate_Invoice can index TaxSettings by combo position.
 				List<string> lst = TaxSettings.Where((a) => a.Type == SystemDAS.TaxType.Sales || a.Type == SystemDAS.TaxType.Both).Select((a) => a.Value + "% (" + a.Code + ")").ToList();
 				lst.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 				ddTAXPercent.ItemsSource = lst;
@@ -976,13 +977,13 @@ namespace Assets.Application.Dialogs
 				decimal dcTaxFirst = 0;
 				decimal dcTaxSecond = 0;
 				// An index pointing at the trailing "new" entry is one past TaxSettings' end and
-				// throws; the callers wrap this call in try/catch.
-				if (ddTAXPercent.SelectedIndex != -1) {
+				// adds no tax.
+				if (ddTAXPercent.SelectedIndex != -1 && ddTAXPercent.SelectedIndex < TaxSettings.Length) {
 					if (decimal.TryParse(TaxSettings[ddTAXPercent.SelectedIndex].Value, out dcTaxFirst)) {
 						dcTaxFirst = Assets.Common.Math.GetPercentage(dcTaxFirst, SubTotal);
 					}
 				}
-				if (ddTAXPercent2.SelectedIndex != -1) {
+				if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length) {
 					if (decimal.TryParse(TaxSettings[ddTAXPercent2.SelectedIndex].Value, out dcTaxSecond)) {
 						dcTaxSecond = Assets.Common.Math.GetPercentage(dcTaxSecond, SubTotal);
 					}
