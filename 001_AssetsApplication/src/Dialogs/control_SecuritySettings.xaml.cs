@@ -85,7 +85,10 @@ namespace Assets.Application.Dialogs
 
             // The root "Security Groups" node is not a StackPanel, so selecting it gives null
             // here.
-            SecurityGroup objSecurity = (tvViews.SelectedItem as StackPanel).Tag as SecurityGroup;
+            StackPanel objPanel = tvViews.SelectedItem as StackPanel;
+            if (objPanel == null)
+                return;
+            SecurityGroup objSecurity = objPanel.Tag as SecurityGroup;
 
             // System groups cannot be edited or deleted, so both buttons are disabled for them.
             btnDelete.IsEnabled = !objSecurity.System;
@@ -102,12 +105,15 @@ namespace Assets.Application.Dialogs
         {
             if (tvViews.SelectedItem == null)
                 return;
+            StackPanel objPanel = tvViews.SelectedItem as StackPanel;
+            if (objPanel == null)
+                return;
 
             Utility.WindowExtended objWindow = null;
 
             control_CreateSecurityGroup objGroup = new control_CreateSecurityGroup()
             {
-                SecurityGroup = (tvViews.SelectedItem as StackPanel).Tag as SecurityGroup,
+                SecurityGroup = objPanel.Tag as SecurityGroup,
                 OnClose = () =>
                 {
                     objWindow.Close();
@@ -123,7 +129,10 @@ namespace Assets.Application.Dialogs
         {
             if (tvViews.SelectedItem == null)
                 return;
-            SecurityGroup objSecurity = (tvViews.SelectedItem as StackPanel).Tag as SecurityGroup;
+            StackPanel objPanel = tvViews.SelectedItem as StackPanel;
+            if (objPanel == null)
+                return;
+            SecurityGroup objSecurity = objPanel.Tag as SecurityGroup;
 
             Base.Instance.SecurityGroup_Del(objSecurity.ID);
 
