@@ -35,6 +35,7 @@ namespace Assets.Application.Dialogs
             Common.Language.Instance.ApplyLocalization(this.LayoutRoot.Children);
             Theming.ApplyTheme(this.LayoutRoot);
             this.Loaded += new RoutedEventHandler(control_StockCheck_Dialog_Loaded);
+            this.Unloaded += new RoutedEventHandler(control_StockCheck_Dialog_Unloaded);
 
             // A very large page size keeps all items of the check in one result, so the totals in
             // ModifyResult cover the whole check and not just one page.
@@ -185,6 +186,12 @@ namespace Assets.Application.Dialogs
         /// <param name="e"></param>
         void control_StockCheck_Dialog_Loaded(object sender, RoutedEventArgs e)
         {
+            DetachHandlers();
+            Bridge.Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
+            Base.Instance.OnStockCheckCheckedCompleted += new Action(Instance_OnStockCheckCheckedCompleted);
+            Base.Instance.OnStockCheckComplete += new Action(Instance_OnStockCheckComplete);
+            Base.Instance.OnStockCheckItemDeleted += new Action(Instance_OnStockCheckItemDeleted);
+
             if (CurrentStockCheck != null)
             {
                 txtDescription.Text = CurrentStockCheck.StockCheck_Description;
@@ -202,6 +209,19 @@ namespace Assets.Application.Dialogs
 
             // This is the initial load, using no search text.
             viewPresenter.Search(String.Empty);
+        }
+
+        void control_StockCheck_Dialog_Unloaded(object sender, RoutedEventArgs e)
+        {
+            DetachHandlers();
+        }
+
+        private void DetachHandlers()
+        {
+            Bridge.Bridge.Instance.OnBarcodeScanned -= Instance_OnBarcodeScanned;
+            Base.Instance.OnStockCheckCheckedCompleted -= Instance_OnStockCheckCheckedCompleted;
+            Base.Instance.OnStockCheckComplete -= Instance_OnStockCheckComplete;
+            Base.Instance.OnStockCheckItemDeleted -= Instance_OnStockCheckItemDeleted;
         }
 
         void imgbPrint_Click(object sender, RoutedEventArgs e)
