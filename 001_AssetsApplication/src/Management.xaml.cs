@@ -523,20 +523,22 @@ namespace Assets.Application
 
                 }
             }
-            objWindow = Assets.Common.Utility.OpenWindow(new Window_AddAsset
+            WindowExtended assetWindow = null;
+            assetWindow = objWindow = Assets.Common.Utility.OpenWindow(new Window_AddAsset
             {
                 OnClose = () =>
                 {
                     this.AssetId = null;
-                    objWindow.Close();
-                    objWindow.Content = null;
-                    objWindow = null;
+                    assetWindow.Close();
+                    assetWindow.Content = null;
+                    if (objWindow == assetWindow)
+                        objWindow = null;
                 },
                 AssetItemId = Id
             }, "Window_Add*Asset");
             // This handler calls Closing on the content, the same call OpenAssetItem makes on an
             // old window before replacing it.
-            objWindow.Closing += (object param0, CancelEventArgs param1) => { (objWindow.Content as Window_AddAsset).Closing(); };
+            assetWindow.Closing += (object param0, CancelEventArgs param1) => { (assetWindow.Content as Window_AddAsset).Closing(); };
         }
 
         private Guid? AssetId { get; set; }
@@ -709,22 +711,24 @@ namespace Assets.Application
                 {
                     this.AssetId = obj.Id;
 
-                    objWindow = Assets.Common.Utility.OpenWindow(new Window_AddAsset
+                    WindowExtended assetWindow = null;
+                    assetWindow = objWindow = Assets.Common.Utility.OpenWindow(new Window_AddAsset
                     {
                         OnClose = () =>
                         {
                             this.AssetId = null;
-                            objWindow.Close();
-                            objWindow.Content = null;
-                            objWindow = null;
+                            assetWindow.Close();
+                            assetWindow.Content = null;
+                            if (objWindow == assetWindow)
+                                objWindow = null;
                         },
                         AssetItemId = this.AssetId
                     }, "Window_Add*Asset");
-                    objWindow.Closing += (object param0, CancelEventArgs param1) =>
+                    assetWindow.Closing += (object param0, CancelEventArgs param1) =>
                     {
                         try
                         {
-                            (objWindow.Content as Window_AddAsset).Closing();
+                            (assetWindow.Content as Window_AddAsset).Closing();
                         }
                         catch
                         {
@@ -736,26 +740,29 @@ namespace Assets.Application
                 {
                     this.EntityId = obj.Id;
 
-                    objWindow = Assets.Common.Utility.OpenWindow(new Window_AddEntity
+                    WindowExtended entityWindow = null;
+                    entityWindow = objWindow = Assets.Common.Utility.OpenWindow(new Window_AddEntity
                     {
                         OnClose = () =>
                         {
                             this.EntityId = null;
-                            if (objWindow != null)
+                            if (entityWindow != null)
                             {
-                                objWindow.Close();
-                                objWindow.Content = null;
-                                objWindow = null;
+                                entityWindow.Close();
+                                entityWindow.Content = null;
+                                if (objWindow == entityWindow)
+                                    objWindow = null;
+                                entityWindow = null;
                             }
                         },
                         EntityId = this.EntityId
                     }, "Window_Add*Entity");
 
-                    objWindow.Closing += (object param0, CancelEventArgs param1) =>
+                    entityWindow.Closing += (object param0, CancelEventArgs param1) =>
                     {
                         try
                         {
-                            (objWindow.Content as Window_AddEntity).Closing();
+                            (entityWindow.Content as Window_AddEntity).Closing();
                         }
                         catch
                         {
@@ -1960,7 +1967,7 @@ namespace Assets.Application
                     {
                         objCurrencySettings.Close();
                         objCurrencySettings.Content = null;
-                        objWindow = null;
+                        objCurrencySettings = null;
                     })
                 }, "Window_Currency*Settings_Title");
                 objCurrencySettings.Closing += (object param0, CancelEventArgs param1) => { (objCurrencySettings.Content as UIElement).Visibility = Visibility.Collapsed; };
