@@ -141,6 +141,12 @@ namespace Assets.Application
                 /***************************
                  *  Set the asset type
                  ***************************/
+                if (DialogInstance != null && Type != obj.AssetMaster.AssetMaster_Type)
+                {
+                    DialogInstance.RemoveHandles();
+                    canvasContent.Children.Remove(DialogInstance as UIElement);
+                    DialogInstance = null;
+                }
                 Type = obj.AssetMaster.AssetMaster_Type; //This doesn't automatically change the icon image at the top, but does change the dialog instance.
 
                 //This method performs a bunch of functions to close the opened dialog and open a new one with the 
@@ -497,11 +503,11 @@ namespace Assets.Application
                 //Save the product details
                 Base.Instance.AddAsset(DialogInstance.AttachImageIds, data);
 
-                // A product description is recorded only when the dialog is queryable and no
-                // existing product was picked. BuyPrice and Price must have values: reading .Value
-                // on an empty nullable throws InvalidOperationException, which the catch below
-                // does not handle. By this point AddAsset has already been requested.
-                if (DialogInstance.Queryable && DialogInstance.Product == null)
+                // A product description is recorded only when the dialog is queryable, no
+                // existing product was picked, and BuyPrice and Price both have values.
+                // By this point AddAsset has already been requested.
+                if (DialogInstance.Queryable && DialogInstance.Product == null
+                    && data.AssetItem.AssetItem_BuyPrice.HasValue && data.AssetItem.AssetItem_Price.HasValue)
                 {
                     //save decription
                     Services.Instance.Product_Add(new ProductDescription()
@@ -544,6 +550,9 @@ namespace Assets.Application
                 //First scren was never loaded
                 (DialogInstance as UIElement).Visibility = Visibility.Collapsed;
             }
+
+            //The window is going away, so its handlers on the shared instance go too
+            DetachEvent();
         }
 
         /// <summary>
@@ -655,6 +664,12 @@ namespace Assets.Application
 
             //Unhook the event
             Base.Instance.OnGotAssetCategories -= new Action<List<AssetCategory>>(Instance_OnGotAssetCategories);
+
+            Base.Instance.OnGotAssetDetailFromItem -= new Action<AssetDetail>(Instance_OnGotAssetDetailFromItem);
+            Base.Instance.OnGotAsset -= new Action<AssetDetail>(Instance_OnGotAsset);
+            Base.Instance.On_AddedAsset -= new Action(Instance_On_AddedAsset);
+            Base.Instance.OnGotPrint_TemplateSummary -= new Action<List<Print_TemplateSummary>>(Instance_OnGotPrint_TemplateSummary);
+            Base.Instance.OnGotAssetMasterDetail -= new Action<AssetDetail>(Instance_OnGotAssetMasterDetail);
         }
 
         #region Printing
@@ -662,6 +677,8 @@ namespace Assets.Application
         {
             // Needs CurrentAsset to be set. The template comes from the loaded list or from the
             // options dialog.
+            if (CurrentAsset == null)
+                return;
             Base.Instance.Asset_Print(CurrentAsset.AssetItem.AssetItem_ID, PrintTemplateId);
         }
         /// <summary>
