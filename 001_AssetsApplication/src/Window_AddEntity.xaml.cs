@@ -81,6 +81,7 @@ namespace Assets.Application
         {
             Base.Instance.OnGotEntity -= new Action<Assets.Application.Service.SystemDAS.Entity>(Instance_OnGotEntity);
             Base.Instance.OnAddEntityCompleted -= new Action<bool, object>(Instance_OnAddEntityCompleted);
+            Base.Instance.OnGotPrint_TemplateSummary -= new Action<List<Print_TemplateSummary>>(Instance_OnGotPrint_TemplateSummary);
         }
 
         public Guid? EntityId { get; set; }
@@ -153,7 +154,7 @@ namespace Assets.Application
 
         void Instance_OnGotEntity(Entity obj)
         {
-            if (IsVisible == false || obj == null)
+            if (IsVisible == false || obj == null || CurrentAsset != null || obj.Entity_ID != EntityId)
                 return;
 
             try
@@ -260,6 +261,7 @@ namespace Assets.Application
             Loaded -= new RoutedEventHandler(Window_AddEntity_Loaded);
             Assets.Application.Service.Base.Instance.OnGotEntity -= new Action<Assets.Application.Service.SystemDAS.Entity>(Instance_OnGotEntity);
             Assets.Application.Service.Base.Instance.OnAddEntityCompleted -= new Action<bool, object>(Instance_OnAddEntityCompleted);
+            Assets.Application.Service.Base.Instance.OnGotPrint_TemplateSummary -= new Action<List<Print_TemplateSummary>>(Instance_OnGotPrint_TemplateSummary);
         }
 
         public void SetBarcode(Bridge.Barcode Barcode)
