@@ -60,7 +60,7 @@ namespace Assets.Application
             Conditional.Value = txtValue.Text;
             // When SelectedValue is a string, no item was picked and ComparisonType keeps its
             // previous value.
-            if (!(cboOperation.SelectedValue is string))
+            if (cboOperation.SelectedValue is C1ComboBoxItem)
             {
                 Conditional.ComparisonType = (OperationOperator)((cboOperation.SelectedValue as C1ComboBoxItem).Tag);
             }
