@@ -61,9 +61,9 @@ namespace Assets.Application
             
             // A string SelectedValue means no item was picked, and the field's current value is
             // kept. A non-string value that is not a C1ComboBoxItem throws on the cast.
-            if (!(cboFont.SelectedValue is string)) this.VisibleField.FontFamily = (FontFamily)(((cboFont.SelectedValue as C1.Silverlight.C1ComboBoxItem)).Tag as System.Object);
-            if (!(cboWeight.SelectedValue is string)) this.VisibleField.FontWeight = (Service.SystemDAS.FontWeight)((cboWeight.SelectedValue as C1.Silverlight.C1ComboBoxItem).Tag as System.Object);
-            if (!(cboStyle.SelectedValue is string)) this.VisibleField.FontStyle = (Service.SystemDAS.FontStyle)((cboStyle.SelectedValue as C1.Silverlight.C1ComboBoxItem).Tag as System.Object);
+            if (cboFont.SelectedValue != null && !(cboFont.SelectedValue is string)) this.VisibleField.FontFamily = (FontFamily)(((cboFont.SelectedValue as C1.Silverlight.C1ComboBoxItem)).Tag as System.Object);
+            if (cboWeight.SelectedValue != null && !(cboWeight.SelectedValue is string)) this.VisibleField.FontWeight = (Service.SystemDAS.FontWeight)((cboWeight.SelectedValue as C1.Silverlight.C1ComboBoxItem).Tag as System.Object);
+            if (cboStyle.SelectedValue != null && !(cboStyle.SelectedValue is string)) this.VisibleField.FontStyle = (Service.SystemDAS.FontStyle)((cboStyle.SelectedValue as C1.Silverlight.C1ComboBoxItem).Tag as System.Object);
             if (this.VisibleField != null)
             {
                 // OnComplete must be set before Save is clicked; a null handler throws here.
