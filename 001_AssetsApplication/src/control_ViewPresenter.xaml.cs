@@ -87,6 +87,7 @@ namespace Assets.Application
         /// events are ignored. It is boxed once per control and never replaced.
         /// </summary>
         object State = Guid.NewGuid();
+        private string _searchText = string.Empty;
         private Utility.ViewPresenter _viewPresenter = null;
 
 
@@ -110,6 +111,8 @@ namespace Assets.Application
             // the tab that is shown.
             View = obj.View;
             ViewPresenter.PopulateGridFromView(obj);
+            ViewResultsItems.Clear();
+            ViewResultsItems.AddRange(obj.Items);
         }
 
         Guid LastClick = Guid.Empty;
@@ -158,6 +161,7 @@ namespace Assets.Application
                 OnSelectedViewChanged = (View) =>
                 {
                     this.View = View;
+                    _searchText = string.Empty;
                     gridPreview.IsLoading = true;
                     if (IsAdvanced)
                     {
@@ -175,6 +179,7 @@ namespace Assets.Application
 
         public void Search(string strText)
         {
+            _searchText = strText;
             gridPreview.IsLoading = true;
             if (IsAdvanced)
             {
@@ -190,6 +195,7 @@ namespace Assets.Application
 
         public void ViewSelect(Service.SystemDAS.View View)
         {
+            _searchText = string.Empty;
             gridPreview.IsLoading = true;
             if (IsAdvanced)
             {
@@ -279,6 +285,7 @@ namespace Assets.Application
         {
             this.View = View;
             this.Table = Table;
+            _searchText = Search;
 
             gridPreview.IsLoading = true;
             if(IsAdvanced)
@@ -299,6 +306,7 @@ namespace Assets.Application
         public void ShowView(SystemTableEnum Table, string Search)
         {
             this.Table = Table;
+            _searchText = Search;
             gridPreview.IsLoading = true;
             if (IsAdvanced)
             {
@@ -333,9 +341,9 @@ namespace Assets.Application
 
         private void _viewPresenter_OnStartSeek(int StartIndex, int EndIndex)
         {
-            // The seek always runs with an empty search text, so rows loaded by scrolling are not
-            // filtered by the text of the first search.
-            Base.Instance.View_Seek(View, string.Empty, StartIndex, EndIndex, State);
+            // The seek runs with the text of the last search, so rows loaded by scrolling come
+            // from the same filtered set as the first page.
+            Base.Instance.View_Seek(View, _searchText, StartIndex, EndIndex, State);
         }
         
         private void _viewPresenter_OnSelectionChanged(Utility.ViewPresenter.SelectionChanged obj)
