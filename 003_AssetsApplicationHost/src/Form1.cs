@@ -140,6 +140,11 @@ namespace Assets.Application.Host
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (trayIcon == null)
+            {
+                // Without a tray icon there is no way to restore or exit, so closing ends the process.
+                Environment.Exit(0);
+            }
             this.Hide();
             // Cancelling the close keeps the process, tray icon and IPC server alive.
             e.Cancel = true; // don't close, just hide
