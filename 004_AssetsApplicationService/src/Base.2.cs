@@ -494,9 +494,6 @@ namespace Assets.Application.Service
                _client.PINS_GetCompleted +=
                   new EventHandler<PINS_GetCompletedEventArgs>
                   (_client_PINS_GetCompleted);
-               _client.PINS_GetCompleted +=
-                  new EventHandler<PINS_GetCompletedEventArgs>
-                  (_client_PINS_GetCompleted);
                _client.PINS_GetItemCompleted +=
                   new EventHandler<PINS_GetItemCompletedEventArgs>
                   (_client_PINS_GetItemCompleted);
