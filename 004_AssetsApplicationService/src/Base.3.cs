@@ -145,12 +145,10 @@ namespace Assets.Application.Service
         }
         void _client_Labels_GenerateCompleted(object sender, Labels_GenerateCompletedEventArgs e)
         {
-            // Any exception from reading e.Result is swallowed, and so is any exception from a
-            // subscriber. Reading Result throws when the call failed, so a failed generation
-            // raises nothing.
+            // Any exception from a subscriber is swallowed. A failed generation raises nothing.
             try
             {
-                if (r != null)
+                if (r != null && e.Error == null)
                     r(e.Result);
             }
             catch 
@@ -361,7 +359,7 @@ namespace Assets.Application.Service
         /// <param name="e"></param>
         void _client_View_ExportCompleted(object sender, View_ExportCompletedEventArgs e)
         {
-            if (x != null)
+            if (x != null && e.Error == null && e.Result.HasValue)
                 x(e.Result.Value);
         }
         #endregion
