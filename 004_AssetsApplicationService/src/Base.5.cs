@@ -125,7 +125,7 @@ namespace Assets.Application.Service
             // subscription made in the second lambda.
             Client.ExecuteAsyncRepeatedly<ApplicationServiceSoap, System.ComponentModel.AsyncCompletedEventArgs>
             (() => Client.RMA_Number_GetNextAsync(),
-            handler => Client.RMA_Number_GetNextCompleted += _client_RMA_Number_GetNextCompleted, (s, e) => { }, (s, e) => { }, 100);
+            handler => { Client.RMA_Number_GetNextCompleted -= _client_RMA_Number_GetNextCompleted; Client.RMA_Number_GetNextCompleted += _client_RMA_Number_GetNextCompleted; }, (s, e) => { }, (s, e) => { }, 100);
         }
 
         public event Action<string> OnGotRMANumberNext;
@@ -145,7 +145,7 @@ namespace Assets.Application.Service
             // of OnGotSeekResults.
             Client.ExecuteAsyncRepeatedly<ApplicationServiceSoap, View_SearchSeekCompletedEventArgs>
             (() => Client.View_SearchSeekAsync(View, Search, StartIndex, EndIndex, State),
-            handler => _client.View_SearchSeekCompleted += _client_View_SearchSeekCompleted, (s, e) => { }, (s, e) => { }, 100);
+            handler => { _client.View_SearchSeekCompleted -= _client_View_SearchSeekCompleted; _client.View_SearchSeekCompleted += _client_View_SearchSeekCompleted; }, (s, e) => { }, (s, e) => { }, 100);
         }
 
         public event Action<ViewSeekResults, object> OnGotSeekResults;
