@@ -116,10 +116,9 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_View_SaveCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            if (br != null)
+            if (br != null && e.Error == null && !e.Cancelled)
             {
-                // br runs before the refresh request is sent, even when the save failed, because
-                // the completion arguments are not checked.
+                // br runs before the refresh request is sent, and only when the save succeeded.
                 br();
             }
             Client.View_GetAllAsync();
