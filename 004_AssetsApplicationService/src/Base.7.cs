@@ -40,10 +40,12 @@ namespace Assets.Application.Service
         public event Action OnGotReceive_ProccessComplete;
 
         /// <summary>
-        /// Fires even when the call failed, since e.Error is not inspected.
+        /// Fires only when the call succeeded.
         /// </summary>
         void _client_Receiving_ProcessCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             if (OnGotReceive_ProccessComplete != null)
                 OnGotReceive_ProccessComplete();
         }
@@ -104,9 +106,10 @@ namespace Assets.Application.Service
             if (OnPrintingStarted != null)
                 OnPrintingStarted();
 
-            // Overwrites PrintCheck without stopping any timer already running, so a second print
-            // started before the first finishes leaves the earlier timer polling with no reference
-            // left to stop it.
+            // Stops any timer already running before PrintCheck is replaced, so an earlier timer
+            // is not left polling with no reference to stop it.
+            if (PrintCheck != null)
+                PrintCheck.Stop();
             PrintCheck = new System.Windows.Threading.DispatcherTimer();
             PrintCheck.Tick += (timerarg1, timerarg2) =>
             {
@@ -140,6 +143,8 @@ namespace Assets.Application.Service
             if (OnPrintingStarted != null)
                 OnPrintingStarted();
 
+            if (PrintCheck != null)
+                PrintCheck.Stop();
             PrintCheck = new System.Windows.Threading.DispatcherTimer();
             PrintCheck.Tick += (timerarg1, timerarg2) =>
             {
@@ -157,6 +162,8 @@ namespace Assets.Application.Service
             if (OnPrintingStarted != null)
                 OnPrintingStarted();
 
+            if (PrintCheck != null)
+                PrintCheck.Stop();
             PrintCheck = new System.Windows.Threading.DispatcherTimer();
             PrintCheck.Tick += (timerarg1, timerarg2) =>
             {
@@ -179,6 +186,8 @@ namespace Assets.Application.Service
             if (OnPrintingStarted != null)
                 OnPrintingStarted();
 
+            if (PrintCheck != null)
+                PrintCheck.Stop();
             PrintCheck = new System.Windows.Threading.DispatcherTimer();
             PrintCheck.Tick += (timerarg1, timerarg2) =>
             {
