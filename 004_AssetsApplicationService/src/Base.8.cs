@@ -101,7 +101,7 @@ namespace Assets.Application.Service
         }
         private void _client_PaymentMethods_GetCompleted(object sender, PaymentMethods_GetCompletedEventArgs e)
         {
-            if (cy != null)
+            if (cy != null && e.Error == null && !e.Cancelled)
             {
                 cy(e.Result.ToArray());
             }
