@@ -71,7 +71,7 @@ namespace Assets.Application.Service
         {
             // The result goes only to listeners attached when the call completes, and is dropped
             // if there are none.
-            if (OnGotCurrency_ExchangeRate != null)
+            if (OnGotCurrency_ExchangeRate != null && e.Error == null && !e.Cancelled)
             {
                 OnGotCurrency_ExchangeRate(e.Result);
             }
@@ -93,7 +93,7 @@ namespace Assets.Application.Service
         public event Action<ProductDescription> OnGotProductQuery;
         void _supportServices_Product_QueryCompleted(object sender, Product_QueryCompletedEventArgs e)
         {
-            if (OnGotProductQuery != null)
+            if (OnGotProductQuery != null && e.Error == null && !e.Cancelled)
             {
                 OnGotProductQuery(e.Result);
             }
