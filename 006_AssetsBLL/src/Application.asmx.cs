@@ -121,8 +121,9 @@ namespace Assets.BLL
         public string Application_GetTextFile(string Key)
         {
             string ret = string.Empty;
-            if (System.IO.File.Exists(Context.ResourcePath + Key + ".txt"))
-                ret = System.IO.File.ReadAllText(Context.ResourcePath + Key + ".txt");
+            string strFullPath = System.IO.Path.GetFullPath(Context.ResourcePath + Key + ".txt");
+            if (strFullPath.StartsWith(System.IO.Path.GetFullPath(Context.ResourcePath), StringComparison.OrdinalIgnoreCase) && System.IO.File.Exists(strFullPath))
+                ret = System.IO.File.ReadAllText(strFullPath);
             else
                 ret = "UNAVAILABLE";
 
