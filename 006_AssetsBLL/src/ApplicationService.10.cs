@@ -93,6 +93,8 @@ namespace Assets.BLL
         [WebMethod(true)]
         public List<EmailTemplate> Emails_Set(List<EmailTemplate> objData)
         {
+            Security.Security.CheckSecurity();
+
             AEDB objAEData = Context.Instance;
 
             IQueryable<ConfigXML> objQuery = from q in objAEData.ConfigXMLs
