@@ -147,6 +147,7 @@ namespace Assets.BLL
         [WebMethodAttribute(true)]
         public bool Calendar_Save(DateTime Date, List<CalendarDetail> Details, Guid? UserId)
         {
+            Assets.BLL.Security.Security.CheckSecurity();
             Assets.DAL.Database db = Context.Instance;
             Assets.DAL.Calendar objItem;
             foreach (var item in Details)
