@@ -95,6 +95,8 @@ namespace Assets.BLL
         [System.Web.Services.WebMethod(true)]
         public void Application_ShortcutsSet(List<Application_Shortcuts> ShortCuts)
         {
+            Security.Security.CheckSecurity();
+
             Application_Shortcuts.Path = Assets.BLL.Context.ApplicationPath;
             Application_Shortcuts.Defined_Shortcuts = ShortCuts;
         }
