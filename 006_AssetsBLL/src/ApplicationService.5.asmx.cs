@@ -73,6 +73,7 @@ namespace Assets.BLL
         [WebMethod(true)]
         public List<TaxSettings> TaxSettings_Set(List<TaxSettings> objData)
         {
+            Security.Security.CheckSecurity();
             Database db = Context.Instance;
             var taxsettings = from a in (db as AEDB).ConfigXMLs where a.ConfigXML_Key == "TAX_SETTINGS" select a;
             if (taxsettings.Count() == 0)
@@ -164,6 +165,7 @@ namespace Assets.BLL
         [WebMethod()]
         public void Asset_Transfer(bool Notify, Guid AssetId,Guid LocationId , int Count) 
         {
+            Security.Security.CheckSecurity();
             Database db = Context.Instance;
             var Asset = (from a in (db as AEDB).AssetItems where a.AssetItem_ID == AssetId select a).FirstOrDefault();
             var Entity = (from a in (db as AEDB).Entities where a.Entity_ID == LocationId select a).FirstOrDefault();
