@@ -162,8 +162,8 @@ namespace Assets.BLL
                 objNewAssetItem.AssetItem_ID = Guid.NewGuid();
                 // Normally the new item takes exactly Count units. When Count exceeded the stock,
                 // the source has already been set to zero above, so the new item gets the source's
-                // current stock value instead.
-                objNewAssetItem.AssetItem_NumberInStock = newCount < 0 ? objOldAssetItem.AssetItem_NumberInStock : Count;
+                // original stock value instead.
+                objNewAssetItem.AssetItem_NumberInStock = newCount < 0 ? newCount + Count : Count;
                 objContext.AssetItems.InsertOnSubmit(objNewAssetItem);
                 objContext.SubmitChanges();
             }
@@ -264,7 +264,7 @@ namespace Assets.BLL
             {
                 if (objAsset.AssetItem.AssetItem_DefaultAssetItem)
                 {
-                    IQueryable<Assets.DAL.AssetItem> colOtherItems = objContext.AssetItems.Where(a => a.AssetItem_AssetMaster_ID != objAsset.AssetItem.AssetItem_AssetMaster_ID);
+                    IQueryable<Assets.DAL.AssetItem> colOtherItems = objContext.AssetItems.Where(a => a.AssetItem_AssetMaster_ID == objAsset.AssetItem.AssetItem_AssetMaster_ID);
 
                     foreach (Assets.DAL.AssetItem objCurrentItem in colOtherItems)
                     {
@@ -296,7 +296,7 @@ namespace Assets.BLL
                     // earlier in this method.
                     objAsset.AssetItem.AssetItem_ID = Guid.NewGuid();
 
-                    IQueryable<Assets.DAL.AssetItem> colOtherItems = objContext.AssetItems.Where(a => a.AssetItem_AssetMaster_ID != objAsset.AssetItem.AssetItem_AssetMaster_ID);
+                    IQueryable<Assets.DAL.AssetItem> colOtherItems = objContext.AssetItems.Where(a => a.AssetItem_AssetMaster_ID == objAsset.AssetItem.AssetItem_AssetMaster_ID);
 
                     foreach (Assets.DAL.AssetItem objCurrentItem in colOtherItems)
                     {
