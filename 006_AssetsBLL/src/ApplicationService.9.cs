@@ -185,6 +185,8 @@ namespace Assets.BLL
         [WebMethod(true)]
         public List<SOE.Entity> Entity_Search(string SearchText)
         {
+            Security.Security.CheckSecurity();
+
             var returnValue = new List<SOE.Entity>();
             Database db = Context.Instance;
 
