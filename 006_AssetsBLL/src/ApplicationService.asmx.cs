@@ -29,7 +29,7 @@ namespace Assets.BLL
                     // This matches on the bill-to customer name or on an exact order number. The
                     // order number is compared with the lowercased search text.
                     list = (from a in objContext.Invoices.SelectMany(a => objContext.Entities.Select(c => new { a, c }))
-                            where a.a.Invoice_BillTo_ID == a.c.Entity_ID && (a.c.Entity_FriendlyName.ToLower().Contains(Search) || a.c.Entity_FriendlyName.ToLower().Contains(Search)) || a.a.Invoice_OrderNumber == Search
+                            where a.a.Invoice_BillTo_ID == a.c.Entity_ID && (a.c.Entity_FriendlyName.ToLower().Contains(Search) || a.c.Entity_FriendlyName.ToLower().Contains(Search) || a.a.Invoice_OrderNumber == Search)
                             select new SOE.InvoiceSearchItem()
                             {
                                 Date = a.a.Invoice_Date.Value.ToShortDateString(),
