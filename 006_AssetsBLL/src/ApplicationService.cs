@@ -405,10 +405,10 @@ namespace Assets.BLL
             if (!string.IsNullOrEmpty(objConfig.SMTP_HOST))
             {
                 System.Net.Mail.SmtpClient mailClient = new System.Net.Mail.SmtpClient(objConfig.SMTP_HOST);
-                mailClient.UseDefaultCredentials = true;
+                mailClient.UseDefaultCredentials = string.IsNullOrEmpty(objConfig.SMTP_USER);
 
-                System.Net.CredentialCache.DefaultNetworkCredentials.UserName = objConfig.SMTP_USER;
-                System.Net.CredentialCache.DefaultNetworkCredentials.Password = objConfig.SMTP_PWD;
+                if (!mailClient.UseDefaultCredentials)
+                    mailClient.Credentials = new NetworkCredential(objConfig.SMTP_USER, objConfig.SMTP_PWD);
 
                 System.Net.Mail.MailMessage objMessage = new System.Net.Mail.MailMessage();
                 if (string.IsNullOrEmpty(from.Entity_Email))
