@@ -130,7 +130,7 @@ namespace Assets.BLL
             {
                 if(objRMAItem.RMAItem_ID==System.Guid.Empty)
                 {
-                    objRMAItem.RMAItem_ID=System.Guid.Empty;
+                    objRMAItem.RMAItem_ID=System.Guid.NewGuid();
                     // Create the new RMAItem
                     var objBLLRMAItem = new global::Assets.DAL.RMAItem();
 
