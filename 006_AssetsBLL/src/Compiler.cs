@@ -33,6 +33,8 @@ namespace Assets.BLL
                     return " > ";
                 case Assets.BE.View.ViewQuery.OperationOperator.LessThanEqual:
                     return " <= ";
+                case Assets.BE.View.ViewQuery.OperationOperator.GreaterThanOrEqual:
+                    return " >= ";
 
 
                 default:
@@ -822,6 +824,13 @@ namespace Assets.BLL
                     }
                 }
                 else
+                    if ( ViewQuery.Operator == Assets.BE.View.ViewQuery.OperationOperator.EndsWith || ViewQuery.Operator == Assets.BE.View.ViewQuery.OperationOperator.NotEndsWith )
+                    {
+                        // Build the query; does not end with is written as EndsWith(...) == false
+                        IsFirst = true;
+                        Query = Query + ( ViewQuery.Type == Assets.BE.View.ViewQuery.OperationType.And ? " && " : ( ViewQuery.Type == Assets.BE.View.ViewQuery.OperationType.Or ? "||" : string.Empty ) ) + "a." + ViewQuery.Field + ".EndsWith(\"" + EscapeLiteral( ViewQuery.Value ) + "\")" + ( ViewQuery.Operator == Assets.BE.View.ViewQuery.OperationOperator.NotEndsWith ? " == false " : " " );
+                    }
+                else
                     if ( ViewQuery.Operator == Assets.BE.View.ViewQuery.OperationOperator.Like || ViewQuery.Operator == Assets.BE.View.ViewQuery.OperationOperator.NotLike )
                     {
                         // For fields that IsNTextField matches, the column is not lowercased in
@@ -836,13 +845,13 @@ namespace Assets.BLL
                             {
                                 // Build the query
                                 IsFirst = true;
-                                Query = Query + ( ViewQuery.Type == Assets.BE.View.ViewQuery.OperationType.And ? " && " : ( ViewQuery.Type == Assets.BE.View.ViewQuery.OperationType.Or ? "||" : string.Empty ) ) + "(System.Data.Linq.SqlClient.SqlMethods.Like(a." + F + ", \"%" + EscapeLiteral( ViewQuery.Value.ToUpper() ) + "%\") || System.Data.Linq.SqlClient.SqlMethods.Like(a." + F + ", \"%" + EscapeLiteral( ViewQuery.Value.ToLower() ) + "%\") ||  System.Data.Linq.SqlClient.SqlMethods.Like(a." + F + ", \"%" + EscapeLiteral( ViewQuery.Value ) + "%\") )";
+                                Query = Query + ( ViewQuery.Type == Assets.BE.View.ViewQuery.OperationType.And ? " && " : ( ViewQuery.Type == Assets.BE.View.ViewQuery.OperationType.Or ? "||" : string.Empty ) ) + "(System.Data.Linq.SqlClient.SqlMethods.Like(a." + F + ", \"%" + EscapeLiteral( ( ViewQuery.Value ?? string.Empty ).ToUpper() ) + "%\") || System.Data.Linq.SqlClient.SqlMethods.Like(a." + F + ", \"%" + EscapeLiteral( ( ViewQuery.Value ?? string.Empty ).ToLower() ) + "%\") ||  System.Data.Linq.SqlClient.SqlMethods.Like(a." + F + ", \"%" + EscapeLiteral( ViewQuery.Value ) + "%\") )";
                             }
                             else
                             {
                                 // Build the query
                                 IsFirst = true;
-                                Query = Query + ( ViewQuery.Type == Assets.BE.View.ViewQuery.OperationType.And ? " && " : ( ViewQuery.Type == Assets.BE.View.ViewQuery.OperationType.Or ? "||" : string.Empty ) ) + "(System.Data.Linq.SqlClient.SqlMethods.Like(a." + F + ", \"%" + EscapeLiteral( ViewQuery.Value.ToUpper() ) + "%\") || System.Data.Linq.SqlClient.SqlMethods.Like(a." + F + ", \"%" + EscapeLiteral( ViewQuery.Value.ToLower() ) + "%\") ||  System.Data.Linq.SqlClient.SqlMethods.Like(a." + F + ", \"%" + EscapeLiteral( ViewQuery.Value ) + "%\") ) == false ";
+                                Query = Query + ( ViewQuery.Type == Assets.BE.View.ViewQuery.OperationType.And ? " && " : ( ViewQuery.Type == Assets.BE.View.ViewQuery.OperationType.Or ? "||" : string.Empty ) ) + "(System.Data.Linq.SqlClient.SqlMethods.Like(a." + F + ", \"%" + EscapeLiteral( ( ViewQuery.Value ?? string.Empty ).ToUpper() ) + "%\") || System.Data.Linq.SqlClient.SqlMethods.Like(a." + F + ", \"%" + EscapeLiteral( ( ViewQuery.Value ?? string.Empty ).ToLower() ) + "%\") ||  System.Data.Linq.SqlClient.SqlMethods.Like(a." + F + ", \"%" + EscapeLiteral( ViewQuery.Value ) + "%\") ) == false ";
 
 
                             }
@@ -887,7 +896,7 @@ namespace Assets.BLL
                             {
                                 // Build the query
                                 IsFirst = true;
-                                // Covers Equal, NotEqual, LessThan, LargerThan and LessThanEqual.
+                                // Covers Equal, NotEqual, LessThan, LargerThan, LessThanEqual and GreaterThanOrEqual.
                                 // GetOperatorString returns an empty string for any other
                                 // operator, which leaves no operator between the field and the
                                 // value.
@@ -951,9 +960,8 @@ namespace Assets.BLL
                 {
                     foreach ( Assets.BE.View.SortItem Item in View.Sorting )
                     {
-                        // A null FieldName is not equal to string.Empty, so it passes this check
-                        // and reaches StartsWith.
-                        if ( Item.FieldName != string.Empty )
+                        // A null or empty FieldName is skipped before it reaches StartsWith.
+                        if ( Item.FieldName != null && Item.FieldName != string.Empty )
                         {
                             string Field = Item.FieldName.StartsWith( "_" ) ? Item.FieldName.Substring( 1 ) : Item.FieldName;
 
