@@ -63,6 +63,11 @@ namespace Assets.BLL.Process
                 PropInfo = typeof(AssetItem).GetProperty(Field);
             }
 
+            if (PropInfo == null)
+            {
+                return null;
+            }
+
             #region The Entity Type Decesion
             if (PropInfo.PropertyType.FullName.ToUpper().Contains("ENTITYTYPE"))
             {
@@ -119,8 +124,8 @@ namespace Assets.BLL.Process
                 bool BoolValue = false;
                 if (bool.TryParse(Value, out BoolValue))
                 {
-                    // This gives lowercase "true" or "false" whatever case was typed.
-                    return Value.ToLower();
+                    // This gives 1 or 0 whatever case was typed.
+                    return BoolValue ? "1" : "0";
                 }
             }
             #endregion
@@ -202,6 +207,10 @@ namespace Assets.BLL.Process
                 //SQLescape the Look For and the ReplaceWith Fields
                 Descriptor.LookFor = GenerateSQLQueryValue(Descriptor.Field, Descriptor.LookFor);
                 Descriptor.ReplaceWith = GenerateSQLQueryValue(Descriptor.Field, Descriptor.ReplaceWith);
+                if (Descriptor.LookFor == null || Descriptor.ReplaceWith == null)
+                {
+                    return;
+                }
 
                 if ( Descriptor.View != null )
                 {
