@@ -218,9 +218,12 @@ namespace Assets.BLL {
 
                 if (Report_Definition.Length == 0)
                 {
+                    report.RegData("DataContext", Report.Instance.Report_GetReportData(Id));
+                    report.Dictionary.Synchronize();
                     ReportTemplateLoad(report);
                 }
-                report.Load(Report_Definition.ToArray());
+                else
+                    report.Load(Report_Definition.ToArray());
                 return RenderReport(report, Report.Instance.Report_GetReportData(Id));
             }
             else
