@@ -18,6 +18,7 @@ namespace Assets.BLL.Security
 			get
 			{
 				var ret = new List<SecurityGroup>();
+				var loaded = true;
 				var xml = Context.Instance.ConfigXMLs.FirstOrDefault(a => a.ConfigXML_Key == "SECURITYGROUPS");
 
 				if (xml != null)
@@ -28,7 +29,7 @@ namespace Assets.BLL.Security
 						{
 							ret.AddRange(Configuration<List<SecurityGroup>>.Deserialize(xml.ConfigXML_Value));
 						}
-						catch { }
+						catch { loaded = false; }
 					}
 				}
 
@@ -46,7 +47,7 @@ namespace Assets.BLL.Security
 					sg.Description = "Administrative";
 					sg.Shortcuts = Application_Shortcuts.Defined_Shortcuts;
 					ret.Add(sg);
-					SecurityGroups = ret;
+					if (loaded) SecurityGroups = ret;
 				}
 				if (ret.Where(a => a.Description.ToLower().Contains("guest")).Count() == 0)
 				{
@@ -61,7 +62,7 @@ namespace Assets.BLL.Security
 					sg.Entities = new SecurityGroup.SecurityArea { SecurityAccess = SecurityGroup.SecurityArea.Access.Enabled };
 					sg.Description = "Guest";
 					ret.Add(sg);
-					SecurityGroups = ret;
+					if (loaded) SecurityGroups = ret;
 				}
 
 				return ret;
