@@ -135,9 +135,9 @@ namespace Utilities
                     errors.Add(errorInfo);
                 }
 
-                // Any diagnostic, warnings included, counts as failure, because Errors also holds
-                // warnings, and then null is returned.
-                if (compiled.Errors.Count == 0)
+                // Only errors count as failure; Errors also holds warnings, which do not, and
+                // on failure null is returned.
+                if (!compiled.Errors.HasErrors)
                 {
                     return compiled.CompiledAssembly;
                 }
