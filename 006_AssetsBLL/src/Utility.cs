@@ -51,6 +51,7 @@ namespace Assets.BLL
             Settings_Barcodes bsettings = ConfigXMLer<Settings_Barcodes>.Get("BARCODE_SETTINGS");
            
             #region Existing AssetMaster Bar codes
+            if (Database == null) Database = Context.Instance;
             UsedNumbers = ((AEDB)Database).AssetMasters.Where(r => r.AssetMaster_Barcode != null && r.AssetMaster_Barcode != "").Select(r => r.AssetMaster_Barcode.Trim()).ToList();
             if (UsedNumbers != null && UsedNumbers.Count > 0)
             {
@@ -74,10 +75,10 @@ namespace Assets.BLL
             #endregion
 
             #region Collecting available numbers
-            if (UsedNumbers != null && UsedNumbers.Count > 0)
+            if (UsedNumbers != null)
             {
-                // Returns an empty list when no asset has a barcode yet, whatever NumbersRequired
-                // is, because the loop only runs inside this check.
+                // Collects unused numbers until NumbersRequired have been found, also when no
+                // asset has a barcode yet.
                 while (retVal.Count < NumbersRequired)
                 {
                    // Skips a whole run of used numbers before taking a candidate. Matching is on
