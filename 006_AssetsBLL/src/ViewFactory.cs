@@ -56,12 +56,17 @@ namespace Assets.BLL
         [System.Web.Services.WebMethod]
         public void View_Delete(Guid Id)
         {
-            List<Assets.BE.View> lstViews = Configuration<List<Assets.BE.View>>.DeserializeFromPath(Context.ConfigurationPath + "Views.xml", new List<Assets.BE.View>());
+            var db = Context.Instance;
+            var objAuthId = SessionKey.GetSessionKey("AUTHID");
+            var objEntity = ((AEDB)db).Entities.Where(a => a.Entity_ID == Guid.Parse(objAuthId.Value)).First();
+            List<Assets.BE.View> lstViews = Configuration<List<Assets.BE.View>>.Deserialize(objEntity.Entity_ViewsXML);
+            if (lstViews == null) { lstViews = new List<Assets.BE.View>(); }
             lstViews = lstViews.Where(a => a.Id != Id).ToList();
             FieldSearchers.Clear();
-            Configuration<List<Assets.BE.View>>.SerializeToPath(Context.ConfigurationPath + "Views.xml", lstViews);
+            objEntity.Entity_ViewsXML = Configuration<List<Assets.BE.View>>.Serialize(lstViews);
             QueryableCache.Cache.Clear();
             QueryableCache.DynamicColumnCache.Clear();
+            db.SubmitChanges();
         }
         [System.Web.Services.WebMethod]
         public void View_Save(Assets.BE.View View)
@@ -490,6 +495,14 @@ namespace Assets.BLL
                 Compiler<Assets.DAL.BankAccountsView> objC = new Compiler<BankAccountsView>();
                 var objResults = new ViewResults();
                 if (View.SearchFields != null) { View.SearchFields.Add("BankAccount_FriendlyName"); View.SearchFields.Add("BankAccount_AccountNo"); }
+                objResults = objC.Preview(Context.Instance, View);
+                return objResults;
+            }
+            else if (View.Table == View.SystemTableEnum.RMAs)
+            {
+                Compiler<Assets.DAL.RMAView> objC = new Compiler<RMAView>();
+                var objResults = new ViewResults();
+                if (View.SearchFields != null) { View.SearchFields.Add("RMA_Invoice_Number"); View.SearchFields.Add("RMA_Comment"); }
                 objResults = objC.Preview(Context.Instance, View);
                 return objResults;
             }
