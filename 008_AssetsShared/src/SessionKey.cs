@@ -65,7 +65,7 @@ namespace Assets.Shared
         public static void SetSessionKey(string strKey, SessionKey SessionKey, bool Preserve, bool Infinite)
         {
             HttpResponse _Res = HttpContext.Current.Response;
-            if (SessionKey == null) { _Res.Cookies.Remove(strKey); }
+            if (SessionKey == null) { _Res.Cookies.Remove(strKey); _Res.SetCookie(new HttpCookie(strKey) { Expires = DateTime.Now.AddDays(-1) }); }
             else
             {
                 // This encrypts the caller's object in place, so its Value holds ciphertext
@@ -91,7 +91,7 @@ namespace Assets.Shared
         public static void SetSessionKey(string strKey, SessionKey SessionKey , bool Preserve)
         {
             HttpResponse _Res = HttpContext.Current.Response;
-            if (SessionKey == null) { _Res.Cookies.Remove(strKey); }
+            if (SessionKey == null) { _Res.Cookies.Remove(strKey); _Res.SetCookie(new HttpCookie(strKey) { Expires = DateTime.Now.AddDays(-1) }); }
             else
             {
                 SessionKey.Value = string.IsNullOrEmpty(SessionKey.Value) ? string.Empty : StringEncryption.EncryptStringAES(SessionKey.Value, SessionPassword);
