@@ -178,8 +178,9 @@ namespace Assets.BLL {
             string firstInteraction = null;
 
             if (previewDataSet != null) report.RegData("DataContext", previewDataSet);
+            report.CalculationMode = Stimulsoft.Report.StiCalculationMode.Interpretation;
 
-            if (!report.IsRendered)
+            if (!report.IsRendered && report.CalculationMode == Stimulsoft.Report.StiCalculationMode.Compilation)
             {
                 try
                 {

@@ -29,6 +29,12 @@ namespace Stimulsoft.Report
         Pdf
     }
 
+    public enum StiCalculationMode
+    {
+        Compilation,
+        Interpretation
+    }
+
     public class StiReport
     {
         private readonly StiPagesCollection _pages = new StiPagesCollection();
@@ -49,6 +55,7 @@ namespace Stimulsoft.Report
         public StiBusinessObjectsStore BusinessObjectsStore { get { return _businessObjects; } }
         public DataSet DataStore { get { return _dataStore; } }
         public bool IsRendered { get; private set; }
+        public StiCalculationMode CalculationMode { get; set; }
 
         internal List<KeyValuePair<string, object>> RegisteredData { get { return _registeredData; } }
 

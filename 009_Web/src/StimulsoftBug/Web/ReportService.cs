@@ -23,8 +23,9 @@ namespace StimulsoftBug.Web
             {
                 Stimulsoft.Report.StiReport stiReport = new Stimulsoft.Report.StiReport();
                 stiReport.LoadFromString(EncodingHelper.Decode(xml));
+                stiReport.CalculationMode = StiCalculationMode.Interpretation;
 
-                if (!stiReport.IsRendered)
+                if (!stiReport.IsRendered && stiReport.CalculationMode == StiCalculationMode.Compilation)
                 {
                     try
                     {
@@ -65,6 +66,7 @@ namespace StimulsoftBug.Web
         {
             Stimulsoft.Report.StiReport stiReport = new Stimulsoft.Report.StiReport();
             stiReport.LoadFromString(EncodingHelper.Decode(xml));
+            stiReport.CalculationMode = StiCalculationMode.Interpretation;
 
             bool hasErrors = false;
 
@@ -158,6 +160,7 @@ namespace StimulsoftBug.Web
             {
                 Stimulsoft.Report.StiReport stiReport = new Stimulsoft.Report.StiReport();
                 stiReport.Load(relatorio);
+                stiReport.CalculationMode = StiCalculationMode.Interpretation;
                 stiReport.Render(false);
                 
                 return RenderingReportHelper.CheckReportOnInteractions(stiReport, true);
