@@ -165,6 +165,70 @@ namespace Assets.Tests
         }
 
         [Fact]
+        public void RMA_AddWithTwoNewItems_SavesBoth()
+        {
+            string number = Unique("RMA");
+            Guid first = AddItem("Drill", Unique("RI"), 1), second = AddItem("Sander", Unique("RI"), 1);
+            string Item(Guid item) => "<RMAItem><RMAItem_ID>" + Guid.Empty + "</RMAItem_ID><RMAItem_RMA_ID>" + Guid.Empty + "</RMAItem_RMA_ID><RMAItem_AssetItem_ID>" + item + "</RMAItem_AssetItem_ID><RMAItem_MachineName>DESK1</RMAItem_MachineName></RMAItem>";
+            client.Call("RMA_Add", "<RMAInfo><RMA><RMA_ID>" + Guid.Empty + "</RMA_ID><RMA_Invoice_Number>INV-7</RMA_Invoice_Number><RMA_Number>" + number + "</RMA_Number><RMA_Group_ID>" + Guid.Empty + "</RMA_Group_ID><RMA_OpenedBy>" +
+                Guid.Empty + "</RMA_OpenedBy><RMA_DateAdded>0001-01-01T00:00:00</RMA_DateAdded></RMA><RMAItems>" + Item(first) + Item(second) + "</RMAItems><RMATransactions /></RMAInfo>");
+            Guid id;
+            using (Database db = SiteDatabase()) id = db.RMAs.AsEnumerable().Single(a => a.RMA_Number == number).RMA_ID;
+
+            XElement items = client.Call("RMA_Get", "<Id>" + id + "</Id>").Elements().Single(a => a.Name.LocalName == "RMAItems");
+            Assert.Equal(new[] { first, second }.Select(a => a.ToString()).OrderBy(a => a), items.Elements().Select(a => Child(a, "RMAItem_AssetItem_ID")).OrderBy(a => a));
+        }
+
+        [Fact]
+        public void Asset_Clone_MoreThanInStock_MovesTheWholeStockToTheClone()
+        {
+            Guid source = AddItem("Ladder", Unique("CL"), 3);
+
+            client.Call("Asset_Clone", "<AssetItemId>" + source + "</AssetItemId><Count>5</Count>");
+
+            using (Database db = SiteDatabase())
+            {
+                Guid? master = db.AssetItems.Single(a => a.AssetItem_ID == source).AssetItem_AssetMaster_ID;
+                Assert.Equal(new[] { 0, 3 }, db.AssetItems.Where(a => a.AssetItem_AssetMaster_ID == master).Select(a => a.AssetItem_NumberInStock).OrderBy(a => a).ToArray());
+            }
+        }
+
+        [Fact]
+        public void Asset_Add_DefaultItem_ClearsTheOtherDefaultsOfItsMasterOnly()
+        {
+            Guid first = AddItem("Chair", Unique("DF"), 1, (m, i) => i.AssetItem_DefaultAssetItem = true), other = AddItem("Table", Unique("DF"), 1, (m, i) => i.AssetItem_DefaultAssetItem = true);
+            Guid master, second = Guid.NewGuid();
+            using (Database db = SiteDatabase())
+            {
+                master = db.AssetItems.Single(a => a.AssetItem_ID == first).AssetItem_AssetMaster_ID.Value;
+                db.AssetItems.InsertOnSubmit(new AssetItem() { AssetItem_ID = second, AssetItem_AssetMaster_ID = master, AssetItem_Barcode = Unique("DF") });
+                db.SubmitChanges();
+            }
+
+            client.Call("Asset_Add", "<Images /><objAsset><AssetMaster><AssetMaster_ID>" + master + "</AssetMaster_ID><AssetMaster_Title>Chair</AssetMaster_Title></AssetMaster><AssetItem><AssetItem_ID>" +
+                second + "</AssetItem_ID><AssetItem_DefaultAssetItem>true</AssetItem_DefaultAssetItem></AssetItem></objAsset>");
+
+            using (Database db = SiteDatabase())
+                Assert.Equal(new[] { false, true, true }, new[] { first, second, other }.Select(id => db.AssetItems.Single(a => a.AssetItem_ID == id).AssetItem_DefaultAssetItem));
+        }
+
+        [Fact]
+        public void Invoice_Search_ByOrderNumber_GivesTheBillToCustomer()
+        {
+            AddEntity(a => a.Entity_FriendlyName = "Other Ltd");
+            Guid customer = AddEntity(a => a.Entity_FriendlyName = "Billed Ltd");
+            string number = new Random().Next(100000000, int.MaxValue).ToString();
+            using (Database db = SiteDatabase())
+            {
+                db.Invoices.InsertOnSubmit(new Invoice() { Invoice_ID = Guid.NewGuid(), Invoice_BillTo_ID = customer, Invoice_OrderNumber = number, Invoice_Date = new DateTime(2026, 3, 1), Invoice_Paid = "", Invoice_PickPack = "" });
+                db.SubmitChanges();
+            }
+
+            XElement found = client.Call("Invoice_Search", "<Search>" + number + "</Search>").Elements().Single();
+            Assert.Equal(new[] { number, "Billed Ltd" }, new[] { Child(found, "Number"), Child(found, "CustomerName") });
+        }
+
+        [Fact]
         public void Payments_Search_FindsSalesAndPurchasePaymentsByReference()
         {
             string reference = Unique("PAY");
