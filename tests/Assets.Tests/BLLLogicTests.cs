@@ -82,6 +82,77 @@ namespace Assets.Tests
         }
 
         [Fact]
+        public void View_Search_NotLessThanFilter_KeepsTheItemsWithAtLeastThatManyInStock()
+        {
+            string tag = "GE" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            using (Database db = SiteDatabase())
+            {
+                Guid idMaster = Guid.NewGuid();
+                db.AssetMasters.InsertOnSubmit(new AssetMaster() { AssetMaster_ID = idMaster, AssetMaster_Title = "Rope" });
+                db.AssetItems.InsertOnSubmit(new AssetItem() { AssetItem_ID = Guid.NewGuid(), AssetItem_AssetMaster_ID = idMaster, AssetItem_Barcode = tag + "A", AssetItem_NumberInStock = 3 });
+                db.AssetItems.InsertOnSubmit(new AssetItem() { AssetItem_ID = Guid.NewGuid(), AssetItem_AssetMaster_ID = idMaster, AssetItem_Barcode = tag + "B", AssetItem_NumberInStock = 7 });
+                db.SubmitChanges();
+            }
+
+            XElement result = service.NewClient().Call("View_Search", "<View><Id>" + Guid.NewGuid() + "</Id><Table>AssetsView</Table>" +
+                "<VisibleFields><VisibleField><FieldName>AssetItem_Barcode</FieldName></VisibleField></VisibleFields><Queries>" +
+                "<ViewQuery><Field>AssetItem_Barcode</Field><Value>" + tag + "</Value><Operator>List_Operators_BeginningWith</Operator><Type>None</Type></ViewQuery>" +
+                "<ViewQuery><Field>AssetItem_NumberInStock</Field><Value>7</Value><Operator>List_Operators_NotLessThan</Operator><Type>And</Type></ViewQuery>" +
+                "</Queries></View><SearchTerm></SearchTerm><Count>10</Count><Page>1</Page>");
+
+            XElement item = result.Elements().Single(a => a.Name.LocalName == "Items").Elements().Single();
+            Assert.Equal(tag + "B", Child(item.Elements().Single(a => a.Name.LocalName == "Values").Elements().Single(), "Value"));
+        }
+
+        [Fact]
+        public void GetSecurityGroups_StoredGroupsThatCannotBeRead_AreLeftAsStored()
+        {
+            // a group whose access level this version does not know
+            string stored = "<ArrayOfSecurityGroup><SecurityGroup><Description>Cashiers</Description><Management><SecurityAccess>Everything</SecurityAccess></Management>" +
+                "</SecurityGroup></ArrayOfSecurityGroup>";
+            string before;
+            using (Database db = SiteDatabase())
+            {
+                ConfigXML row = db.ConfigXMLs.FirstOrDefault(a => a.ConfigXML_Key == "SECURITYGROUPS");
+                if (row == null)
+                    db.ConfigXMLs.InsertOnSubmit(row = new ConfigXML() { ConfigXML_ID = Guid.NewGuid(), ConfigXML_Key = "SECURITYGROUPS" });
+                before = row.ConfigXML_Value;
+                row.ConfigXML_Value = stored;
+                db.SubmitChanges();
+            }
+            try
+            {
+                service.NewClient().Call("GetSecurityGroups", "");
+
+                using (Database db = SiteDatabase())
+                    Assert.Equal(stored, db.ConfigXMLs.Single(a => a.ConfigXML_Key == "SECURITYGROUPS").ConfigXML_Value);
+            }
+            finally
+            {
+                using (Database db = SiteDatabase())
+                {
+                    db.ConfigXMLs.Single(a => a.ConfigXML_Key == "SECURITYGROUPS").ConfigXML_Value = before;
+                    db.SubmitChanges();
+                }
+            }
+        }
+
+        [Fact]
+        public void RenderReportFromID_ANewReportWithNoDefinition_RendersTheDefaultTemplate()
+        {
+            Guid id = Guid.NewGuid();
+            using (Database db = SiteDatabase())
+            {
+                db.Reports.InsertOnSubmit(new Report() { Report_ID = id, Report_Title = "Contacts", Report_ViewName = "Entities", Report_QuerySQL = "SELECT Entity_Forename FROM Entity",
+                    Report_Definition = new System.Data.Linq.Binary(new byte[0]) });
+                db.SubmitChanges();
+            }
+
+            // the report viewer's call; a fault fails the test
+            service.NewClient().Call("RenderReportFromID", "<Id>" + id + "</Id>");
+        }
+
+        [Fact]
         public void Asset_SimpleSearch_FillsTheColumnsInTheOrderAsked()
         {
             string barcode = "SS" + Guid.NewGuid().ToString("N").Substring(0, 8);

@@ -102,6 +102,22 @@ namespace Assets.Tests
         }
 
         [Fact]
+        public void View_SavedTwiceThenOneDeleted_ViewGetAllListsOnlyTheOther()
+        {
+            string user = Unique("VIEWER").ToUpper(), desks = Unique("Desks"), chairs = Unique("Chairs");
+            client.Call("Entity_Add", "<ImageId>" + Empty + "</ImageId><objType>Employee</objType><objEntity><Entity_Surname>" + user + "</Entity_Surname>" +
+                "<Entity_UserName>" + user + "</Entity_UserName><Entity_Password>PW</Entity_Password></objEntity><isUpdate>false</isUpdate>");
+            client.Call("Logon", "<strUsername>" + user + "</strUsername><strPassword>PW</strPassword>");
+            client.Call("View_Save", "<View><Id>" + Empty + "</Id><Description>" + desks + "</Description><Table>AssetsView</Table></View>");
+            client.Call("View_Save", "<View><Id>" + Empty + "</Id><Description>" + chairs + "</Description><Table>AssetsView</Table></View>");
+            string id = client.Call("View_GetAll", "").Elements().Single(v => Values(v, "Description").First() == desks).Elements().Single(a => a.Name.LocalName == "Id").Value;
+
+            client.Call("View_Delete", "<Id>" + id + "</Id>");
+
+            Assert.Equal(new[] { chairs }, client.Call("View_GetAll", "").Elements().Select(v => Values(v, "Description").First()).Where(d => d == desks || d == chairs));
+        }
+
+        [Fact]
         public void QuickReplace_OnTheEntitiesView_ChangesEveryCustomersTown()
         {
             string name = Unique("Replace"), town = Unique("Leeds"), view = "<View><Id>" + Empty + "</Id><Table>EntitiesView</Table><VisibleFields />" +
