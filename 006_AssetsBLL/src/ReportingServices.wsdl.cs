@@ -178,8 +178,9 @@ namespace Assets.BLL {
             string firstInteraction = null;
 
             if (previewDataSet != null) report.RegData("DataContext", previewDataSet);
+            report.CalculationMode = Stimulsoft.Report.StiCalculationMode.Interpretation;
 
-            if (!report.IsRendered)
+            if (!report.IsRendered && report.CalculationMode == Stimulsoft.Report.StiCalculationMode.Compilation)
             {
                 try
                 {
@@ -218,9 +219,12 @@ namespace Assets.BLL {
 
                 if (Report_Definition.Length == 0)
                 {
+                    report.RegData("DataContext", Report.Instance.Report_GetReportData(Id));
+                    report.Dictionary.Synchronize();
                     ReportTemplateLoad(report);
                 }
-                report.Load(Report_Definition.ToArray());
+                else
+                    report.Load(Report_Definition.ToArray());
                 return RenderReport(report, Report.Instance.Report_GetReportData(Id));
             }
             else

@@ -38,7 +38,12 @@ namespace Assets.Application.Dialogs
             Visibility = System.Windows.Visibility.Collapsed;
             // Clearing Instance stops the static handlers from reaching this control after it is
             // hidden.
-            Instance = null;
+            if (Instance == this)
+                Instance = null;
+            Service.Base.Instance.OnGotEntities -= Instance_OnGotEntities;
+            Service.Base.Instance.OnGotAssetDetailByBarcode -= Instance_OnGotAssetDetail;
+            Service.Base.Instance.OnGotAssetDetailFromItem -= Instance_OnGotAssetDetailFromItem;
+            Service.Base.Instance.OnGotPrint_TemplateSummary -= Instance_OnGotPrint_TemplateSummary;
         }
 
         static control_RMA()
@@ -327,8 +332,7 @@ namespace Assets.Application.Dialogs
             Common.Language.Instance.ApplyLocalization(LayoutRoot.Children);
             Common.Theming.ApplyTheme(LayoutRoot);
 
-            // These instance handlers are attached per construction and never detached in this
-            // class, so each new control adds another subscriber.
+            // These handlers are attached per construction and removed again in Detach.
             Service.Base.Instance.OnGotEntities += Instance_OnGotEntities;
             Service.Base.Instance.OnGotAssetDetailByBarcode += Instance_OnGotAssetDetail;
             Service.Base.Instance.OnGotAssetDetailFromItem += Instance_OnGotAssetDetailFromItem;
@@ -813,9 +817,8 @@ namespace Assets.Application.Dialogs
                         // A missing price is set to zero on the asset detail itself, not only for
                         // display.
                         if (!Context.Detail.AssetItem.AssetItem_Price.HasValue) { Context.Detail.AssetItem.AssetItem_Price = decimal.Parse("0.0"); }
-                        // The price column shows 0 when BuyPrice is null, even though the value
-                        // shown otherwise is Price.
-                        items.Add(new Purchase_OrderItem { Window_Invoice_Barcode = Context.Detail.AssetItem.AssetItem_Barcode, Window_Invoice_Price = Context.Detail.AssetItem.AssetItem_BuyPrice == null ? "0" : Context.Detail.AssetItem.AssetItem_Price.Value.ToString("N2"), Window_Invoice_Qty = Count.ToString(), Window_Invoice_Title = Context.Detail.AssetMaster.AssetMaster_Title });
+                        // The price column shows Price, which is set to zero above when missing.
+                        items.Add(new Purchase_OrderItem { Window_Invoice_Barcode = Context.Detail.AssetItem.AssetItem_Barcode, Window_Invoice_Price = Context.Detail.AssetItem.AssetItem_Price == null ? "0" : Context.Detail.AssetItem.AssetItem_Price.Value.ToString("N2"), Window_Invoice_Qty = Count.ToString(), Window_Invoice_Title = Context.Detail.AssetMaster.AssetMaster_Title });
                     }
                     else
                     {
