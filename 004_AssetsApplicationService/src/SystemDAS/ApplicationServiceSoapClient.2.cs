@@ -1,8 +1,0 @@
-namespace Assets.Application.Service.SystemDAS {
-    using System;
-    
-    
-    public partial class ApplicationServiceSoapClient : System.ServiceModel.ClientBase<ApplicationServiceSoap>, ApplicationServiceSoap {
-        
-    }
-}

@@ -1,5 +1,0 @@
-namespace Assets.Application.Service.SystemDAS {
-    public partial class ApplicationServiceSoapClient : System.ServiceModel.ClientBase<ApplicationServiceSoap>, ApplicationServiceSoap {
-
-    }
-}
