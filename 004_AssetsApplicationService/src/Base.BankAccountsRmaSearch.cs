@@ -340,16 +340,16 @@ namespace Assets.Application.Service
         {
             try
             {
-                if (bp != null)
+                if (_onViewSearchCompleted != null)
                 {
-                    bp(e.Result, e.UserState);
+                    _onViewSearchCompleted(e.Result, e.UserState);
                 }
             }
             catch
             {
-                if (bp != null)
+                if (_onViewSearchCompleted != null)
                 {
-                    bp(null, e.UserState);
+                    _onViewSearchCompleted(null, e.UserState);
                 }
             }
         }

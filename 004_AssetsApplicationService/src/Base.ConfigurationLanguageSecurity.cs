@@ -34,14 +34,14 @@ namespace Assets.Application.Service
                 
         public event Action<List<SystemDAS.AssetCategory>, object> OnGotAssetCategoriesWithState
         {
-            add { dl += value; }
-            remove { dl -= value; }
+            add { _onGotAssetCategoriesWithState += value; }
+            remove { _onGotAssetCategoriesWithState -= value; }
         }
 
         public event Action<List<SystemDAS.AssetCategory>> OnGotAssetCategories
         {
-            add { dm += value; }
-            remove { dm -= value; }
+            add { _onGotAssetCategories += value; }
+            remove { _onGotAssetCategories -= value; }
         }
 
         void _client_AssetCategories_AddCompleted(object sender, SystemDAS.AssetCategories_AddCompletedEventArgs e)
@@ -49,9 +49,9 @@ namespace Assets.Application.Service
 
             // Adding a category raises the same event as a plain category fetch. Handlers get
             // e.Result as a list and cannot tell which of the two calls it came from.
-            if (dm != null)
+            if (_onGotAssetCategories != null)
             {
-                dm(e.Result.ToList());
+                _onGotAssetCategories(e.Result.ToList());
             }
             
         }
@@ -79,16 +79,16 @@ namespace Assets.Application.Service
             // null state reaches only the stateless event.
             if (e.UserState == null)
             {
-                if (dm != null)
+                if (_onGotAssetCategories != null)
                 {
-                    dm(e.Result.ToList());
+                    _onGotAssetCategories(e.Result.ToList());
                 }
             }
             else
             {
-                if (dl != null)
+                if (_onGotAssetCategoriesWithState != null)
                 {
-                    dl(e.Result.ToList(), e.UserState);
+                    _onGotAssetCategoriesWithState(e.Result.ToList(), e.UserState);
                 }
             }
                 
@@ -96,15 +96,15 @@ namespace Assets.Application.Service
                 
         public event Action On_AddedAsset
         {
-            add { dn += value; }
-            remove { dn -= value; }
+            add { _onAddedAsset += value; }
+            remove { _onAddedAsset -= value; }
         }
 
         void _client_AddAssetCompleted(object sender, SystemDAS.Asset_AddCompletedEventArgs e)
         {
-            if (dn != null)
+            if (_onAddedAsset != null)
             {
-                dn();
+                _onAddedAsset();
             }
         }
 
@@ -121,14 +121,14 @@ namespace Assets.Application.Service
 
         public event Action OnGotApplication_Configuration
         {
-            add { dp += value; }
-            remove { dp -= value; }
+            add { _onGotApplicationConfiguration += value; }
+            remove { _onGotApplicationConfiguration -= value; }
         }
 
         public SystemDAS.Application_Configuration Application_Configuration
         {
-            get { return el; }
-            set { el = value; }
+            get { return applicationConfigurationField; }
+            set { applicationConfigurationField = value; }
         }
 
         public void Application_GetConfiguration()
@@ -145,11 +145,11 @@ namespace Assets.Application.Service
         {
             // The configuration is stored before OnGotApplication_Configuration is raised, so
             // handlers can read it through the Application_Configuration property.
-            el = e.Result;
+            applicationConfigurationField = e.Result;
                         
-            if (dp != null)
+            if (_onGotApplicationConfiguration != null)
             {
-                dp();
+                _onGotApplicationConfiguration();
             }
         }
 
@@ -158,15 +158,15 @@ namespace Assets.Application.Service
         #region Scratch
         public event Action<SystemDAS.Scratch> OnGotScratch
         {
-            add { dq += value; }
-            remove { dq -= value; }
+            add { _onGotScratch += value; }
+            remove { _onGotScratch -= value; }
         }
 
         void _client_Scratch_GetCompleted(object sender, SystemDAS.Scratch_GetCompletedEventArgs e)
         {
-            if (dq != null)
+            if (_onGotScratch != null)
             {
-                dq(e.Result);
+                _onGotScratch(e.Result);
             }
         }
 
@@ -205,20 +205,20 @@ namespace Assets.Application.Service
 
         public event Action<SystemDAS.LanguageConfiguration> OnGotAllLangauges
         {
-            add { dr += value; }
-            remove { dr -= value; }
+            add { _onGotAllLangauges += value; }
+            remove { _onGotAllLangauges -= value; }
         }
 
 
         public SystemDAS.LanguageConfiguration LanguageConfiguration
         {
-            get { return em; }
-            set { em = value; }
+            get { return languageConfigurationField; }
+            set { languageConfigurationField = value; }
         }
 
         void _client_Language_GetAllCompleted(object sender, SystemDAS.Language_GetLanguageConfigurationCompletedEventArgs e)
         {
-            if (dr != null)
+            if (_onGotAllLangauges != null)
             {
                 // Everything in this block runs only when at least one handler is attached to
                 // OnGotAllLangauges. With no subscriber, the default language is not sent to the
@@ -228,7 +228,7 @@ namespace Assets.Application.Service
                 // raised, so handlers already see the new values.
                 CurrentLanguage = e.Result.Default;
                 LanguageConfiguration = e.Result;
-                dr(e.Result);
+                _onGotAllLangauges(e.Result);
             }
         }
 
@@ -247,23 +247,23 @@ namespace Assets.Application.Service
 
         public event Action<SystemDAS.AssetDetail> OnGotAssetDetail
         {
-            add { ds += value; }
-            remove { ds -= value; }
+            add { _onGotAssetDetail += value; }
+            remove { _onGotAssetDetail -= value; }
         }
 
         public event Action<SystemDAS.AssetDetail> OnGotAssetDetailByBarcode
         {
-            add { dt += value; }
-            remove { dt -= value; }
+            add { _onGotAssetDetailByBarcode += value; }
+            remove { _onGotAssetDetailByBarcode -= value; }
         }
 
         void _client_AssetMaster_GetByBarcodeCompleted(object sender, SystemDAS.AssetMaster_GetByBarcodeCompletedEventArgs e)
         {
-            if (dt != null)
+            if (_onGotAssetDetailByBarcode != null)
             {
                 // OnGotAssetDetailByBarcode receives e.Result as it is, even when it is null, for
                 // example when no asset matches the barcode.
-                dt(e.Result);
+                _onGotAssetDetailByBarcode(e.Result);
             }
         }
 
@@ -273,15 +273,15 @@ namespace Assets.Application.Service
 
         public event Action OnInvoiceSettingsUpdated
         {
-            add { du += value; }
-            remove { du -= value; }
+            add { _onInvoiceSettingsUpdated += value; }
+            remove { _onInvoiceSettingsUpdated -= value; }
         }
 
         void _client_InvoiceSettings_SetCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            if (du != null)
+            if (_onInvoiceSettingsUpdated != null)
             {
-                du();
+                _onInvoiceSettingsUpdated();
             }
         }
 
@@ -297,15 +297,15 @@ namespace Assets.Application.Service
 
         public event Action<SystemDAS.InvoiceSettings> OnGotInvoiceSettings
         {
-            add { dv += value; }
-            remove { dv -= value; }
+            add { _onGotInvoiceSettings += value; }
+            remove { _onGotInvoiceSettings -= value; }
         }
 
         void _client_InvoiceSettings_GetCompleted(object sender, SystemDAS.InvoiceSettings_GetCompletedEventArgs e)
         {
-            if (dv != null)
+            if (_onGotInvoiceSettings != null)
             {
-                dv(e.Result);
+                _onGotInvoiceSettings(e.Result);
             }
         }
 
@@ -315,15 +315,15 @@ namespace Assets.Application.Service
 
         public event Action OnCompanySettingsUpdateComplete
         {
-            add { dw += value; }
-            remove { dw -= value; }
+            add { _onCompanySettingsUpdateComplete += value; }
+            remove { _onCompanySettingsUpdateComplete -= value; }
         }
 
         void _client_CompanySettings_SetCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            if (dw != null)
+            if (_onCompanySettingsUpdateComplete != null)
             {
-                dw();
+                _onCompanySettingsUpdateComplete();
             }
         }
 
@@ -339,15 +339,15 @@ namespace Assets.Application.Service
 
         public event Action<SystemDAS.CompanySettings> OnCompanySettingsGetComplete
         {
-            add { dx += value; }
-            remove { dx -= value; }
+            add { _onCompanySettingsGetComplete += value; }
+            remove { _onCompanySettingsGetComplete -= value; }
         }
 
         void _client_CompanySettings_GetCompleted(object sender, SystemDAS.CompanySettings_GetCompletedEventArgs e)
         {
-            if (dx != null)
+            if (_onCompanySettingsGetComplete != null)
             {
-                dx(e.Result);
+                _onCompanySettingsGetComplete(e.Result);
             }
         }
 
@@ -358,17 +358,17 @@ namespace Assets.Application.Service
 
         public event Action<SystemDAS.AssetDetail> OnGotAsset
         {
-            add { dy += value; }
-            remove { dy -= value; }
+            add { _onGotAsset += value; }
+            remove { _onGotAsset -= value; }
         }
 
         void _client_GetAssetCompleted(object sender, SystemDAS.GetAssetCompletedEventArgs e)
         {
             // Unlike the barcode lookup, a null result is dropped here and OnGotAsset is not
             // raised.
-            if (dy != null && e.Result != null)
+            if (_onGotAsset != null && e.Result != null)
             {
-                dy(e.Result);
+                _onGotAsset(e.Result);
             }
         }
 
@@ -378,16 +378,16 @@ namespace Assets.Application.Service
         #region Entity
         public event Action<SystemDAS.Entity> OnGotEntity
         {
-            add { dz += value; }
-            remove { dz -= value; }
+            add { _onGotEntity += value; }
+            remove { _onGotEntity -= value; }
         }
 
         void _client_GetEntityCompleted(object sender, SystemDAS.GetEntityCompletedEventArgs e)
         {
             // A null entity result is dropped, so OnGotEntity is never raised with null.
-            if (dz != null && e.Result != null)
+            if (_onGotEntity != null && e.Result != null)
             {
-                dz(e.Result);
+                _onGotEntity(e.Result);
             }
         }
 
@@ -396,15 +396,15 @@ namespace Assets.Application.Service
 
         public event Action OnSetLocalizationComplete
         {
-            add { ea += value; }
-            remove { ea -= value; }
+            add { _onSetLocalizationComplete += value; }
+            remove { _onSetLocalizationComplete -= value; }
         }
 
         void _client_SetLocalizationsCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            if (ea != null)
+            if (_onSetLocalizationComplete != null)
             {
-                ea();
+                _onSetLocalizationComplete();
             }
             // After saving localizations, the list is fetched again with the parameterless
             // overload. OnGotLocalizations fires with that fresh list only if the reply is not
@@ -424,21 +424,21 @@ namespace Assets.Application.Service
 
         public string CurrentLanguage
         {
-            get { return en; }
-            set { en = value; }
+            get { return currentLanguageField; }
+            set { currentLanguageField = value; }
         }
 
         public event Action<Localization[]> OnGotLocalizations
         {
-            add { eb += value; }
-            remove { eb -= value; }
+            add { _onGotLocalizations += value; }
+            remove { _onGotLocalizations -= value; }
         }
 
         void _client_GetLocalizationsCompleted(object sender, SystemDAS.LanguagesLocalizations_GetCompletedEventArgs e)
         {
-            if(eb != null) {
+            if(_onGotLocalizations != null) {
                 if(e.Result != null) {
-                    eb(e.Result.ToArray());
+                    _onGotLocalizations(e.Result.ToArray());
                 }
             }
 
@@ -461,14 +461,14 @@ namespace Assets.Application.Service
 
         public event Action OnUpdatedSecurityGroups
         {
-            add { ec += value; }
-            remove { ec -= value; }
+            add { _onUpdatedSecurityGroups += value; }
+            remove { _onUpdatedSecurityGroups -= value; }
         }
 
         public List<SystemDAS.SecurityGroup> SecurityGroups
         {
-            get { return eo; }
-            set { eo = value; }
+            get { return securityGroupsField; }
+            set { securityGroupsField = value; }
         }
 
     
@@ -481,9 +481,9 @@ namespace Assets.Application.Service
         void _client_GetSecurityGroupsCompleted(object sender, SystemDAS.GetSecurityGroupsCompletedEventArgs e)
         {
             SecurityGroups = e.Result.ToList();
-            if (ec != null)
+            if (_onUpdatedSecurityGroups != null)
             {
-                ec();
+                _onUpdatedSecurityGroups();
             }
         }
 
@@ -506,8 +506,8 @@ namespace Assets.Application.Service
 
         public event Action<SystemDAS.GetEntitiesCompletedEventArgs> OnGotEntities
         {
-            add { ed += value; }
-            remove { ed -= value; }
+            add { _onGotEntities += value; }
+            remove { _onGotEntities -= value; }
         }
 
      

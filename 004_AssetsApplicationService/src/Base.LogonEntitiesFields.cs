@@ -77,8 +77,8 @@ namespace Assets.Application.Service
 
         void _client_GetEntitiesCompleted(object sender, GetEntitiesCompletedEventArgs e)
         {
-            if (ed != null)
-                ed(e);
+            if (_onGotEntities != null)
+                _onGotEntities(e);
         }
 
         public void GetEntity(Guid Id)
@@ -125,81 +125,81 @@ namespace Assets.Application.Service
 
         #region Event and property backing fields
         // Base.3.cs
-        private Action<List<string>> aa; // SpellChecker_SuggestionsGetCompleted
-        private Action<List<Barcode>> ab; // Barcodes_GetCompleted
-        private Action<bool> ac; // User_PasswordChangeCompleted
-        private Action<Guid?> l; // Restriction_OverrideCompleted
-        private Action<Assets.Application.Service.SystemDAS.PINS_GetItemCompletedEventArgs> m; // PINS_GetItemCompleted
-        private Action<List<PIN>> n; // PINS_GetCompleted
-        private Action o; // PINS_DelCompleted
-        private Action p; // PINS_AddCompleted
-        private Action<Assets.Application.Service.SystemDAS.Dashboard_Stats> q; // Dashboard_GetStatsCompleted
-        private Action<Guid> r; // Labels_GenerateCompleted
-        private Action<Assets.Application.Service.SystemDAS.Calendar_GetYearCompletedEventArgs> t; // Calendar_GetYearCompleted
-        private Action u; // Messages_GetCompleted
-        private Action v; // Message_SendCompleted
-        private Action<Settings_Barcodes> w; // Settings_BarcodesGetCompleted
-        private Action<Guid> x; // View_ExportCompleted
-        private Action<List<PaperSize>> y; // PaperSizes_GetAllCompleted
-        private Action<List<LabelStyle>> z; // LabelStyle_GetAllCompleted
+        private Action<List<string>> _spellCheckerSuggestionsGetCompleted; // SpellChecker_SuggestionsGetCompleted
+        private Action<List<Barcode>> _barcodesGetCompleted; // Barcodes_GetCompleted
+        private Action<bool> _userPasswordChangeCompleted; // User_PasswordChangeCompleted
+        private Action<Guid?> _restrictionOverrideCompleted; // Restriction_OverrideCompleted
+        private Action<Assets.Application.Service.SystemDAS.PINS_GetItemCompletedEventArgs> _pinsGetItemCompleted; // PINS_GetItemCompleted
+        private Action<List<PIN>> _pinsGetCompleted; // PINS_GetCompleted
+        private Action _pinsDelCompleted; // PINS_DelCompleted
+        private Action _pinsAddCompleted; // PINS_AddCompleted
+        private Action<Assets.Application.Service.SystemDAS.Dashboard_Stats> _dashboardGetStatsCompleted; // Dashboard_GetStatsCompleted
+        private Action<Guid> _labelsGenerateCompleted; // Labels_GenerateCompleted
+        private Action<Assets.Application.Service.SystemDAS.Calendar_GetYearCompletedEventArgs> _calendarGetYearCompleted; // Calendar_GetYearCompleted
+        private Action _messagesGetCompleted; // Messages_GetCompleted
+        private Action _messageSendCompleted; // Message_SendCompleted
+        private Action<Settings_Barcodes> _settingsBarcodesGetCompleted; // Settings_BarcodesGetCompleted
+        private Action<Guid> _viewExportCompleted; // View_ExportCompleted
+        private Action<List<PaperSize>> _paperSizesGetAllCompleted; // PaperSizes_GetAllCompleted
+        private Action<List<LabelStyle>> _labelStyleGetAllCompleted; // LabelStyle_GetAllCompleted
         // Base.6.cs
-        private Action<List<IconCollection>> bo; // OnGotViewIcons
-        private Action<ViewResults, Object> bp; // OnViewSearchCompleted
-        private Action<List<View>> bq; // OnViewGotAllCompleted
-        private Action br; // OnViewSaveCompleted
-        private Action<ViewResults> bs; // OnViewPreviewCompleted
-        private Action<List<ViewPropertyInfo>> bt; // OnView_GetAvailableFieldsCompleted
-        private Action<Asset_Status> bu; // OnGotAssetStatus
-        private Action<List<Application_Shortcuts>> bv; // OnGotApplicationShortcuts
-        private Action<EmailTemplate> bw; // OnGotEmails_Get
-        private Action bx; // OnEmal_AddCompleted
-        private Action bz; // PrintTemplate_AddCompleted
-        private Action<List<Print_TemplateSummary>> ca; // OnGotPrint_TemplateSummary
-        private Action<Print_Template> cb; // OnGotPrint_Template
-        private Action<InvoiceInfo, Object> cc; // OnGotInvoice
-        private Action<List<InvoiceSearchItem>> cd; // OnGotInvoiceSearch
-        private Action<System.String> ce; // OnGotInvoiceNextNumber
-        private Action<Guid> cf; // OnInvoiceAdded
-        private List<View> ej; // Views
+        private Action<List<IconCollection>> _onGotViewIcons; // OnGotViewIcons
+        private Action<ViewResults, Object> _onViewSearchCompleted; // OnViewSearchCompleted
+        private Action<List<View>> _onViewGotAllCompleted; // OnViewGotAllCompleted
+        private Action _onViewSaveCompleted; // OnViewSaveCompleted
+        private Action<ViewResults> _onViewPreviewCompleted; // OnViewPreviewCompleted
+        private Action<List<ViewPropertyInfo>> _onViewGetAvailableFieldsCompleted; // OnView_GetAvailableFieldsCompleted
+        private Action<Asset_Status> _onGotAssetStatus; // OnGotAssetStatus
+        private Action<List<Application_Shortcuts>> _onGotApplicationShortcuts; // OnGotApplicationShortcuts
+        private Action<EmailTemplate> _onGotEmailsGet; // OnGotEmails_Get
+        private Action _onEmalAddCompleted; // OnEmal_AddCompleted
+        private Action _printTemplateAddCompleted; // PrintTemplate_AddCompleted
+        private Action<List<Print_TemplateSummary>> _onGotPrintTemplateSummary; // OnGotPrint_TemplateSummary
+        private Action<Print_Template> _onGotPrintTemplate; // OnGotPrint_Template
+        private Action<InvoiceInfo, Object> _onGotInvoice; // OnGotInvoice
+        private Action<List<InvoiceSearchItem>> _onGotInvoiceSearch; // OnGotInvoiceSearch
+        private Action<System.String> _onGotInvoiceNextNumber; // OnGotInvoiceNextNumber
+        private Action<Guid> _onInvoiceAdded; // OnInvoiceAdded
+        private List<View> viewsField; // Views
         // Base.8.cs
-        private Action<PurchaseOrderInfo, object> cw; // OnPurchaseOrder_GetCompleted
-        private Action<Guid,object> cx; // OnPurchaseOrder_AddCompleted
-        private Action<PaymentMethod[]> cy; // OnGotPaymentMethods
-        private Action<AssetMasterDetail> cz; // OnGotAssetMasterItemDetails
-        private Action<AssetDetail> da; // OnGotAssetMasterDetail
-        private Action<List<Entity>> db; // OnGotEntitySearch
-        private Action<List<ShippingMethods>> dc; // OnGotShippingProviders
-        private Action<List<PaymentTerms>> dd; // OnGotPaymentTerms
-        private Action<TaxSettings[]> de; // OnGotTaxSettings
-        private Action df; // OnLanguage_AddRangeComplete
-        private Action dg; // OnActiveDirectorySettingsSave
-        private Action<ActiveDirectorySettings> dh; // OnGotActiveDirectorySettings
-        private Action<List<AssetMaster>> di; // OnGotAssetMasters
-        private Action<List<AssetDetail>> dj; // OnGotAssetsDetails
-        private Action<AuthenticationResult> dk; // OnApplicationAuthentication
+        private Action<PurchaseOrderInfo, object> _onPurchaseOrderGetCompleted; // OnPurchaseOrder_GetCompleted
+        private Action<Guid,object> _onPurchaseOrderAddCompleted; // OnPurchaseOrder_AddCompleted
+        private Action<PaymentMethod[]> _onGotPaymentMethods; // OnGotPaymentMethods
+        private Action<AssetMasterDetail> _onGotAssetMasterItemDetails; // OnGotAssetMasterItemDetails
+        private Action<AssetDetail> _onGotAssetMasterDetail; // OnGotAssetMasterDetail
+        private Action<List<Entity>> _onGotEntitySearch; // OnGotEntitySearch
+        private Action<List<ShippingMethods>> _onGotShippingProviders; // OnGotShippingProviders
+        private Action<List<PaymentTerms>> _onGotPaymentTerms; // OnGotPaymentTerms
+        private Action<TaxSettings[]> _onGotTaxSettings; // OnGotTaxSettings
+        private Action _onLanguageAddRangeComplete; // OnLanguage_AddRangeComplete
+        private Action _onActiveDirectorySettingsSave; // OnActiveDirectorySettingsSave
+        private Action<ActiveDirectorySettings> _onGotActiveDirectorySettings; // OnGotActiveDirectorySettings
+        private Action<List<AssetMaster>> _onGotAssetMasters; // OnGotAssetMasters
+        private Action<List<AssetDetail>> _onGotAssetsDetails; // OnGotAssetsDetails
+        private Action<AuthenticationResult> _onApplicationAuthentication; // OnApplicationAuthentication
         // Base.9.cs
-        private Action<List<SystemDAS.AssetCategory>, object> dl; // OnGotAssetCategoriesWithState
-        private Action<List<SystemDAS.AssetCategory>> dm; // OnGotAssetCategories
-        private Action dn; // On_AddedAsset
-        private Action dp; // OnGotApplication_Configuration
-        private Action<SystemDAS.Scratch> dq; // OnGotScratch
-        private Action<SystemDAS.LanguageConfiguration> dr; // OnGotAllLangauges
-        private Action<SystemDAS.AssetDetail> ds; // OnGotAssetDetail
-        private Action<SystemDAS.AssetDetail> dt; // OnGotAssetDetailByBarcode
-        private Action du; // OnInvoiceSettingsUpdated
-        private Action<SystemDAS.InvoiceSettings> dv; // OnGotInvoiceSettings
-        private Action dw; // OnCompanySettingsUpdateComplete
-        private Action<SystemDAS.CompanySettings> dx; // OnCompanySettingsGetComplete
-        private Action<SystemDAS.AssetDetail> dy; // OnGotAsset
-        private Action<SystemDAS.Entity> dz; // OnGotEntity
-        private Action ea; // OnSetLocalizationComplete
-        private Action<Localization[]> eb; // OnGotLocalizations
-        private Action ec; // OnUpdatedSecurityGroups
-        private Action<SystemDAS.GetEntitiesCompletedEventArgs> ed; // OnGotEntities
-        private SystemDAS.Application_Configuration el; // Application_Configuration
-        private SystemDAS.LanguageConfiguration em; // LanguageConfiguration
-        private string en; // CurrentLanguage
-        private List<SystemDAS.SecurityGroup> eo; // SecurityGroups
+        private Action<List<SystemDAS.AssetCategory>, object> _onGotAssetCategoriesWithState; // OnGotAssetCategoriesWithState
+        private Action<List<SystemDAS.AssetCategory>> _onGotAssetCategories; // OnGotAssetCategories
+        private Action _onAddedAsset; // On_AddedAsset
+        private Action _onGotApplicationConfiguration; // OnGotApplication_Configuration
+        private Action<SystemDAS.Scratch> _onGotScratch; // OnGotScratch
+        private Action<SystemDAS.LanguageConfiguration> _onGotAllLangauges; // OnGotAllLangauges
+        private Action<SystemDAS.AssetDetail> _onGotAssetDetail; // OnGotAssetDetail
+        private Action<SystemDAS.AssetDetail> _onGotAssetDetailByBarcode; // OnGotAssetDetailByBarcode
+        private Action _onInvoiceSettingsUpdated; // OnInvoiceSettingsUpdated
+        private Action<SystemDAS.InvoiceSettings> _onGotInvoiceSettings; // OnGotInvoiceSettings
+        private Action _onCompanySettingsUpdateComplete; // OnCompanySettingsUpdateComplete
+        private Action<SystemDAS.CompanySettings> _onCompanySettingsGetComplete; // OnCompanySettingsGetComplete
+        private Action<SystemDAS.AssetDetail> _onGotAsset; // OnGotAsset
+        private Action<SystemDAS.Entity> _onGotEntity; // OnGotEntity
+        private Action _onSetLocalizationComplete; // OnSetLocalizationComplete
+        private Action<Localization[]> _onGotLocalizations; // OnGotLocalizations
+        private Action _onUpdatedSecurityGroups; // OnUpdatedSecurityGroups
+        private Action<SystemDAS.GetEntitiesCompletedEventArgs> _onGotEntities; // OnGotEntities
+        private SystemDAS.Application_Configuration applicationConfigurationField; // Application_Configuration
+        private SystemDAS.LanguageConfiguration languageConfigurationField; // LanguageConfiguration
+        private string currentLanguageField; // CurrentLanguage
+        private List<SystemDAS.SecurityGroup> securityGroupsField; // SecurityGroups
         #endregion
     }
 }

@@ -19,15 +19,15 @@ namespace Assets.Application.Service
         }
         public event Action<Guid?> Restriction_OverrideCompleted
         {
-            add { l += value; }
-            remove { l -= value; }
+            add { _restrictionOverrideCompleted += value; }
+            remove { _restrictionOverrideCompleted -= value; }
         }
         void _client_POS_Rectriction_OverrideCompleted(object sender, POS_Rectriction_OverrideCompletedEventArgs e)
         {
             // Subscribers are only called when at least one is attached, and they receive the
             // reply's Result as is.
-            if (l != null)
-                l(e.Result);
+            if (_restrictionOverrideCompleted != null)
+                _restrictionOverrideCompleted(e.Result);
         }
         #endregion
         #endregion
@@ -42,14 +42,14 @@ namespace Assets.Application.Service
         }
         public event Action< Assets.Application.Service.SystemDAS.PINS_GetItemCompletedEventArgs> PINS_GetItemCompleted
         {
-            add { m += value; }
-            remove { m -= value; }
+            add { _pinsGetItemCompleted += value; }
+            remove { _pinsGetItemCompleted -= value; }
         }
 
         void _client_PINS_GetItemCompleted(object sender, Assets.Application.Service.SystemDAS.PINS_GetItemCompletedEventArgs e)
         {
-            if (m != null)
-                m(e);
+            if (_pinsGetItemCompleted != null)
+                _pinsGetItemCompleted(e);
         }
         #endregion
 
@@ -60,13 +60,13 @@ namespace Assets.Application.Service
         }
         public event Action<List<PIN>> PINS_GetCompleted
         {
-            add { n += value; }
-            remove { n -= value; }
+            add { _pinsGetCompleted += value; }
+            remove { _pinsGetCompleted -= value; }
         }
         void _client_PINS_GetCompleted(object sender, PINS_GetCompletedEventArgs e)
         {
-            if (n != null)
-                n(e.Result);
+            if (_pinsGetCompleted != null)
+                _pinsGetCompleted(e.Result);
         }
         #endregion
 
@@ -78,16 +78,16 @@ namespace Assets.Application.Service
 
         public event Action PINS_DelCompleted
         {
-            add { o += value; }
-            remove { o -= value; }
+            add { _pinsDelCompleted += value; }
+            remove { _pinsDelCompleted -= value; }
         }
 
         void _client_PINS_DelCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             // Deletion completes with no payload, so subscribers are told only that the call
             // finished. Any error on the args is not passed on.
-            if (o != null)
-                o();
+            if (_pinsDelCompleted != null)
+                _pinsDelCompleted();
         }
         #endregion
 
@@ -98,16 +98,16 @@ namespace Assets.Application.Service
         }
         public event Action PINS_AddCompleted
         {
-            add { p += value; }
-            remove { p -= value; }
+            add { _pinsAddCompleted += value; }
+            remove { _pinsAddCompleted -= value; }
         }
 
         void _client_PINS_AddCompleted(object sender, PINS_AddCompletedEventArgs e)
         {
             // The add reply's Result is not passed to subscribers; they only learn that the call
             // ended.
-            if (p != null)
-                p();
+            if (_pinsAddCompleted != null)
+                _pinsAddCompleted();
         }
         #endregion
         #endregion
@@ -120,14 +120,14 @@ namespace Assets.Application.Service
         }
         public event Action<Assets.Application.Service.SystemDAS.Dashboard_Stats> Dashboard_GetStatsCompleted
         {
-            add { q += value; }
-            remove { q -= value; }
+            add { _dashboardGetStatsCompleted += value; }
+            remove { _dashboardGetStatsCompleted -= value; }
         }
         void _client_Dashboard_GetStatsCompleted(object sender, Dashboard_GetStatsCompletedEventArgs e)
         {
             // Stats are passed straight from the reply to subscribers.
-            if (q != null)
-                q(e.Result);
+            if (_dashboardGetStatsCompleted != null)
+                _dashboardGetStatsCompleted(e.Result);
         }
         #endregion
         #endregion
@@ -140,16 +140,16 @@ namespace Assets.Application.Service
         }
         public event Action<Guid> Labels_GenerateCompleted
         {
-            add { r += value; }
-            remove { r -= value; }
+            add { _labelsGenerateCompleted += value; }
+            remove { _labelsGenerateCompleted -= value; }
         }
         void _client_Labels_GenerateCompleted(object sender, Labels_GenerateCompletedEventArgs e)
         {
             // Any exception from a subscriber is swallowed. A failed generation raises nothing.
             try
             {
-                if (r != null && e.Error == null)
-                    r(e.Result);
+                if (_labelsGenerateCompleted != null && e.Error == null)
+                    _labelsGenerateCompleted(e.Result);
             }
             catch 
             {
@@ -170,14 +170,14 @@ namespace Assets.Application.Service
 
         public event Action<Assets.Application.Service.SystemDAS.Calendar_GetYearCompletedEventArgs> Calendar_GetYearCompleted
         {
-            add { t += value; }
-            remove { t -= value; }
+            add { _calendarGetYearCompleted += value; }
+            remove { _calendarGetYearCompleted -= value; }
         }
 
         void _client_Calendar_GetYearCompleted(object sender, Calendar_GetYearCompletedEventArgs e)
         {
-            if (t != null)
-                t(e);
+            if (_calendarGetYearCompleted != null)
+                _calendarGetYearCompleted(e);
         }
         #endregion
         #endregion
@@ -189,8 +189,8 @@ namespace Assets.Application.Service
         /// </summary>
         public event Action Messages_GetCompleted
         {
-            add { u += value; }
-            remove { u -= value; }
+            add { _messagesGetCompleted += value; }
+            remove { _messagesGetCompleted -= value; }
         }
         void _client_Messages_GetCompleted(object sender, Messages_GetCompletedEventArgs e)
         {
@@ -198,8 +198,8 @@ namespace Assets.Application.Service
             // LoggedInUser.Messages already see the new list.
             LoggedInUser.Messages = e.Result;
 
-            if (u != null)
-                u();
+            if (_messagesGetCompleted != null)
+                _messagesGetCompleted();
         }
         #endregion    
         #region Del Message
@@ -241,15 +241,15 @@ namespace Assets.Application.Service
         // Add and Remove
         public event Action Message_SendCompleted
         {
-            add { v += value; }
-            remove { v -= value; }
+            add { _messageSendCompleted += value; }
+            remove { _messageSendCompleted -= value; }
         }
         // Handle the completed action
         void _client_Message_SendCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             // Send completion carries no result, so subscribers get a bare notification.
-            if (v != null)
-                v();
+            if (_messageSendCompleted != null)
+                _messageSendCompleted();
         }
         #endregion
         #endregion
@@ -267,8 +267,8 @@ namespace Assets.Application.Service
         {
             // Delete replies are delivered to Settings_BarcodesGetCompleted subscribers, so anyone
             // listening for the barcode settings gets the list sent back after a delete.
-            if (w != null)
-                w(e.Result);
+            if (_settingsBarcodesGetCompleted != null)
+                _settingsBarcodesGetCompleted(e.Result);
         }
         #endregion
         #region Add
@@ -280,8 +280,8 @@ namespace Assets.Application.Service
         {
             // Add replies go to the same Settings_BarcodesGetCompleted subscribers as Get and
             // Delete.
-            if (w != null)
-                w(e.Result);
+            if (_settingsBarcodesGetCompleted != null)
+                _settingsBarcodesGetCompleted(e.Result);
         }
         #endregion
         #region Get
@@ -291,13 +291,13 @@ namespace Assets.Application.Service
         }
         public event Action<Settings_Barcodes> Settings_BarcodesGetCompleted
         {
-            add { w += value; }
-            remove { w -= value; }
+            add { _settingsBarcodesGetCompleted += value; }
+            remove { _settingsBarcodesGetCompleted -= value; }
         }
         void _client_Settings_BarcodesGetCompleted(object sender, Settings_BarcodesGetCompletedEventArgs e)
         {
-            if (w != null)
-                w(e.Result);
+            if (_settingsBarcodesGetCompleted != null)
+                _settingsBarcodesGetCompleted(e.Result);
             
         }
         #endregion
@@ -333,8 +333,8 @@ namespace Assets.Application.Service
         #region Export
         public event Action<Guid> View_ExportCompleted
         {
-            add { x += value; }
-            remove { x -= value; }
+            add { _viewExportCompleted += value; }
+            remove { _viewExportCompleted -= value; }
         }
 
 
@@ -359,8 +359,8 @@ namespace Assets.Application.Service
         /// <param name="e"></param>
         void _client_View_ExportCompleted(object sender, View_ExportCompletedEventArgs e)
         {
-            if (x != null && e.Error == null && e.Result.HasValue)
-                x(e.Result.Value);
+            if (_viewExportCompleted != null && e.Error == null && e.Result.HasValue)
+                _viewExportCompleted(e.Result.Value);
         }
         #endregion
         #endregion
@@ -376,13 +376,13 @@ namespace Assets.Application.Service
         }
         public event Action<List<PaperSize>> PaperSizes_GetAllCompleted
         {
-            add { y += value; }
-            remove { y -= value; }
+            add { _paperSizesGetAllCompleted += value; }
+            remove { _paperSizesGetAllCompleted -= value; }
         }
         void _client_PaperSizes_GetAllCompleted(object sender, PaperSizes_GetAllCompletedEventArgs e)
         {
-            if (y != null)
-                y(e.Result);
+            if (_paperSizesGetAllCompleted != null)
+                _paperSizesGetAllCompleted(e.Result);
         }
 
         #endregion
@@ -399,8 +399,8 @@ namespace Assets.Application.Service
         }
         public event Action<List<LabelStyle>> LabelStyle_GetAllCompleted
         {
-            add { z += value; }
-            remove { z -= value; }
+            add { _labelStyleGetAllCompleted += value; }
+            remove { _labelStyleGetAllCompleted -= value; }
         }
 
 
@@ -408,14 +408,14 @@ namespace Assets.Application.Service
         {
             // Save replies are raised through LabelStyle_GetAllCompleted, so listeners of the full
             // style list also receive the result of a save.
-            if (z != null)
-                z(e.Result);
+            if (_labelStyleGetAllCompleted != null)
+                _labelStyleGetAllCompleted(e.Result);
         }
 
         void _client_LabelStyle_GetAllCompleted(object sender, LabelStyle_GetAllCompletedEventArgs e)
         {
-            if (z != null)
-                z(e.Result);
+            if (_labelStyleGetAllCompleted != null)
+                _labelStyleGetAllCompleted(e.Result);
         }
         #endregion
         #region Save Or Add
@@ -443,8 +443,8 @@ namespace Assets.Application.Service
 
         public event Action<List<string>> SpellChecker_SuggestionsGetCompleted
         {
-            add { aa += value; }
-            remove { aa -= value; }
+            add { _spellCheckerSuggestionsGetCompleted += value; }
+            remove { _spellCheckerSuggestionsGetCompleted -= value; }
         }
 
        
@@ -459,8 +459,8 @@ namespace Assets.Application.Service
             // therefore cannot rely on a reply to clear earlier suggestions.
             if (e.Result.Count == 0)
                 return;
-            if (aa != null)
-                aa(e.Result.ToList<string>());
+            if (_spellCheckerSuggestionsGetCompleted != null)
+                _spellCheckerSuggestionsGetCompleted(e.Result.ToList<string>());
         }
         #endregion
         #endregion
@@ -474,16 +474,16 @@ namespace Assets.Application.Service
 
         public event Action<List<Barcode>> Barcodes_GetCompleted
         {
-            add { ab += value; }
-            remove { ab -= value; }
+            add { _barcodesGetCompleted += value; }
+            remove { _barcodesGetCompleted -= value; }
         }
 
         void _client_Barcodes_DelCompleted(object sender, Barcodes_DelCompletedEventArgs e)
         {
             // Delete replies are raised through Barcodes_GetCompleted, so a single subscription
             // sees the list after a get, a save or a delete.
-            if (ab != null)
-                ab(e.Result);
+            if (_barcodesGetCompleted != null)
+                _barcodesGetCompleted(e.Result);
         }
         #endregion
 
@@ -496,8 +496,8 @@ namespace Assets.Application.Service
         void _client_Barcodes_SaveCompleted(object sender, Barcodes_SaveCompletedEventArgs e)
         {
             // Save replies also go to Barcodes_GetCompleted subscribers.
-            if (ab != null)
-                ab(e.Result);
+            if (_barcodesGetCompleted != null)
+                _barcodesGetCompleted(e.Result);
            
         }
         #endregion
@@ -515,8 +515,8 @@ namespace Assets.Application.Service
         
         void _client_Barcodes_GetCompleted(object sender, Barcodes_GetCompletedEventArgs e)
         {
-            if (ab != null)
-                ab(e.Result);
+            if (_barcodesGetCompleted != null)
+                _barcodesGetCompleted(e.Result);
             
         }
         #endregion
@@ -532,15 +532,15 @@ namespace Assets.Application.Service
         }
         public event Action<bool> User_PasswordChangeCompleted
         {
-            add { ac += value; }
-            remove { ac -= value; }
+            add { _userPasswordChangeCompleted += value; }
+            remove { _userPasswordChangeCompleted -= value; }
         }
 
         void _client_User_PasswordChangeCompleted(object sender, User_PasswordChangeCompletedEventArgs e)
         {
             // Subscribers receive the service's bool answer for the password change.
-            if (ac != null)
-                ac(e.Result);
+            if (_userPasswordChangeCompleted != null)
+                _userPasswordChangeCompleted(e.Result);
         }
         #endregion
         #endregion

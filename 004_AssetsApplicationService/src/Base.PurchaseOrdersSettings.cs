@@ -41,16 +41,16 @@ namespace Assets.Application.Service
         /// </summary>
         public event Action<PurchaseOrderInfo, object> OnPurchaseOrder_GetCompleted
         {
-            add { cw += value; }
-            remove { cw -= value; }
+            add { _onPurchaseOrderGetCompleted += value; }
+            remove { _onPurchaseOrderGetCompleted -= value; }
         }
         private void _client_PurchaseOrder_GetCompleted(object sender, PurchaseOrder_GetCompletedEventArgs e)
         {
-            if (cw != null)
+            if (_onPurchaseOrderGetCompleted != null)
             {
                 // UserState carries back the State passed to PurchaseOrder_Get, which lets callers
                 // match this reply to their request when several are in flight.
-                cw( e.Result,e.UserState);
+                _onPurchaseOrderGetCompleted( e.Result,e.UserState);
             }
         }
 
@@ -62,14 +62,14 @@ namespace Assets.Application.Service
         }
         public event Action<Guid,object> OnPurchaseOrder_AddCompleted
         {
-            add { cx += value; }
-            remove { cx -= value; }
+            add { _onPurchaseOrderAddCompleted += value; }
+            remove { _onPurchaseOrderAddCompleted -= value; }
         }
         private void _client_PurchaseOrder_AddCompleted(object sender, PurchaseOrder_AddCompletedEventArgs e)
         {
-            if (cx != null)
+            if (_onPurchaseOrderAddCompleted != null)
             {
-                cx(e.Result, e.UserState);
+                _onPurchaseOrderAddCompleted(e.Result, e.UserState);
             }
         }
 
@@ -96,14 +96,14 @@ namespace Assets.Application.Service
 
         public event Action<PaymentMethod[]> OnGotPaymentMethods
         {
-            add { cy += value; }
-            remove { cy -= value; }
+            add { _onGotPaymentMethods += value; }
+            remove { _onGotPaymentMethods -= value; }
         }
         private void _client_PaymentMethods_GetCompleted(object sender, PaymentMethods_GetCompletedEventArgs e)
         {
-            if (cy != null && e.Error == null && !e.Cancelled)
+            if (_onGotPaymentMethods != null && e.Error == null && !e.Cancelled)
             {
-                cy(e.Result.ToArray());
+                _onGotPaymentMethods(e.Result.ToArray());
             }
         }
         #region "Asset_GetItemDetails"
@@ -113,14 +113,14 @@ namespace Assets.Application.Service
         }
         public event Action<AssetMasterDetail> OnGotAssetMasterItemDetails
         {
-            add { cz += value; }
-            remove { cz -= value; }
+            add { _onGotAssetMasterItemDetails += value; }
+            remove { _onGotAssetMasterItemDetails -= value; }
         }
         private void _client_AssetMaster_GetItemDetailsCompleted(object sender, AssetMaster_GetItemDetailsCompletedEventArgs e)
         {
-            if (cz != null)
+            if (_onGotAssetMasterItemDetails != null)
             {
-                cz(e.Result);
+                _onGotAssetMasterItemDetails(e.Result);
             }
         }
         #endregion
@@ -132,14 +132,14 @@ namespace Assets.Application.Service
         }
         public event Action<AssetDetail> OnGotAssetMasterDetail
         {
-            add { da += value; }
-            remove { da -= value; }
+            add { _onGotAssetMasterDetail += value; }
+            remove { _onGotAssetMasterDetail -= value; }
         }
         private void _client_AssetMaster_GetDetailCompleted(object sender, AssetMaster_GetDetailCompletedEventArgs e)
         {
-            if (da != null)
+            if (_onGotAssetMasterDetail != null)
             {
-                da(e.Result);
+                _onGotAssetMasterDetail(e.Result);
             }
         }
         #endregion
@@ -154,15 +154,15 @@ namespace Assets.Application.Service
         }
         public event Action<List<Entity>> OnGotEntitySearch
         {
-            add { db += value; }
-            remove { db -= value; }
+            add { _onGotEntitySearch += value; }
+            remove { _onGotEntitySearch -= value; }
         }
         private void _client_Entity_SearchCompleted(object sender, Entity_SearchCompletedEventArgs e)
         {
-            if (db != null)
+            if (_onGotEntitySearch != null)
             {
                 // The result is copied into a new list before subscribers see it.
-                db(e.Result.ToList<Entity>());
+                _onGotEntitySearch(e.Result.ToList<Entity>());
             }
         }
         #endregion
@@ -178,8 +178,8 @@ namespace Assets.Application.Service
         }
         public event Action<List<ShippingMethods>> OnGotShippingProviders
         {
-            add { dc += value; }
-            remove { dc -= value; }
+            add { _onGotShippingProviders += value; }
+            remove { _onGotShippingProviders -= value; }
         }
         /// <summary>
         /// Save and fetch completions both raise OnGotShippingProviders. Subscribers get the
@@ -187,16 +187,16 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_ShippingProviders_SetCompleted(object sender, ShippingProviders_SetCompletedEventArgs e)
         {
-            if (dc != null)
+            if (_onGotShippingProviders != null)
             {
-                dc(e.Result.ToList());
+                _onGotShippingProviders(e.Result.ToList());
             }
         }
         private void _client_ShippingProviders_GetCompleted(object sender, ShippingProviders_GetCompletedEventArgs e)
         {
-            if (dc != null)
+            if (_onGotShippingProviders != null)
             {
-                dc(e.Result.ToList());
+                _onGotShippingProviders(e.Result.ToList());
             }
         }
         #endregion
@@ -212,25 +212,25 @@ namespace Assets.Application.Service
         }
         public event Action<List<PaymentTerms>> OnGotPaymentTerms
         {
-            add { dd += value; }
-            remove { dd -= value; }
+            add { _onGotPaymentTerms += value; }
+            remove { _onGotPaymentTerms -= value; }
         }
         /// <summary>
         /// As with shipping, save and fetch replies share one event, OnGotPaymentTerms.
         /// </summary>
         private void _client_PaymentTermsSettings_SetCompleted(object sender, PaymentTermsSettings_SetCompletedEventArgs e)
         {
-            if (dd != null)
+            if (_onGotPaymentTerms != null)
             {
-                dd(e.Result.ToList());
+                _onGotPaymentTerms(e.Result.ToList());
             }
         }
 
         private void _client_PaymentTermsSettings_GetCompleted(object sender, PaymentTermsSettings_GetCompletedEventArgs e)
         {
-            if (dd != null)
+            if (_onGotPaymentTerms != null)
             {
-                dd(e.Result.ToList());
+                _onGotPaymentTerms(e.Result.ToList());
             }
         }
         #endregion
@@ -247,8 +247,8 @@ namespace Assets.Application.Service
         }
         public event Action<TaxSettings[]> OnGotTaxSettings
         {
-            add { de += value; }
-            remove { de -= value; }
+            add { _onGotTaxSettings += value; }
+            remove { _onGotTaxSettings -= value; }
         }
         /// <summary>
         /// Save and fetch replies share OnGotTaxSettings. The service result is turned back into an
@@ -256,17 +256,17 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_TaxSettings_SetCompleted(object sender, TaxSettings_SetCompletedEventArgs e)
         {
-            if (de != null)
+            if (_onGotTaxSettings != null)
             {
-                de(e.Result.ToArray());
+                _onGotTaxSettings(e.Result.ToArray());
             }
         }
 
         private void _client_TaxSettings_GetCompleted(object sender, TaxSettings_GetCompletedEventArgs e)
         {
-            if (de != null)
+            if (_onGotTaxSettings != null)
             {
-                de(e.Result.ToArray());
+                _onGotTaxSettings(e.Result.ToArray());
             }
         }
         #endregion
@@ -281,8 +281,8 @@ namespace Assets.Application.Service
 
         public event Action OnLanguage_AddRangeComplete
         {
-            add { df += value; }
-            remove { df -= value; }
+            add { _onLanguageAddRangeComplete += value; }
+            remove { _onLanguageAddRangeComplete -= value; }
         }
         /// <summary>
         /// The event carries no arguments, so subscribers learn only that the call ended, not
@@ -290,9 +290,9 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_LangaugeLocalizations_AddRangeCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            if (df != null)
+            if (_onLanguageAddRangeComplete != null)
             {
-                df();
+                _onLanguageAddRangeComplete();
             }
         }
         #endregion
@@ -300,8 +300,8 @@ namespace Assets.Application.Service
         #region "ActiveDirectorySettings_Save"
         public event Action OnActiveDirectorySettingsSave
         {
-            add { dg += value; }
-            remove { dg -= value; }
+            add { _onActiveDirectorySettingsSave += value; }
+            remove { _onActiveDirectorySettingsSave -= value; }
         }
 
         /// <summary>
@@ -309,9 +309,9 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_ActiveDirecoty_SaveCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            if (dg != null)
+            if (_onActiveDirectorySettingsSave != null)
             {
-                dg();
+                _onActiveDirectorySettingsSave();
             }
         }
         #endregion
@@ -323,14 +323,14 @@ namespace Assets.Application.Service
         }
         public event Action<ActiveDirectorySettings> OnGotActiveDirectorySettings
         {
-            add { dh += value; }
-            remove { dh -= value; }
+            add { _onGotActiveDirectorySettings += value; }
+            remove { _onGotActiveDirectorySettings -= value; }
         }
         private void _client_ActiveDirecoty_GetCompleted(object sender, ActiveDirecoty_GetCompletedEventArgs e)
         {
-            if (dh != null)
+            if (_onGotActiveDirectorySettings != null)
             {
-                dh(e.Result);
+                _onGotActiveDirectorySettings(e.Result);
             }
         }
         #endregion
@@ -346,14 +346,14 @@ namespace Assets.Application.Service
         }
         public event Action<List<AssetMaster>> OnGotAssetMasters
         {
-            add { di += value; }
-            remove { di -= value; }
+            add { _onGotAssetMasters += value; }
+            remove { _onGotAssetMasters -= value; }
         }
         private void _client_Asset_GetAllMastersCompleted(object sender, Asset_GetAllMastersCompletedEventArgs e)
         {
-            if (di != null)
+            if (_onGotAssetMasters != null)
             {
-                di(e.Result.ToList());
+                _onGotAssetMasters(e.Result.ToList());
             }
         }
         #endregion
@@ -365,14 +365,14 @@ namespace Assets.Application.Service
         }
         public event Action<List<AssetDetail>> OnGotAssetsDetails
         {
-            add { dj += value; }
-            remove { dj -= value; }
+            add { _onGotAssetsDetails += value; }
+            remove { _onGotAssetsDetails -= value; }
         }
         private void _client_Asset_GetAllDetailsCompleted(object sender, Asset_GetAllDetailsCompletedEventArgs e)
         {
-            if (dj != null)
+            if (_onGotAssetsDetails != null)
             {
-                dj(e.Result.ToList());
+                _onGotAssetsDetails(e.Result.ToList());
             }
         }
         #endregion
@@ -384,8 +384,8 @@ namespace Assets.Application.Service
         }
         public event Action<AuthenticationResult> OnApplicationAuthentication
         {
-            add { dk += value; }
-            remove { dk -= value; }
+            add { _onApplicationAuthentication += value; }
+            remove { _onApplicationAuthentication -= value; }
         }
         /// <summary>
         /// The ping timer starts only if someone is subscribed and the result is Authenticated.
@@ -393,13 +393,13 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_Application_AuthenticateCompleted(object sender, Application_AuthenticateCompletedEventArgs e)
         {
-            if (dk != null)
+            if (_onApplicationAuthentication != null)
             {
                 if (e.Result == AuthenticationResult.Authenticated)
                 {
                     // Subscribers hear the result before the timer starts, so a handler that
                     // throws here stops the ping timer from being set up.
-                    dk(e.Result);
+                    _onApplicationAuthentication(e.Result);
                     // Every authenticated completion creates and starts a new timer. The timer is
                     // held only by its own start, never in a field, so no code shown here stops
                     // it.
@@ -414,7 +414,7 @@ namespace Assets.Application.Service
                     objDispatch.Start();
                 }
                 else
-                    dk(e.Result);
+                    _onApplicationAuthentication(e.Result);
             }
         }
         #endregion

@@ -13,8 +13,8 @@ namespace Assets.Application.Service
         /// </summary>
         public event Action<List<IconCollection>> OnGotViewIcons
         {
-            add { bo += value; }
-            remove { bo -= value; }
+            add { _onGotViewIcons += value; }
+            remove { _onGotViewIcons -= value; }
         }
         /// <summary>
         /// Replies without a handler are dropped. Reading e.Result throws if the call failed, and
@@ -23,9 +23,9 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_View_GetIconsCompleted(object sender, View_GetIconsCompletedEventArgs e)
         {
-            if (bo != null)
+            if (_onGotViewIcons != null)
             {
-                bo(e.Result.ToList());
+                _onGotViewIcons(e.Result.ToList());
             }
         }
         #endregion
@@ -43,8 +43,8 @@ namespace Assets.Application.Service
         }
         public event Action<ViewResults, Object> OnViewSearchCompleted
         {
-            add { bp += value; }
-            remove { bp -= value; }
+            add { _onViewSearchCompleted += value; }
+            remove { _onViewSearchCompleted -= value; }
         }
         /// <summary>
         /// Raised from the generated client's completion event. Reading e.Result throws when the
@@ -55,17 +55,17 @@ namespace Assets.Application.Service
         {
             // A handler that throws also lands in the catch, so each handler can be called twice,
             // the second time with null.
-            if (bp != null)
+            if (_onViewSearchCompleted != null)
             {
                 try
                 {
                     // UserState is the state object passed to View_Search or View_SearchAdvanced,
                     // which lets a caller match replies to overlapping searches.
-                    bp(e.Result, e.UserState);
+                    _onViewSearchCompleted(e.Result, e.UserState);
                 }
                 catch
                 {
-                    bp(null, e.UserState);
+                    _onViewSearchCompleted(null, e.UserState);
                 }
             }
         }
@@ -79,26 +79,26 @@ namespace Assets.Application.Service
 
         public List<View> Views
         {
-            get { return ej; }
-            set { ej = value; }
+            get { return viewsField; }
+            set { viewsField = value; }
         }
         public event Action<List<View>> OnViewGotAllCompleted
         {
-            add { bq += value; }
-            remove { bq -= value; }
+            add { _onViewGotAllCompleted += value; }
+            remove { _onViewGotAllCompleted -= value; }
         }
         /// <summary>
-        /// Views is set before bq is checked, so the cached list stays current even with no
+        /// Views is set before _onViewGotAllCompleted is checked, so the cached list stays current even with no
         /// subscribers. A failed call throws here, before Views changes.
         /// </summary>
         private void _client_View_GetAllCompleted(object sender, View_GetAllCompletedEventArgs e)
         {
             Views = e.Result.ToList();
-            if (bq != null)
+            if (_onViewGotAllCompleted != null)
             {
                 // Each handler gets a second copy, separate from the list stored in Views, so
                 // changing one does not change the other.
-                bq(e.Result.ToList());
+                _onViewGotAllCompleted(e.Result.ToList());
             }
         }
         public void View_Save(View View)
@@ -107,8 +107,8 @@ namespace Assets.Application.Service
         }
         public event Action OnViewSaveCompleted
         {
-            add { br += value; }
-            remove { br -= value; }
+            add { _onViewSaveCompleted += value; }
+            remove { _onViewSaveCompleted -= value; }
         }
         /// <summary>
         /// After a save the full view list is fetched again. That refreshes Views and raises
@@ -116,10 +116,10 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_View_SaveCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            if (br != null && e.Error == null && !e.Cancelled)
+            if (_onViewSaveCompleted != null && e.Error == null && !e.Cancelled)
             {
-                // br runs before the refresh request is sent, and only when the save succeeded.
-                br();
+                // _onViewSaveCompleted runs before the refresh request is sent, and only when the save succeeded.
+                _onViewSaveCompleted();
             }
             Client.View_GetAllAsync();
         }
@@ -131,24 +131,24 @@ namespace Assets.Application.Service
         }
         public event Action<ViewResults> OnViewPreviewCompleted
         {
-            add { bs += value; }
-            remove { bs -= value; }
+            add { _onViewPreviewCompleted += value; }
+            remove { _onViewPreviewCompleted -= value; }
         }
         /// <summary>
-        /// Same pattern as the search reply. A failed preview, or a handler that throws, reaches bs
+        /// Same pattern as the search reply. A failed preview, or a handler that throws, reaches _onViewPreviewCompleted
         /// as null, with no state to tell replies apart.
         /// </summary>
         private void _client_View_PreviewCompleted(object sender, View_PreviewCompletedEventArgs e)
         {
-            if (bs != null)
+            if (_onViewPreviewCompleted != null)
             {
                 try
                 {
-                    bs(e.Result);
+                    _onViewPreviewCompleted(e.Result);
                 }
                 catch
                 {
-                    bs(null);
+                    _onViewPreviewCompleted(null);
                 }
             }
         }
@@ -160,14 +160,14 @@ namespace Assets.Application.Service
         }
         public event Action<List<ViewPropertyInfo>> OnView_GetAvailableFieldsCompleted
         {
-            add { bt += value; }
-            remove { bt -= value; }
+            add { _onViewGetAvailableFieldsCompleted += value; }
+            remove { _onViewGetAvailableFieldsCompleted -= value; }
         }
         private void _client_View_GetAvailableFieldsCompleted(object sender, View_GetAvailableFieldsCompletedEventArgs e)
         {
-            if (bt != null)
+            if (_onViewGetAvailableFieldsCompleted != null)
             {
-                bt(e.Result.ToList());
+                _onViewGetAvailableFieldsCompleted(e.Result.ToList());
             }
         }
         #endregion
@@ -185,14 +185,14 @@ namespace Assets.Application.Service
         }
         public event Action<Asset_Status> OnGotAssetStatus
         {
-            add { bu += value; }
-            remove { bu -= value; }
+            add { _onGotAssetStatus += value; }
+            remove { _onGotAssetStatus -= value; }
         }
         private void _client_Asset_StatusCheckCompleted(object sender, Asset_StatusCheckCompletedEventArgs e)
         {
-            if (bu != null)
+            if (_onGotAssetStatus != null)
             {
-                bu(e.Result);
+                _onGotAssetStatus(e.Result);
             }
         }
         #endregion
@@ -204,14 +204,14 @@ namespace Assets.Application.Service
         }
         public event Action<List<Application_Shortcuts>> OnGotApplicationShortcuts
         {
-            add { bv += value; }
-            remove { bv -= value; }
+            add { _onGotApplicationShortcuts += value; }
+            remove { _onGotApplicationShortcuts -= value; }
         }
         private void _client_Application_ShortcutsGetCompleted(object sender, Application_ShortcutsGetCompletedEventArgs e)
         {
-            if (bv != null)
+            if (_onGotApplicationShortcuts != null)
             {
-                bv(e.Result.ToList());
+                _onGotApplicationShortcuts(e.Result.ToList());
             }
         }
 
@@ -224,14 +224,14 @@ namespace Assets.Application.Service
         }
         public event Action<EmailTemplate> OnGotEmails_Get
         {
-            add { bw += value; }
-            remove { bw -= value; }
+            add { _onGotEmailsGet += value; }
+            remove { _onGotEmailsGet -= value; }
         }
         private void _client_Emails_GetCompleted(object sender, Emails_GetCompletedEventArgs e)
         {
-            if (bw != null)
+            if (_onGotEmailsGet != null)
             {
-                bw(e.Result);
+                _onGotEmailsGet(e.Result);
             }
         }
 
@@ -242,14 +242,14 @@ namespace Assets.Application.Service
 
         public event Action OnEmal_AddCompleted
         {
-            add { bx += value; }
-            remove { bx -= value; }
+            add { _onEmalAddCompleted += value; }
+            remove { _onEmalAddCompleted -= value; }
         }
         private void _client_Emails_AddCompleted(object sender, Emails_AddCompletedEventArgs e)
         {
-            if (bx != null)
+            if (_onEmalAddCompleted != null)
             {
-                bx();
+                _onEmalAddCompleted();
             }
         }
 
@@ -269,14 +269,14 @@ namespace Assets.Application.Service
         }
         public event Action PrintTemplate_AddCompleted
         {
-            add { bz += value; }
-            remove { bz -= value; }
+            add { _printTemplateAddCompleted += value; }
+            remove { _printTemplateAddCompleted -= value; }
         }
         private void _client_PrintTemplate_AddCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            if (bz != null)
+            if (_printTemplateAddCompleted != null)
             {
-                bz();
+                _printTemplateAddCompleted();
             }
         }
         /// <summary>
@@ -284,15 +284,15 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_PrintTemplate_GetForTypeCompleted(object sender, PrintTemplate_GetForTypeCompletedEventArgs e)
         {
-            if (ca != null)
+            if (_onGotPrintTemplateSummary != null)
             {
-                ca(e.Result.ToList());
+                _onGotPrintTemplateSummary(e.Result.ToList());
             }
         }
         public event Action<List<Print_TemplateSummary>> OnGotPrint_TemplateSummary
         {
-            add { ca += value; }
-            remove { ca -= value; }
+            add { _onGotPrintTemplateSummary += value; }
+            remove { _onGotPrintTemplateSummary -= value; }
         }
         public void Print_GetForType(Print_Template_Type Type)
         {
@@ -304,14 +304,14 @@ namespace Assets.Application.Service
         }
         public event Action<Print_Template> OnGotPrint_Template
         {
-            add { cb += value; }
-            remove { cb -= value; }
+            add { _onGotPrintTemplate += value; }
+            remove { _onGotPrintTemplate -= value; }
         }
         private void _client_PrintTemplate_GetCompleted(object sender, PrintTemplate_GetCompletedEventArgs e)
         {
-            if (cb != null)
+            if (_onGotPrintTemplate != null)
             {
-                cb(e.Result);
+                _onGotPrintTemplate(e.Result);
             }
         }
         #endregion
@@ -328,14 +328,14 @@ namespace Assets.Application.Service
         }
         public event Action<InvoiceInfo, Object> OnGotInvoice
         {
-            add { cc += value; }
-            remove { cc -= value; }
+            add { _onGotInvoice += value; }
+            remove { _onGotInvoice -= value; }
         }
         private void _client_Invoice_GetCompleted(object sender, Invoice_GetCompletedEventArgs e)
         {
-            if (cc != null)
+            if (_onGotInvoice != null)
             {
-                cc(e.Result, e.UserState);
+                _onGotInvoice(e.Result, e.UserState);
             }
         }
 
@@ -346,14 +346,14 @@ namespace Assets.Application.Service
 
         public event Action<List<InvoiceSearchItem>> OnGotInvoiceSearch
         {
-            add { cd += value; }
-            remove { cd -= value; }
+            add { _onGotInvoiceSearch += value; }
+            remove { _onGotInvoiceSearch -= value; }
         }
         private void _client_Invoice_SearchCompleted(object sender, Invoice_SearchCompletedEventArgs e)
         {
-            if (cd != null)
+            if (_onGotInvoiceSearch != null)
             {
-                cd(e.Result.ToList());
+                _onGotInvoiceSearch(e.Result.ToList());
             }
         }
 
@@ -367,14 +367,14 @@ namespace Assets.Application.Service
 
         public event Action<System.String> OnGotInvoiceNextNumber
         {
-            add { ce += value; }
-            remove { ce -= value; }
+            add { _onGotInvoiceNextNumber += value; }
+            remove { _onGotInvoiceNextNumber -= value; }
         }
         private void _client_Invoice_Number_GetNextCompleted(object sender, Invoice_Number_GetNextCompletedEventArgs e)
         {
-            if (ce != null)
+            if (_onGotInvoiceNextNumber != null)
             {
-                ce(e.Result);
+                _onGotInvoiceNextNumber(e.Result);
             }
 
         }
@@ -389,14 +389,14 @@ namespace Assets.Application.Service
         /// </summary>
         public event Action<Guid> OnInvoiceAdded
         {
-            add { cf += value; }
-            remove { cf -= value; }
+            add { _onInvoiceAdded += value; }
+            remove { _onInvoiceAdded -= value; }
         }
         private void _client_Invoice_AddCompleted(object sender, Invoice_AddCompletedEventArgs e)
         {
-            if (cf != null)
+            if (_onInvoiceAdded != null)
             {
-                cf(e.Result);
+                _onInvoiceAdded(e.Result);
             }
         }
 
