@@ -124,7 +124,7 @@ namespace Assets.Application.Service
         public event Action<SwapView> OnSwapview;
 
         #region Event and property backing fields
-        // Base.3.cs
+        // Base.PinsMessagesLabels.cs
         private Action<List<string>> _spellCheckerSuggestionsGetCompleted; // SpellChecker_SuggestionsGetCompleted
         private Action<List<Barcode>> _barcodesGetCompleted; // Barcodes_GetCompleted
         private Action<bool> _userPasswordChangeCompleted; // User_PasswordChangeCompleted
@@ -142,7 +142,7 @@ namespace Assets.Application.Service
         private Action<Guid> _viewExportCompleted; // View_ExportCompleted
         private Action<List<PaperSize>> _paperSizesGetAllCompleted; // PaperSizes_GetAllCompleted
         private Action<List<LabelStyle>> _labelStyleGetAllCompleted; // LabelStyle_GetAllCompleted
-        // Base.6.cs
+        // Base.ViewsTemplatesInvoices.cs
         private Action<List<IconCollection>> _onGotViewIcons; // OnGotViewIcons
         private Action<ViewResults, Object> _onViewSearchCompleted; // OnViewSearchCompleted
         private Action<List<View>> _onViewGotAllCompleted; // OnViewGotAllCompleted
@@ -161,7 +161,7 @@ namespace Assets.Application.Service
         private Action<System.String> _onGotInvoiceNextNumber; // OnGotInvoiceNextNumber
         private Action<Guid> _onInvoiceAdded; // OnInvoiceAdded
         private List<View> viewsField; // Views
-        // Base.8.cs
+        // Base.PurchaseOrdersSettings.cs
         private Action<PurchaseOrderInfo, object> _onPurchaseOrderGetCompleted; // OnPurchaseOrder_GetCompleted
         private Action<Guid,object> _onPurchaseOrderAddCompleted; // OnPurchaseOrder_AddCompleted
         private Action<PaymentMethod[]> _onGotPaymentMethods; // OnGotPaymentMethods
@@ -177,7 +177,7 @@ namespace Assets.Application.Service
         private Action<List<AssetMaster>> _onGotAssetMasters; // OnGotAssetMasters
         private Action<List<AssetDetail>> _onGotAssetsDetails; // OnGotAssetsDetails
         private Action<AuthenticationResult> _onApplicationAuthentication; // OnApplicationAuthentication
-        // Base.9.cs
+        // Base.ConfigurationLanguageSecurity.cs
         private Action<List<SystemDAS.AssetCategory>, object> _onGotAssetCategoriesWithState; // OnGotAssetCategoriesWithState
         private Action<List<SystemDAS.AssetCategory>> _onGotAssetCategories; // OnGotAssetCategories
         private Action _onAddedAsset; // On_AddedAsset
