@@ -49,14 +49,11 @@ namespace Assets.Application.Service
         {
             get
             {
-                EndpointAddress endpoint = null;
                 // "/Application.asmx" is appended exactly as written. SiteUrl should have no
                 // trailing slash: a site address ending in "/app" gives
                 // ".../app/Application.asmx", while "/app/" would give
                 // ".../app//Application.asmx".
-                string url = SiteUrl + "/Application.asmx";
-                endpoint = new EndpointAddress(url);
-                return endpoint;
+                return new EndpointAddress(SiteUrl + "/Application.asmx");
             }
         }
 
