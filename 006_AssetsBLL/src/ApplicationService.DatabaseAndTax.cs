@@ -23,7 +23,7 @@ namespace Assets.BLL
             switch (Type)
             {
                 case POS_Item_Type.Barcode:
-                    objAssetItem = (from a in (Context.Instance as AEDB).AssetItems where a.AssetItem_Barcode == IDValue select a).Select(a => new POS_AssetItem()
+                    objAssetItem = (from a in Context.Instance.AssetItems where a.AssetItem_Barcode == IDValue select a).Select(a => new POS_AssetItem()
                                     {
                                         Id = a.AssetItem_ID,
                                         Name = a.AssetMaster.AssetMaster_Title,
@@ -33,7 +33,7 @@ namespace Assets.BLL
                                     }).FirstOrDefault();
                     break;
                 case POS_Item_Type.Guid:
-                    objAssetItem = (from a in (Context.Instance as AEDB).AssetItems where a.AssetItem_ID == Guid.Parse(IDValue) select a).Select(a => new POS_AssetItem()
+                    objAssetItem = (from a in Context.Instance.AssetItems where a.AssetItem_ID == Guid.Parse(IDValue) select a).Select(a => new POS_AssetItem()
                                     {
                                         Id = a.AssetItem_ID,
                                         Name = a.AssetMaster.AssetMaster_Title,
@@ -51,7 +51,7 @@ namespace Assets.BLL
         public AEDB.DatabaseSchema Database_Upgrade()
         {
             Context.Upgrade();
-            return (Context.Instance as AEDB).CheckSchema();
+            return Context.Instance.CheckSchema();
         }
 
         [WebMethod(true)]
@@ -67,7 +67,7 @@ namespace Assets.BLL
         [WebMethod(true)]
         public AEDB.DatabaseSchema Database_GetSchema()
         {
-            return (Context.Instance as AEDB).CheckSchema();
+            return Context.Instance.CheckSchema();
         }
 
         [WebMethod(true)]
@@ -75,14 +75,14 @@ namespace Assets.BLL
         {
             Security.Security.CheckSecurity();
             Database db = Context.Instance;
-            var taxsettings = from a in (db as AEDB).ConfigXMLs where a.ConfigXML_Key == "TAX_SETTINGS" select a;
+            var taxsettings = from a in db.ConfigXMLs where a.ConfigXML_Key == "TAX_SETTINGS" select a;
             if (taxsettings.Count() == 0)
             {
                 ConfigXML objNew = new ConfigXML();
                 objNew.ConfigXML_Key = "TAX_SETTINGS";
                 objNew.ConfigXML_ID = Guid.NewGuid();
                 objNew.ConfigXML_Value = Configuration<List<TaxSettings>>.Serialize(objData);
-                (db as AEDB).ConfigXMLs.InsertOnSubmit(objNew);
+                db.ConfigXMLs.InsertOnSubmit(objNew);
             }
             else
             {
@@ -102,7 +102,7 @@ namespace Assets.BLL
             Security.Security.CheckSecurity();
             List<TaxSettings> lstTaxSettings = new List<TaxSettings>();
             Database db = Context.Instance;
-            var taxsettings = (from a in (db as AEDB).ConfigXMLs where a.ConfigXML_Key == "TAX_SETTINGS" select a).Select(a => Configuration<List<TaxSettings>>.Deserialize(a.ConfigXML_Value));
+            var taxsettings = (from a in db.ConfigXMLs where a.ConfigXML_Key == "TAX_SETTINGS" select a).Select(a => Configuration<List<TaxSettings>>.Deserialize(a.ConfigXML_Value));
             if (taxsettings.Count() != 0)
             {
                 lstTaxSettings = taxsettings.First();
@@ -167,8 +167,8 @@ namespace Assets.BLL
         {
             Security.Security.CheckSecurity();
             Database db = Context.Instance;
-            var Asset = (from a in (db as AEDB).AssetItems where a.AssetItem_ID == AssetId select a).FirstOrDefault();
-            var Entity = (from a in (db as AEDB).Entities where a.Entity_ID == LocationId select a).FirstOrDefault();
+            var Asset = (from a in db.AssetItems where a.AssetItem_ID == AssetId select a).FirstOrDefault();
+            var Entity = (from a in db.Entities where a.Entity_ID == LocationId select a).FirstOrDefault();
 
             Asset.AssetItem_NumberInStock = Asset.AssetItem_NumberInStock - Count;
 
@@ -183,7 +183,7 @@ namespace Assets.BLL
                 AssetTransafer.AssetItem_Location = Entity.Entity_FriendlyName;
             }
 
-            (db as AEDB).AssetItems.InsertOnSubmit(AssetTransafer);
+            db.AssetItems.InsertOnSubmit(AssetTransafer);
 
             db.SubmitChanges();
 

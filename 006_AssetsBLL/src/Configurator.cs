@@ -18,7 +18,7 @@ namespace Assets.BLL
         public static void ConfigEntry_Set(string Key, string XML)
         {
             Database dc = Context.Instance;
-            var Configs = from a in ((AEDB)dc).ConfigXMLs where a.ConfigXML_Key == Key select a;
+            var Configs = from a in dc.ConfigXMLs where a.ConfigXML_Key == Key select a;
             ConfigXML config;
             if (Configs.Count() > 0)
             {
@@ -31,7 +31,7 @@ namespace Assets.BLL
                 config.ConfigXML_ID = Guid.NewGuid();
                 config.ConfigXML_Key = Key;
                 config.ConfigXML_Value = XML;
-                ((AEDB)dc).ConfigXMLs.InsertOnSubmit(config);
+                dc.ConfigXMLs.InsertOnSubmit(config);
             }
 
             dc.SubmitChanges();
@@ -47,7 +47,7 @@ namespace Assets.BLL
         {
             string Result = null;
 
-            var Configs = from a in ((AEDB)Context.Instance).ConfigXMLs where a.ConfigXML_Key == Key select a.ConfigXML_Value;
+            var Configs = from a in Context.Instance.ConfigXMLs where a.ConfigXML_Key == Key select a.ConfigXML_Value;
             if (Configs.Count() > 0) { Result = Configs.First(); }
 
             return Result;
@@ -64,13 +64,13 @@ namespace Assets.BLL
         {
             // Every matching row is deserialized inside the query; the first result is returned,
             // or default(T) if none matches.
-            return (from a in ((AEDB)Context.Instance).ConfigXMLs where (a.ConfigXML_Key.ToUpper() == Key.ToUpper()) select Configuration<T>.Deserialize(a.ConfigXML_Value)).FirstOrDefault();
+            return (from a in Context.Instance.ConfigXMLs where (a.ConfigXML_Key.ToUpper() == Key.ToUpper()) select Configuration<T>.Deserialize(a.ConfigXML_Value)).FirstOrDefault();
         }
 
         public static void Set(T Object, string Key)
         {
             Database dc = Assets.BLL.Context.Instance;
-            var Configs = from a in ((AEDB)dc).ConfigXMLs where (a.ConfigXML_Key.ToUpper() == Key.ToUpper()) select a;
+            var Configs = from a in dc.ConfigXMLs where (a.ConfigXML_Key.ToUpper() == Key.ToUpper()) select a;
             ConfigXML config = Configs.FirstOrDefault();
             if (config != null)
             {
@@ -83,7 +83,7 @@ namespace Assets.BLL
                 // The key is stored in the caller's casing, while lookups ignore case.
                 config.ConfigXML_Key = Key;
                 config.ConfigXML_Value = Configuration<T>.Serialize(Object);
-                ((AEDB)dc).ConfigXMLs.InsertOnSubmit(config);
+                dc.ConfigXMLs.InsertOnSubmit(config);
             }
 
             dc.SubmitChanges();

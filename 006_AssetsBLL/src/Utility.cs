@@ -52,7 +52,7 @@ namespace Assets.BLL
            
             #region Existing AssetMaster Bar codes
             if (Database == null) Database = Context.Instance;
-            UsedNumbers = ((AEDB)Database).AssetMasters.Where(r => r.AssetMaster_Barcode != null && r.AssetMaster_Barcode != "").Select(r => r.AssetMaster_Barcode.Trim()).ToList();
+            UsedNumbers = Database.AssetMasters.Where(r => r.AssetMaster_Barcode != null && r.AssetMaster_Barcode != "").Select(r => r.AssetMaster_Barcode.Trim()).ToList();
             if (UsedNumbers != null && UsedNumbers.Count > 0)
             {
                 long lngIsLongTest = 0L;
@@ -109,7 +109,7 @@ namespace Assets.BLL
             Application_Configuration ApplicationConfig = Assets.BLL.Utility.ApplicationConfig;
             Assets.BLL.Security.Security.CheckSecurity();
             Database DB = Context.Instance;
-            var bcs = ((AEDB)DB).ConfigXMLs.Where(a => a.ConfigXML_Key == "BARCODE_NEXT");
+            var bcs = DB.ConfigXMLs.Where(a => a.ConfigXML_Key == "BARCODE_NEXT");
             if (bcs.Count() != 0)
             {
                 var bc = bcs.First();
@@ -127,7 +127,7 @@ namespace Assets.BLL
             {
                 // The first barcode is 1. It is stored unmasked but returned masked.
                 int intBarCode = 1;
-                ((AEDB)DB).ConfigXMLs.InsertOnSubmit(new ConfigXML
+                DB.ConfigXMLs.InsertOnSubmit(new ConfigXML
                 {
                     ConfigXML_ID = Guid.NewGuid(),
                     ConfigXML_Key = "BARCODE_NEXT",

@@ -18,7 +18,7 @@ namespace Assets.BLL
             var lstViews = new List<Assets.BE.View>();
             if (objAuth != null)
             {
-                Entity objM = ((AEDB)Context.Instance).Entities.Where(a => a.Entity_ID == Guid.Parse(objAuth.Value)).FirstOrDefault();
+                Entity objM = Context.Instance.Entities.Where(a => a.Entity_ID == Guid.Parse(objAuth.Value)).FirstOrDefault();
                 try
                 {
                     if (objM != null)
@@ -58,7 +58,7 @@ namespace Assets.BLL
         {
             var db = Context.Instance;
             var objAuthId = SessionKey.GetSessionKey("AUTHID");
-            var objEntity = ((AEDB)db).Entities.Where(a => a.Entity_ID == Guid.Parse(objAuthId.Value)).First();
+            var objEntity = db.Entities.Where(a => a.Entity_ID == Guid.Parse(objAuthId.Value)).First();
             List<Assets.BE.View> lstViews = Configuration<List<Assets.BE.View>>.Deserialize(objEntity.Entity_ViewsXML);
             if (lstViews == null) { lstViews = new List<Assets.BE.View>(); }
             lstViews = lstViews.Where(a => a.Id != Id).ToList();
@@ -74,7 +74,7 @@ namespace Assets.BLL
             var db = Context.Instance;
             var objAuthId = SessionKey.GetSessionKey("AUTHID");
             string sChanged = string.Empty;
-            var objEntity = ((AEDB)db).Entities.Where(a => a.Entity_ID == Guid.Parse(objAuthId.Value)).First();
+            var objEntity = db.Entities.Where(a => a.Entity_ID == Guid.Parse(objAuthId.Value)).First();
             List<Assets.BE.View> lstViews = Configuration<List<Assets.BE.View>>.Deserialize(objEntity.Entity_ViewsXML);
             if (lstViews == null) { lstViews = new List<Assets.BE.View>(); }
             if (View.Default == true)

@@ -23,7 +23,7 @@ namespace Assets.BLL.Printing
             string objPurchaseOrder;
             AssetItem objAssetItem;
 
-            objDataContext = (AEDB)Context.Instance;
+            objDataContext = Context.Instance;
             // First() throws if there is no PRINT_TEMPLATES row, so that row must exist before any
             // asset can be printed.
             lst_Print_Templates = (from a in objDataContext.ConfigXMLs

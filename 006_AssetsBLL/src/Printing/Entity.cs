@@ -23,7 +23,7 @@ namespace Assets.BLL.Printing
             string objPurchaseOrder;
             Assets.DAL.Entity objEntity;
 
-            objDataContext = (AEDB)Context.Instance;
+            objDataContext = Context.Instance;
             // First() throws if there is no PRINT_TEMPLATES row. Only database templates are
             // searched here, not Resources\Printing.xml.
             lst_Print_Templates = (from a in objDataContext.ConfigXMLs
