@@ -322,8 +322,7 @@ namespace Assets.BLL
             // This final submit saves any pending changes from the existing-item path.
             objContext.SubmitChanges();
 
-            bool Outcome = true;
-            return Outcome;
+            return true;
         }
 
     }

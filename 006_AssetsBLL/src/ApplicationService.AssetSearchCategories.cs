@@ -54,10 +54,8 @@ namespace Assets.BLL
         {
             List<Assets.BLL.SOE.AssetMaster> objList = new List<Assets.BLL.SOE.AssetMaster>();
 
-            var _var = (from a in Context.Instance.AssetMasters.Where(a => a.AssetMaster_Type == objType).ToList()
+            objList = (from a in Context.Instance.AssetMasters.Where(a => a.AssetMaster_Type == objType).ToList()
                         select Copying<Assets.DAL.AssetMaster, SOE.AssetMaster>.CloneSingle(a, new SOE.AssetMaster())).ToList();
-
-            objList = _var;
 
             return objList;
         }

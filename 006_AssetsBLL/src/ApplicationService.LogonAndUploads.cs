@@ -131,8 +131,7 @@ namespace Assets.BLL
 		public Identity LoggedIn()
 		{
             Security.Security.CheckSecurity(); 
-			Identity objResult=null;
-			return objResult;
+			return null;
 		}
 
 		public Guid Process_AssetUpload(Guid Id)

@@ -180,8 +180,7 @@ namespace Assets.BLL
         [WebMethod]
         public ViewResults View_Preview(View View)
         {
-            var result = ViewFactory.Instance.View_Preview(View);
-            return result;
+            return ViewFactory.Instance.View_Preview(View);
         }
 
         /// <summary>

@@ -511,8 +511,7 @@ namespace Assets.BLL
             }
 
 
-            List<SOE.QuickReplaceItem> returnList = results;
-            return returnList;
+            return results;
         }
     }
 }

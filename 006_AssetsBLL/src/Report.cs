@@ -104,8 +104,7 @@ namespace Assets.BLL
         {
             get
             {
-                Report rep = new Report();
-                return rep;
+                return new Report();
             }
         }
 
