@@ -94,11 +94,11 @@ namespace Assets.BLL
             }
             else
             {
-                ConfigXML newxmlVehicle = new DAL.ConfigXML();
-                newxmlVehicle.ConfigXML_Key = "PAYMENTTERMS_SETTINGS";
-                newxmlVehicle.ConfigXML_ID = Guid.NewGuid();
-                newxmlVehicle.ConfigXML_Value = Assets.BE.Configuration<List<Assets.BE.PaymentTerms>>.Serialize(objData);
-                DB.ConfigXMLs.InsertOnSubmit(newxmlVehicle);
+                ConfigXML newConfigXML = new DAL.ConfigXML();
+                newConfigXML.ConfigXML_Key = "PAYMENTTERMS_SETTINGS";
+                newConfigXML.ConfigXML_ID = Guid.NewGuid();
+                newConfigXML.ConfigXML_Value = Assets.BE.Configuration<List<Assets.BE.PaymentTerms>>.Serialize(objData);
+                DB.ConfigXMLs.InsertOnSubmit(newConfigXML);
             }
             DB.SubmitChanges();
             return PaymentTermsSettings_Get();
@@ -180,19 +180,19 @@ namespace Assets.BLL
             {
             }
             lstTemplates.Add(Barcode);
-            ConfigXML newxmlVehicle = DB.ConfigXMLs.Where(a => a.ConfigXML_Key == "BARCODE_TEMPLATES").FirstOrDefault();
-            if (newxmlVehicle == null)
+            ConfigXML newConfigXML = DB.ConfigXMLs.Where(a => a.ConfigXML_Key == "BARCODE_TEMPLATES").FirstOrDefault();
+            if (newConfigXML == null)
             {
-                newxmlVehicle = new ConfigXML();
-                newxmlVehicle.ConfigXML_Key = "BARCODE_TEMPLATES";
-                newxmlVehicle.ConfigXML_Description = "BARCODE_TEMPLATES";
+                newConfigXML = new ConfigXML();
+                newConfigXML.ConfigXML_Key = "BARCODE_TEMPLATES";
+                newConfigXML.ConfigXML_Description = "BARCODE_TEMPLATES";
             }
             lstTemplates = lstTemplates.Where(a => a.Id != Barcode.Id).ToList();
-            newxmlVehicle.ConfigXML_Value = Configuration<List<Barcode>>.Serialize(lstTemplates);
-            if (newxmlVehicle.ConfigXML_ID == Guid.Empty)
+            newConfigXML.ConfigXML_Value = Configuration<List<Barcode>>.Serialize(lstTemplates);
+            if (newConfigXML.ConfigXML_ID == Guid.Empty)
             {
-                newxmlVehicle.ConfigXML_ID = Guid.NewGuid();
-                DB.ConfigXMLs.InsertOnSubmit(newxmlVehicle);
+                newConfigXML.ConfigXML_ID = Guid.NewGuid();
+                DB.ConfigXMLs.InsertOnSubmit(newConfigXML);
             }
             DB.SubmitChanges();
             return lstTemplates;
@@ -216,18 +216,18 @@ namespace Assets.BLL
             }
             lstTemplates = lstTemplates.Where(a => a.Id != Barcode.Id).ToList();
             lstTemplates.Add(Barcode);
-            ConfigXML newxmlVehicle = DB.ConfigXMLs.Where(a => a.ConfigXML_Key == "BARCODE_TEMPLATES").FirstOrDefault();
-            if (newxmlVehicle == null)
+            ConfigXML newConfigXML = DB.ConfigXMLs.Where(a => a.ConfigXML_Key == "BARCODE_TEMPLATES").FirstOrDefault();
+            if (newConfigXML == null)
             {
-                newxmlVehicle = new ConfigXML();
-                newxmlVehicle.ConfigXML_Key = "BARCODE_TEMPLATES";
-                newxmlVehicle.ConfigXML_Description = "BARCODE_TEMPLATES";
+                newConfigXML = new ConfigXML();
+                newConfigXML.ConfigXML_Key = "BARCODE_TEMPLATES";
+                newConfigXML.ConfigXML_Description = "BARCODE_TEMPLATES";
             }
-            newxmlVehicle.ConfigXML_Value = Configuration<List<Barcode>>.Serialize(lstTemplates);
-            if (newxmlVehicle.ConfigXML_ID == Guid.Empty)
+            newConfigXML.ConfigXML_Value = Configuration<List<Barcode>>.Serialize(lstTemplates);
+            if (newConfigXML.ConfigXML_ID == Guid.Empty)
             {
-                newxmlVehicle.ConfigXML_ID = Guid.NewGuid();
-                DB.ConfigXMLs.InsertOnSubmit(newxmlVehicle);
+                newConfigXML.ConfigXML_ID = Guid.NewGuid();
+                DB.ConfigXMLs.InsertOnSubmit(newConfigXML);
             }
             DB.SubmitChanges();
             return lstTemplates;
