@@ -1,5 +1,5 @@
 // Assets.BE enumerations (missing code, written from the callers; names, order and values as in the
-// service proxies 003 AppDAS/Reference.2.cs and 004 SystemDAS/SystemEnumerations.cs).
+// service proxies 003 AppDAS/Reference.Enums.cs and 004 SystemDAS/SystemEnumerations.cs).
 using System;
 
 namespace Assets.BE
