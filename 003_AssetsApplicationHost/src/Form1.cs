@@ -91,7 +91,7 @@ namespace Assets.Application.Host
 
                     System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
                     trayMenu = new System.Windows.Forms.ContextMenu();
-                    trayMenu.MenuItems.Add("Configure Assets and Entities", OnAssetsConfif);
+                    trayMenu.MenuItems.Add("Configure Assets and Entities", OnAssetsConfigure);
                     trayMenu.MenuItems.Add("Configure subscriptions", new EventHandler(OnSubscriptionConfigure));
                     trayMenu.MenuItems.Add("Exit", new EventHandler(OnExit));
                     trayIcon = new NotifyIcon();
@@ -169,7 +169,7 @@ namespace Assets.Application.Host
             this.Show();
         }
 
-        private void OnAssetsConfif(object sender, EventArgs e)
+        private void OnAssetsConfigure(object sender, EventArgs e)
         {
             new Config.Form1().ShowDialog();
             // Restarts after configuration so the URLs and the web server pick up the new
