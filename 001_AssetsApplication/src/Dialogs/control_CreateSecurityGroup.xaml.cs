@@ -28,22 +28,22 @@ namespace Assets.Application.Dialogs
             collection.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_Security*Mode_Read*Write*Access"));
 
             ddAccounting.ItemsSource = collection;
-            ddAccounting.SelectedIndex = (int) 0;
+            ddAccounting.SelectedIndex = 0;
 
             ddEntityAccess.ItemsSource = collection;
-            ddEntityAccess.SelectedIndex = (int) 0;
+            ddEntityAccess.SelectedIndex = 0;
 
             ddManagement.ItemsSource = collection;
-            ddManagement.SelectedIndex = (int)0;
+            ddManagement.SelectedIndex = 0;
 
             ddPaymentGateway.ItemsSource = collection;
-            ddPaymentGateway.SelectedIndex = (int)0;
+            ddPaymentGateway.SelectedIndex = 0;
 
             ddReporting.ItemsSource = collection;
-            ddReporting.SelectedIndex = (int)0;
+            ddReporting.SelectedIndex = 0;
 
             ddAssetsAcces.ItemsSource = collection;
-            ddAssetsAcces.SelectedIndex = (int)0;
+            ddAssetsAcces.SelectedIndex = 0;
 
             // The handler is attached before the request on the next lines is sent, so the reply
             // that fills tvAvailable cannot arrive with nobody listening.
