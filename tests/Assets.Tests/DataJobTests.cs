@@ -7,7 +7,7 @@ namespace Assets.Tests
     using static ServiceClient;
 
     /// <summary>
-    /// Parts 007, 008, AssetsBE and the SQL Server Compact stand-in: the service's jobs that edit and delete rows with ntext
+    /// Parts 007, 008, Assets.BE and the SQL Server Compact stand-in: the service's jobs that edit and delete rows with ntext
     /// columns, compare text, read integers and read nothing, called as the client calls them.
     /// </summary>
     public class DataJobTests : IClassFixture<ServiceTests.Service>

@@ -100,8 +100,8 @@ namespace Assets.Tests
                     File.Copy(file, Path.Combine(Root, "bin", Path.GetFileName(file)));
                 // The site's shipped page, handlers and Resources (without the Printing.xml that PrintTemplate_Add writes).
                 string site = AppDomain.CurrentDomain.BaseDirectory;
-                while (!Directory.Exists(Path.Combine(site, "005_Assets/site"))) site = Path.GetDirectoryName(site.TrimEnd('/'));
-                site = Path.Combine(site, "005_Assets/site/");
+                while (!Directory.Exists(Path.Combine(site, "Assets.Application.Web/site"))) site = Path.GetDirectoryName(site.TrimEnd('/'));
+                site = Path.Combine(site, "Assets.Application.Web/site/");
                 System.Diagnostics.Process.Start("cp", "-r " + site + "Default.html " + site + "Handlers " + site + "Resources " + Root).WaitForExit();
                 File.Delete(Path.Combine(Root, "Resources", "Printing.xml"));
                 File.WriteAllText(Path.Combine(Root, "Application.asmx"), "<%@ WebService Language=\"C#\" Class=\"Assets.BLL.ApplicationService\" %>");

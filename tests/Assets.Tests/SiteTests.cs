@@ -10,7 +10,7 @@ namespace Assets.Tests
     using System.Web.Hosting;
     using Xunit;
 
-    /// <summary>The 005 site, served in-process from a copy of 005_Assets/site, one request at a time.</summary>
+    /// <summary>The 005 site, served in-process from a copy of Assets.Application.Web/site, one request at a time.</summary>
     public class SiteTests : IClassFixture<SiteTests.Site>
     {
         readonly Site site;
@@ -115,8 +115,8 @@ namespace Assets.Tests
             public Site()
             {
                 string source = AppDomain.CurrentDomain.BaseDirectory;
-                while (!Directory.Exists(Path.Combine(source, "005_Assets/site"))) source = Path.GetDirectoryName(source.TrimEnd('/'));
-                source = Path.Combine(source, "005_Assets/site");
+                while (!Directory.Exists(Path.Combine(source, "Assets.Application.Web/site"))) source = Path.GetDirectoryName(source.TrimEnd('/'));
+                source = Path.Combine(source, "Assets.Application.Web/site");
                 // cp -a keeps the site's Bin -> bin link; the copy starts with no database.
                 System.Diagnostics.Process.Start("cp", "-a " + source + " " + Root).WaitForExit();
                 foreach (string file in Directory.GetFiles(Path.Combine(Root, "App_Data"), "*.sdf")) File.Delete(file);
