@@ -105,6 +105,8 @@ namespace Assets.Application.Dialogs
                 // Both taxes are taken from the subtotal before this line runs, so the second tax
                 // is never charged on the first.
                 SubTotal = SubTotal + ConvertedValue + ConvertedValue2;
+                dcTax1 = ConvertedValue;
+                dcTax2 = ConvertedValue2;
             }
 
             txtTotal.Text = (SubTotal - Discount).ToString("N2");

@@ -873,7 +873,7 @@ namespace Assets.Application.Dialogs
                 objUpdateInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
             }
 
-            // dcTax1 and dcTax2 are never assigned in this class, so they stay 0.
+            // dcTax1 and dcTax2 are the tax amounts that Calculate_Invoice last worked out.
             objUpdateInvoice.Invoice_TAX1 = dcTax1;
 
             objUpdateInvoice.Invoice_TAX2 = dcTax2;
@@ -1203,6 +1203,8 @@ namespace Assets.Application.Dialogs
                 // Both taxes are computed on the pre-discount subtotal and added before the
                 // discount is taken off.
                 SubTotal = SubTotal + Tax1 + Tax2;
+                dcTax1 = Tax1;
+                dcTax2 = Tax2;
             }
 
             // Total is formatted with N2, so it carries group separators for the current culture;

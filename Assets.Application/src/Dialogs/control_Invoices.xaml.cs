@@ -86,8 +86,8 @@ namespace Assets.Application.Dialogs
 
             // Add Tax
             decimal dcTax = new decimal(0);
-            // These locals hide the fields of the same name, so the values computed here never
-            // reach the dcTax1/dcTax2 fields that Save writes.
+            // These locals hide the fields of the same name; the values computed here are copied
+            // to the dcTax1/dcTax2 fields that Save writes.
             decimal dcTax1 = new decimal(0);
             decimal dcTax2 = new decimal(0);
 
@@ -123,6 +123,8 @@ namespace Assets.Application.Dialogs
                 // SubTotal now includes tax, while txtSubtotal was already written without it
                 // above.
                 SubTotal = SubTotal + dcTax1 + dcTax2;
+                this.dcTax1 = dcTax1;
+                this.dcTax2 = dcTax2;
             }
 
             txtTotal.Text = (SubTotal - Discount).ToString("N2");

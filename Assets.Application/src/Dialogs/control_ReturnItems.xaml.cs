@@ -136,6 +136,8 @@ namespace Assets.Application.Dialogs
 
                // From here SubTotal includes both taxes. The total line below relies on this.
                SubTotal = SubTotal + TaxApplied1 + TaxApplied2;
+               dcTax1 = TaxApplied1;
+               dcTax2 = TaxApplied2;
             }
             txtTotal.Text = (SubTotal - Discount).ToString("N2");
 

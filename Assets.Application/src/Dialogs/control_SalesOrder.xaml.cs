@@ -104,6 +104,8 @@ namespace Assets.Application.Dialogs
                 // From here on SubTotal holds items plus both taxes. Later reads of the field see
                 // the taxed amount, not the value shown in txtSubtotal.
                 SubTotal += DefaultTax + DefaultTax2;
+                dcTax1 = DefaultTax;
+                dcTax2 = DefaultTax2;
             }
            
             // Total is items plus taxes minus discount. The shipping price in txtShipping is not

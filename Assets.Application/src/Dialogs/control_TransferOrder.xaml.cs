@@ -941,6 +941,8 @@ namespace Assets.Application.Dialogs
 
 
 				SubTotal = SubTotal + TaxValue + TaxValue2;
+				dcTax1 = TaxValue;
+				dcTax2 = TaxValue2;
 			}
 
 			txtTotal.Text = (SubTotal - Discount).ToString("N2");

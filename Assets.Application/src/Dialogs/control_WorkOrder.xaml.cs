@@ -990,6 +990,8 @@ namespace Assets.Application.Dialogs
 				}
 				// SubTotal holds the taxed amount from here on, until the next call resets it.
 				SubTotal = SubTotal + dcTaxFirst + dcTaxSecond;
+				dcTax1 = dcTaxFirst;
+				dcTax2 = dcTaxSecond;
 			}
 			txtTotal.Text = (SubTotal - Discount).ToString("N2");
 		}
