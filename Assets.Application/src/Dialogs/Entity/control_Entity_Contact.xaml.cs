@@ -171,9 +171,8 @@ namespace Assets.Application.Dialogs.Entities
             }
             this.imgPhoto.Source = new BitmapImage(Utility.GetPictUri(Utility.ImageType.Entity, objEntity.Entity_ID, 200, 150));
 
-            // Entity_Gender must have a value here. A stored 0 shows "Male" and every other value
-            // shows "Female".
-            this.cbGender.SelectedItem = objEntity.Entity_Gender.Value == 0 ? "Male" : "Female";
+            // A stored 0, or no gender, shows "Male" and every other value shows "Female".
+            this.cbGender.SelectedItem = objEntity.Entity_Gender.GetValueOrDefault() == 0 ? "Male" : "Female";
             // The shown name is rebuilt from forename and surname, replacing the stored friendly
             // name that was loaded above.
             ShowFullName();

@@ -197,9 +197,10 @@ namespace Assets.Application.Dialogs.Entities
                 // that array in the same order, with the add-new entry after them.
                 Entity E = Managers[cbManager.SelectedIndex];
 
-                // Entity_Gender is used directly as the combo index, so it must be 0 or 1 to match
-                // the two-item list.
-                cbGender.SelectedIndex = E.Entity_Gender.Value;
+                // Entity_Gender is used directly as the combo index, 0 or 1 to match the two-item
+                // list; with no stored gender the current selection stays.
+                if (E.Entity_Gender.HasValue)
+                    cbGender.SelectedIndex = E.Entity_Gender.Value;
                 cbTitle.SelectedItem = E.Entity_Title;
                 if (E.Entity_DateOfBirth.HasValue)
                 {
@@ -366,7 +367,7 @@ namespace Assets.Application.Dialogs.Entities
             // The photo is always requested for the entity's id at 200x150, matching the Image
             // size in the layout.
             imgPhoto.Source = new BitmapImage(Assets.Common.Utility.GetPictUri(Utility.ImageType.Entity, objEntity.Entity_ID, 200, 150));
-            cbGender.SelectedItem = (objEntity.Entity_Gender.Value == 0 ? "Male" : "Female");
+            cbGender.SelectedItem = (objEntity.Entity_Gender.GetValueOrDefault() == 0 ? "Male" : "Female");
             ShowFullName();
             SetAge();
             Set_Manager();

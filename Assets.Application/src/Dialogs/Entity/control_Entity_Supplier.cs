@@ -172,7 +172,8 @@ namespace Assets.Application.Dialogs.Entities
 
                 // The stored gender number is used directly as the combo index, 0 for "Male" and 1
                 // for "Female", matching how Update writes it.
-                cbGender.SelectedIndex =(int) item.Entity_Gender;
+                if (item.Entity_Gender.HasValue)
+                    cbGender.SelectedIndex = item.Entity_Gender.Value;
                 cbTitle.SelectedItem = item.Entity_Title;
 
 
@@ -432,7 +433,7 @@ namespace Assets.Application.Dialogs.Entities
             imgPhoto.Source = new BitmapImage(Utility.GetPictUri( Utility.ImageType.Entity, objEntity.Entity_ID, 200, 150));
 
             // Reads Value directly, so an entity with no gender set throws here.
-            cbGender.SelectedItem = (objEntity.Entity_Gender.Value == 0) ? "Male" : "Female";
+            cbGender.SelectedItem = (objEntity.Entity_Gender.GetValueOrDefault() == 0) ? "Male" : "Female";
 
             ShowFullName();
 
