@@ -133,6 +133,17 @@ namespace Assets.Tests
         }
 
         [Fact]
+        public void QuickReplace_WithNoView_ChangesTheTownByTheFieldName()
+        {
+            string name = Unique("NoView"), town = Unique("Hull");
+            AddCustomer("Cy", name, town);
+
+            client.Call("QuickReplace_Process", "<QuickReplyDescriptor><Field>Entity_Town</Field><LookFor>" + town + "</LookFor><ReplaceWith>Ely</ReplaceWith></QuickReplyDescriptor>");
+
+            Assert.Equal(new[] { "Ely" }, Values(client.Call("Entity_Search", "<SearchText>" + name + "</SearchText>"), "Entity_Town"));
+        }
+
+        [Fact]
         public void BarcodeSettings_AddTwoThenDeleteOne_KeepsTheOther()
         {
             Func<string, string, string> item = (id, text) => "<Item><Barcode_ID>" + Empty + "</Barcode_ID><Type>Asset</Type><Mask>AE####</Mask><Product_ID>" + Empty +

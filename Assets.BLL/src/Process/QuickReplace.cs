@@ -244,7 +244,8 @@ namespace Assets.BLL.Process
                 }
                 else
                 {
-                    switch (Descriptor.View.Table)
+                    // With no view, the table is the one the field name names.
+                    switch (Descriptor.Field.ToLower().Contains("entity") ? Assets.BE.View.SystemTableEnum.Entities : Assets.BE.View.SystemTableEnum.Assets)
                     {
                         case Assets.BE.View.SystemTableEnum.Assets:
                             {
