@@ -219,6 +219,7 @@ namespace Assets.BLL
         [WebMethod(true)]
         public Assets.DAL.AEDB.DatabaseSchema Database_Create()
         {
+            Security.Security.CheckSecurity();
             Context.Instance.CreateDatabase();
 
             return Context.Instance.CheckSchema();

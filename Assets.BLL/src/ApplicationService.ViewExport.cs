@@ -273,6 +273,7 @@ namespace Assets.BLL
 		[WebMethod(true)]
 		public Guid BankAccount_Save(Assets.BE.BankAccount BankAccount)
         {
+			Security.Security.CheckSecurity();
 			var objDB = Context.Instance;
 
 			var objReturn = objDB.BankAccounts.Where(a => a.BankAccount_ID == BankAccount.BankAccount_ID).FirstOrDefault();
@@ -293,6 +294,7 @@ namespace Assets.BLL
 		[WebMethod(true)]
 		public Assets.BE.BankAccount BankAccount_Get(Guid Id)
         {
+			Security.Security.CheckSecurity();
 			Assets.BE.BankAccount objReturn = null;
 			var objDB = Context.Instance;
 

@@ -9,6 +9,7 @@ namespace Assets.BLL
         [System.Web.Services.WebMethod(true)]
         public List<SOE.InvoiceSearchItem> Invoice_Search(string Search)
         {
+            Security.Security.CheckSecurity();
             List<SOE.InvoiceSearchItem> list = new List<SOE.InvoiceSearchItem>();
             using (AEDB objContext = Context.Instance)
             {
