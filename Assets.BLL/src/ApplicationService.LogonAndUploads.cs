@@ -59,7 +59,9 @@ namespace Assets.BLL
             Security.Security.CheckSecurity(); 
             List<Identity.Message> Result = new List<Identity.Message>();
             Database objContext = Context.Instance;
-            MessagesUser objItem = objContext.MessagesUsers.Where(a => a.Message_ID == Id).FirstOrDefault();
+            var objAuthId = SessionKey.GetSessionKey("AUTHID");
+            Guid AuthId = objAuthId == null ? Guid.Empty : Guid.Parse(objAuthId.Value);
+            MessagesUser objItem = objContext.MessagesUsers.Where(a => a.Message_ID == Id && a.Message_Entity_ID == AuthId).FirstOrDefault();
             if (objItem != null)
             {
                 objItem.Message_Deleted = DateTime.Now;
@@ -74,7 +76,9 @@ namespace Assets.BLL
             Security.Security.CheckSecurity(); 
             List<Identity.Message> Result = new List<Identity.Message>();
             Database objContext = Context.Instance;
-            MessagesUser objItem = objContext.MessagesUsers.Where(a => a.Message_ID == Id).FirstOrDefault();
+            var objAuthId = SessionKey.GetSessionKey("AUTHID");
+            Guid AuthId = objAuthId == null ? Guid.Empty : Guid.Parse(objAuthId.Value);
+            MessagesUser objItem = objContext.MessagesUsers.Where(a => a.Message_ID == Id && a.Message_Entity_ID == AuthId).FirstOrDefault();
             if (objItem != null)
             {
                 objItem.Message_Read = DateTime.Now;
@@ -89,7 +93,9 @@ namespace Assets.BLL
             Security.Security.CheckSecurity(); 
             List<Identity.Message> Result = new List<Identity.Message>();
             Database objContext=Context.Instance;
-            IQueryable<MessagesUser> Messages=objContext.MessagesUsers.Where(a=>a.Message_Entity_ID==Id);
+            var objAuthId = SessionKey.GetSessionKey("AUTHID");
+            Guid AuthId = objAuthId == null ? Guid.Empty : Guid.Parse(objAuthId.Value);
+            IQueryable<MessagesUser> Messages=objContext.MessagesUsers.Where(a=>a.Message_Entity_ID==Id&&a.Message_Entity_ID==AuthId);
             foreach (MessagesUser message in Messages)
             {
                 Result.Add(new Identity.Message

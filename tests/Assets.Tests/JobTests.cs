@@ -273,10 +273,13 @@ namespace Assets.Tests
         public void Messages_SendGetRead_DeliversToEachRecipientAndMarksOneRead()
         {
             Guid sender = AddEntity(a => { a.Entity_Forename = "Ada"; a.Entity_Surname = "Lovelace"; });
-            Guid first = AddEntity(a => a.Entity_Surname = "First"), second = AddEntity(a => a.Entity_Surname = "Second");
+            Guid first = AddEntity(a => { a.Entity_Surname = "First"; a.Entity_UserName = a.Entity_ID.ToString().ToUpper(); a.Entity_Password = "PW"; }),
+                second = AddEntity(a => { a.Entity_Surname = "Second"; a.Entity_UserName = a.Entity_ID.ToString().ToUpper(); a.Entity_Password = "PW"; });
+            void SignIn(Guid user) => client.Call("Logon", "<strUsername>" + user.ToString().ToUpper() + "</strUsername><strPassword>PW</strPassword>");
             void Send(string subject, params Guid[] to) => client.Call("Message_Send", "<Id>" + sender + "</Id><Message><Body>&lt;p&gt;" + subject + "&lt;/p&gt;</Body><Subject>" + subject +
                 "</Subject></Message><Recipients>" + string.Concat(to.Select(a => "<guid>" + a + "</guid>")) + "</Recipients>");
-            XElement[] Get(Guid user) => client.Call("Messages_Get", "<Id>" + user + "</Id>").Elements().OrderBy(a => Child(a, "Subject")).ToArray();
+            // Each recipient lists its own messages, signed in as the client is.
+            XElement[] Get(Guid user) { SignIn(user); return client.Call("Messages_Get", "<Id>" + user + "</Id>").Elements().OrderBy(a => Child(a, "Subject")).ToArray(); }
             Send("Stocktake", first, second);
             Send("Delivery", first);
 
@@ -285,6 +288,7 @@ namespace Assets.Tests
             Assert.Equal(new[] { "<p>Delivery</p>", "Ada Lovelace", sender.ToString() }, new[] { Child(inbox[0], "Body"), Child(inbox[0], "From"), Child(inbox[0], "SenderId") });
             Assert.Equal("Stocktake", Child(Get(second).Single(), "Subject"));
 
+            SignIn(first);
             Assert.Equal("true", client.Call("Messages_Read", "<Id>" + Child(inbox[1], "Id") + "</Id>").Value);
             Assert.Equal(new[] { false, true }, Get(first).Select(a => Child(a, "Read") != string.Empty));
             Assert.Equal(string.Empty, Child(Get(second).Single(), "Read"));

@@ -195,6 +195,37 @@ namespace Assets.Tests
             Assert.DoesNotContain(ProxyGroups(), a => a.Description == name);
         }
 
+        [Fact]
+        public void SecurityGroups_TheDefaultGuestGroup_OnlyReads()
+        {
+            SecurityGroup guest = ProxyGroups().Single(a => a.Description == "Guest");
+
+            Assert.Equal(new[] { "Read", "Read", "Read", "Read", "Read", "Read" }, new[] { guest.Management, guest.Payments, guest.Reporting, guest.Accounting,
+                guest.Assets, guest.Entities }.Select(a => a.SecurityAccess.ToString()));
+        }
+
+        [Fact]
+        public void Messages_AnotherUsersMessage_IsNotListedReadOrDeleted()
+        {
+            ServiceClient other = service.NewClient();
+            string sender = Unique("SENDER").ToUpper(), reader = Unique("READER").ToUpper();
+            foreach (string user in new[] { sender, reader })
+                client.Call("Entity_Add", "<ImageId>" + Empty + "</ImageId><objType>Employee</objType><objEntity><Entity_Surname>" + user + "</Entity_Surname>" +
+                    "<Entity_UserName>" + user + "</Entity_UserName><Entity_Password>PW</Entity_Password></objEntity><isUpdate>false</isUpdate>");
+            string from = Values(client.Call("Logon", "<strUsername>" + sender + "</strUsername><strPassword>PW</strPassword>"), "ID").First();
+            string to = Values(other.Call("Logon", "<strUsername>" + reader + "</strUsername><strPassword>PW</strPassword>"), "ID").First();
+            client.Call("Message_Send", "<Id>" + from + "</Id><Message><Subject>Hello</Subject><Body>hi</Body></Message><Recipients><guid>" + to + "</guid></Recipients>");
+            string message = Values(other.Call("Messages_Get", "<Id>" + to + "</Id>"), "Id").Single();
+
+            XElement listed = client.Call("Messages_Get", "<Id>" + to + "</Id>");
+            client.Call("Messages_Read", "<Id>" + message + "</Id>");
+            client.Call("Messages_Del", "<Id>" + message + "</Id>");
+
+            Assert.Empty(Values(listed, "Id"));
+            XElement kept = other.Call("Messages_Get", "<Id>" + to + "</Id>").Elements().Single();
+            Assert.Equal(new[] { message, "", "" }, new[] { "Id", "Read", "Deleted" }.Select(a => ServiceClient.Child(kept, a)));
+        }
+
         /// <summary>GetSecurityGroups through the client's generated proxy, as the security-groups screen asks for them.</summary>
         System.Collections.Generic.List<SecurityGroup> ProxyGroups()
         {

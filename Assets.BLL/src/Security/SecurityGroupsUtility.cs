@@ -53,13 +53,13 @@ namespace Assets.BLL.Security
 				{
 					var sg = new SecurityGroup();
 					sg.ID = Guid.NewGuid();
-					sg.Management = new SecurityGroup.SecurityArea { SecurityAccess = SecurityGroup.SecurityArea.Access.Enabled };
-					sg.Payments = new SecurityGroup.SecurityArea { SecurityAccess = SecurityGroup.SecurityArea.Access.Enabled };
-					sg.Reporting = new SecurityGroup.SecurityArea { SecurityAccess = SecurityGroup.SecurityArea.Access.Enabled };
+					sg.Management = new SecurityGroup.SecurityArea { SecurityAccess = SecurityGroup.SecurityArea.Access.Read };
+					sg.Payments = new SecurityGroup.SecurityArea { SecurityAccess = SecurityGroup.SecurityArea.Access.Read };
+					sg.Reporting = new SecurityGroup.SecurityArea { SecurityAccess = SecurityGroup.SecurityArea.Access.Read };
 					sg.System = true;
-					sg.Accounting = new SecurityGroup.SecurityArea { SecurityAccess = SecurityGroup.SecurityArea.Access.Enabled };
-					sg.Assets = new SecurityGroup.SecurityArea { SecurityAccess = SecurityGroup.SecurityArea.Access.Enabled };
-					sg.Entities = new SecurityGroup.SecurityArea { SecurityAccess = SecurityGroup.SecurityArea.Access.Enabled };
+					sg.Accounting = new SecurityGroup.SecurityArea { SecurityAccess = SecurityGroup.SecurityArea.Access.Read };
+					sg.Assets = new SecurityGroup.SecurityArea { SecurityAccess = SecurityGroup.SecurityArea.Access.Read };
+					sg.Entities = new SecurityGroup.SecurityArea { SecurityAccess = SecurityGroup.SecurityArea.Access.Read };
 					sg.Description = "Guest";
 					ret.Add(sg);
 					if (loaded) SecurityGroups = ret;
