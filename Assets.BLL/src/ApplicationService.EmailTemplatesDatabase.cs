@@ -239,7 +239,7 @@ namespace Assets.BLL
                 Entity_Surname = "Admin",
                 Entity_SystemAccount = true,
                 Entity_UserName = "administrator",
-                Entity_Password = "password"
+                Entity_Password = Password_Hash("password")
             });
 
             objAEData.SubmitChanges();

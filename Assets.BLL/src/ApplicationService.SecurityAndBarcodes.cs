@@ -59,6 +59,7 @@ namespace Assets.BLL
             Security.Security.CheckSecurity();
             Assets.DAL.Entity objE = new Assets.DAL.Entity();
             objE = Copying<Assets.BLL.SOE.Entity, Assets.DAL.Entity>.CloneSingle(objEntity, objE);
+            objE.Entity_Password = Password_Hash(objE.Entity_Password);
             #region Key Creation
             Database Db = Context.Instance;
             if (!isUpdate)

@@ -323,10 +323,9 @@ namespace Assets.BLL
 					return (from a in Context.Instance.Entities
 							where
 								((a.Entity_UserName.ToLower() == Credential.ToLower() || a.Entity_LogonName.ToLower() == Credential.ToLower())
-								&& a.Entity_Password == Password
 								&& (a.Entity_Type == EntityType.Employee || a.Entity_Type == EntityType.Manager)
 								&& (a.Entity_RestrictionOverride.HasValue && a.Entity_RestrictionOverride.Value))
-							select a.Entity_ID).Single();
+							select a).AsEnumerable().Single(a => Password_Matches(a.Entity_Password, Password)).Entity_ID;
 			}
 			catch
 			{

@@ -459,16 +459,45 @@ namespace Assets.BLL
         {
             bool successful = false;
             Database db = Context.Instance;
-            Entity user = db.Entities.Where(a => a.Entity_ID == Id && a.Entity_Password == CurrentPassword).FirstOrDefault();
+            Entity user = db.Entities.Where(a => a.Entity_ID == Id).AsEnumerable().Where(a => Password_Matches(a.Entity_Password, CurrentPassword)).FirstOrDefault();
 
             if (user != null)
             {
-                user.Entity_Password = NewPassword;
+                user.Entity_Password = Password_Hash(NewPassword);
                 successful = true;
             }
             
             db.SubmitChanges();
             return successful;
+        }
+
+        const string PasswordHashPrefix = "PBKDF2:";
+
+        /// <summary>
+        /// The form a password is stored in: "PBKDF2:" and the base64 of a random 16-byte salt and the
+        /// 20-byte PBKDF2 hash. An empty password, or one already in this form (an entity loaded and
+        /// saved back as it is), is returned unchanged.
+        /// </summary>
+        static string Password_Hash(string Password)
+        {
+            if (string.IsNullOrEmpty(Password) || Password.StartsWith(PasswordHashPrefix)) return Password;
+            byte[] salt = new byte[16];
+            using (var rng = System.Security.Cryptography.RandomNumberGenerator.Create()) rng.GetBytes(salt);
+            using (var kdf = new System.Security.Cryptography.Rfc2898DeriveBytes(Password, salt, 10000))
+                return PasswordHashPrefix + Convert.ToBase64String(salt.Concat(kdf.GetBytes(20)).ToArray());
+        }
+
+        /// <summary>
+        /// Whether a password matches the stored one. A row saved before passwords were hashed holds
+        /// the plain password, compared without regard to case as the database compared it.
+        /// </summary>
+        static bool Password_Matches(string Stored, string Password)
+        {
+            if (Stored == null || Password == null) return false;
+            if (!Stored.StartsWith(PasswordHashPrefix)) return string.Equals(Stored, Password, StringComparison.OrdinalIgnoreCase);
+            byte[] data = Convert.FromBase64String(Stored.Substring(PasswordHashPrefix.Length));
+            using (var kdf = new System.Security.Cryptography.Rfc2898DeriveBytes(Password, data.Take(16).ToArray(), 10000))
+                return kdf.GetBytes(20).SequenceEqual(data.Skip(16));
         }
 
         /// <summary>

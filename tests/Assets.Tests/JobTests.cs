@@ -71,6 +71,45 @@ namespace Assets.Tests
         }
 
         [Fact]
+        public void User_PasswordChange_StoresTheNewPasswordHashed()
+        {
+            string name = Unique("u");
+            Guid user = AddEntity(a => { a.Entity_UserName = name; a.Entity_Password = "first-secret"; });
+
+            Assert.Equal("true", client.Call("User_PasswordChange", "<Id>" + user + "</Id><CurrentPassword>first-secret</CurrentPassword><NewPassword>second-secret</NewPassword>").Value);
+            using (Database db = SiteDatabase())
+                Assert.DoesNotContain("second-secret", db.Entities.Single(a => a.Entity_ID == user).Entity_Password);
+            Assert.Equal(user.ToString(), Child(client.Call("Logon", "<strUsername>" + name + "</strUsername><strPassword>second-secret</strPassword>"), "ID"));
+        }
+
+        [Fact]
+        public void Logon_EmployeeSavedAndSavedBackAsLoaded_PasswordStoredHashedStillSignsIn()
+        {
+            string name = Unique("e");
+            string Save(Guid id, string password, bool update) => client.Call("Entity_Add", "<ImageId>" + Guid.Empty + "</ImageId><objType>Employee</objType><objEntity><Entity_ID>" + id +
+                "</Entity_ID><Entity_UserName>" + name + "</Entity_UserName><Entity_Password>" + password + "</Entity_Password></objEntity><isUpdate>" + update.ToString().ToLower() + "</isUpdate>").Value;
+            Save(Guid.Empty, "Secret1", false);
+            Entity saved;
+            using (Database db = SiteDatabase()) saved = db.Entities.Single(a => a.Entity_UserName == name);
+            Assert.DoesNotContain("Secret1", saved.Entity_Password);
+
+            // the Employee screen sends back the password it loaded
+            Save(saved.Entity_ID, saved.Entity_Password, true);
+            Assert.Equal(saved.Entity_ID.ToString(), Child(client.Call("Logon", "<strUsername>" + name + "</strUsername><strPassword>Secret1</strPassword>"), "ID"));
+            Assert.Empty(client.Call("Logon", "<strUsername>" + name + "</strUsername><strPassword>Secret2</strPassword>").Elements());
+        }
+
+        [Fact]
+        public void Database_DefaultUsers_Add_AdministratorSignsInWithItsPasswordStoredHashed()
+        {
+            Assert.Equal("true", client.Call("Database_DefaultUsers_Add", "").Value);
+
+            using (Database db = SiteDatabase())
+                Assert.DoesNotContain("password", db.Entities.Where(a => a.Entity_UserName == "administrator").Select(a => a.Entity_Password).ToArray());
+            Assert.NotEmpty(client.Call("Logon", "<strUsername>administrator</strUsername><strPassword>password</strPassword>").Elements());
+        }
+
+        [Fact]
         public void Asset_Transfer_TakesTheCountFromTheSourceIntoANewItemAtTheLocation()
         {
             string barcode = Unique("TR");
