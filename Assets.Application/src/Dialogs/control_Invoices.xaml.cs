@@ -946,8 +946,8 @@ namespace Assets.Application.Dialogs
                 objInvoice.Invoice_TAX2_ID = TaxSettings[this.ddTAXPercent2.SelectedIndex].Id;
             }
 
-            // These are the class fields, which Calculate_Invoice does not set, so they keep their
-            // initial values.
+            // These are the class fields, which Calculate_Invoice sets to the tax amounts it last
+            // worked out.
             objInvoice.Invoice_TAX1 = dcTax1;
             objInvoice.Invoice_TAX2 = dcTax2;
 
