@@ -22,8 +22,9 @@ namespace Assets.Application
 
         public List<Entity> Managers = null;
         /// <summary>
-        /// Boxed once, so the reference check in Instance_OnAddEntityCompleted matches only the
-        /// save started by this window, not saves from other open windows.
+        /// Boxed once, or handed in by the screen that opens this window so that the screen's own
+        /// check matches the reply; the reference check in Instance_OnAddEntityCompleted matches
+        /// only saves that carry this token, not saves from other screens' windows.
         /// </summary>
         public object State = Guid.NewGuid();
 

@@ -1288,7 +1288,7 @@ namespace Assets.Application.Dialogs
             {
                 if ((string)ddShipTo.SelectedValue == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
                 {
-                    Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = EntityType.Contact }, "Window_Add*New*Contact");
+                    Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = EntityType.Contact, State = State }, "Window_Add*New*Contact");
                 }
                 else
                 {
@@ -1342,7 +1342,7 @@ namespace Assets.Application.Dialogs
             {
                 if ((string)ddBillTo.SelectedValue == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
                 {
-                    Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = EntityType.Contact }, "Window_Add*New*Contact");
+                    Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = EntityType.Contact, State = State }, "Window_Add*New*Contact");
                 }
                 else
                 {
@@ -1360,7 +1360,7 @@ namespace Assets.Application.Dialogs
         {
             if ((string)ddSalesPerson.SelectedValue == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
-                Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = EntityType.Employee }, "Window_Add*New*Employee");
+                Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = EntityType.Employee, State = State }, "Window_Add*New*Employee");
             }
         }
 

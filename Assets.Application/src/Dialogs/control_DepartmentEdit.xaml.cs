@@ -107,7 +107,7 @@ namespace Assets.Application.Dialogs
 
             // The close callback captures objWindow, which is assigned after the control is built;
             // it closes the window and clears the content and the reference.
-            var ctl = new Window_AddEntity() { Type = EntityType.Department, OnClose = () =>
+            var ctl = new Window_AddEntity() { Type = EntityType.Department, State = State, OnClose = () =>
             {
                 objWindow.Close();
                 objWindow.Content = null;

@@ -1683,7 +1683,8 @@ namespace Assets.Application.Dialogs
                     (
                         new Window_AddEntity()
                         {
-                            Type = (UpdatedEntity = SystemDAS.EntityType.Contact)
+                            Type = (UpdatedEntity = SystemDAS.EntityType.Contact),
+                            State = State
                         },
                         "Window_Add*New*Contact"
                     );
@@ -1772,7 +1773,8 @@ namespace Assets.Application.Dialogs
                     (
                         new Window_AddEntity()
                         {
-                            Type = (UpdatedEntity = SystemDAS.EntityType.Customer)
+                            Type = (UpdatedEntity = SystemDAS.EntityType.Customer),
+                            State = State
                         },
                         "Window_Add*New*Contact"
                     );
@@ -1806,7 +1808,8 @@ namespace Assets.Application.Dialogs
                 (
                     new Window_AddEntity()
                     {
-                        Type = (UpdatedEntity = SystemDAS.EntityType.Employee)
+                        Type = (UpdatedEntity = SystemDAS.EntityType.Employee),
+                        State = State
                     },
                     "Window_Add*New*Employee"
                 );

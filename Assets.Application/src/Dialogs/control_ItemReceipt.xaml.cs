@@ -1385,7 +1385,8 @@ namespace Assets.Application.Dialogs
             {
                 Utility.OpenWindow(new Window_AddEntity()
                 {
-                    Type = UpdatedEntity = EntityType.Contact
+                    Type = UpdatedEntity = EntityType.Contact,
+                    State = State
                 },
                 "Window_Add*New*Contact");
             }
@@ -1450,7 +1451,8 @@ namespace Assets.Application.Dialogs
             {
                 Utility.OpenWindow(new Window_AddEntity()
                 {
-                    Type = UpdatedEntity = EntityType.Contact
+                    Type = UpdatedEntity = EntityType.Contact,
+                    State = State
                 },
                 "Window_Add*New*Contact");
             }
@@ -1475,7 +1477,8 @@ namespace Assets.Application.Dialogs
             {
                 Utility.OpenWindow(new Window_AddEntity()
                 {
-                    Type = UpdatedEntity = EntityType.Employee
+                    Type = UpdatedEntity = EntityType.Employee,
+                    State = State
                 },
                 "Window_Add*New*Employee");
             }

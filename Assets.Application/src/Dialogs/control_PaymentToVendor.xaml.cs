@@ -134,6 +134,7 @@ namespace Assets.Application.Dialogs
                 Window_AddEntity objWindow = new Window_AddEntity();
                 // Records the type so the completion handler knows which list to refresh.
                 objWindow.Type = UpdatedEntity = EntityType.Supplier;
+                objWindow.State = State;
                 Utility.OpenWindow(objWindow, "Window_Add*New*Supplier");
             }
         }

@@ -1236,7 +1236,7 @@ namespace Assets.Application.Dialogs
                 {
                     // The contact window is opened with the entity type recorded in UpdatedEntity,
                     // so the completion handler knows which list to reload.
-                    Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = EntityType.Contact }, "Window_Add*New*Contact");
+                    Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = EntityType.Contact, State = State }, "Window_Add*New*Contact");
                 }
                 else
                 {
@@ -1293,7 +1293,7 @@ namespace Assets.Application.Dialogs
             {
                 if (ddBillTo.SelectedValue as String == Common.Language.Instance.GetLocalizationText("Common_NEW"))
                 {
-                    Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = EntityType.Contact }, "Window_Add*New*Contact");
+                    Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = EntityType.Contact, State = State }, "Window_Add*New*Contact");
                 }
                 else
                 {
@@ -1312,7 +1312,7 @@ namespace Assets.Application.Dialogs
         {
             if (ddSalesPerson.SelectedValue as String == Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
-                Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = EntityType.Employee }, "Window_Add*New*Employee");
+                Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = EntityType.Employee, State = State }, "Window_Add*New*Employee");
             }
         }
 

@@ -1121,7 +1121,7 @@ namespace Assets.Application.Dialogs
                 if (ddShipTo.SelectedValue as string == Common.Language.Instance.GetLocalizationText("Common_NEW"))
                 {
                     // Records which entity list to reload after the add completes.
-                    Common.Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Customer }, "Window_Add*New*Contact");
+                    Common.Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Customer, State = State }, "Window_Add*New*Contact");
                 }
                 else
                 {
@@ -1174,7 +1174,7 @@ namespace Assets.Application.Dialogs
             {
                 if (this.ddBillTo.SelectedValue as string == Common.Language.Instance.GetLocalizationText("Common_NEW"))
                 {
-                    Common.Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Contact }, "Window_Add*New*Contact");
+                    Common.Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Contact, State = State }, "Window_Add*New*Contact");
                 }
                 else
                 {
@@ -1192,7 +1192,7 @@ namespace Assets.Application.Dialogs
         {
             if (this.ddSalesPerson.SelectedValue as string == Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
-                Common.Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Employee }, "Window_Add*New*Employee");
+                Common.Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Employee, State = State }, "Window_Add*New*Employee");
             }
         }
 

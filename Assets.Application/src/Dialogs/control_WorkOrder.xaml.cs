@@ -1028,7 +1028,7 @@ namespace Assets.Application.Dialogs
 				if ((ddShipTo.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW")) {
 					// Adding from ship-to opens the window as a Supplier, yet the ship-to list is
 					// filled from contacts.
-					Assets.Common.Utility.OpenWindow(new Window_AddEntity { Type = (UpdatedEntity = SystemDAS.EntityType.Supplier) }, "Window_Add*New*Contact");
+					Assets.Common.Utility.OpenWindow(new Window_AddEntity { Type = (UpdatedEntity = SystemDAS.EntityType.Supplier), State = State }, "Window_Add*New*Contact");
 				} else {
 					objContact = Contact[ddShipTo.SelectedIndex];
 					txtShipAddress.Text = objContact.Entity_Forename + " " + objContact.Entity_Surname + Environment.NewLine;
@@ -1075,7 +1075,7 @@ namespace Assets.Application.Dialogs
 			if (ddBillTo.SelectedIndex != -1) {
 				SystemDAS.Entity objContact;
 				if ((ddBillTo.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW")) {
-					Assets.Common.Utility.OpenWindow(new Window_AddEntity { Type = (UpdatedEntity = SystemDAS.EntityType.Contact) }, "Window_Add*New*Contact");
+					Assets.Common.Utility.OpenWindow(new Window_AddEntity { Type = (UpdatedEntity = SystemDAS.EntityType.Contact), State = State }, "Window_Add*New*Contact");
 				} else {
 					objContact = Contact[ddBillTo.SelectedIndex];
 					txtBillAddress.Text = objContact.Entity_Forename + " " + objContact.Entity_Surname + Environment.NewLine;
@@ -1090,7 +1090,7 @@ namespace Assets.Application.Dialogs
 		void ddSalesPerson_SelectionChanged(object sender, SelectionChangedEventArgs e)
 		{
 			if ((ddSalesPerson.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW")) {
-				Assets.Common.Utility.OpenWindow(new Window_AddEntity { Type = (UpdatedEntity = SystemDAS.EntityType.Employee) }, "Window_Add*New*Employee");
+				Assets.Common.Utility.OpenWindow(new Window_AddEntity { Type = (UpdatedEntity = SystemDAS.EntityType.Employee), State = State }, "Window_Add*New*Employee");
 			}
 		}
 
