@@ -219,6 +219,7 @@ namespace Assets.BLL
         [WebMethod(true)]
         public Assets.DAL.AEDB.DatabaseSchema Database_Create()
         {
+            Security.Security.CheckSecurity();
             Context.Instance.CreateDatabase();
 
             return Context.Instance.CheckSchema();
@@ -239,7 +240,7 @@ namespace Assets.BLL
                 Entity_Surname = "Admin",
                 Entity_SystemAccount = true,
                 Entity_UserName = "administrator",
-                Entity_Password = "password"
+                Entity_Password = Password_Hash("password")
             });
 
             objAEData.SubmitChanges();

@@ -273,6 +273,7 @@ namespace Assets.BLL
 		[WebMethod(true)]
 		public Guid BankAccount_Save(Assets.BE.BankAccount BankAccount)
         {
+			Security.Security.CheckSecurity();
 			var objDB = Context.Instance;
 
 			var objReturn = objDB.BankAccounts.Where(a => a.BankAccount_ID == BankAccount.BankAccount_ID).FirstOrDefault();
@@ -293,6 +294,7 @@ namespace Assets.BLL
 		[WebMethod(true)]
 		public Assets.BE.BankAccount BankAccount_Get(Guid Id)
         {
+			Security.Security.CheckSecurity();
 			Assets.BE.BankAccount objReturn = null;
 			var objDB = Context.Instance;
 
@@ -323,10 +325,9 @@ namespace Assets.BLL
 					return (from a in Context.Instance.Entities
 							where
 								((a.Entity_UserName.ToLower() == Credential.ToLower() || a.Entity_LogonName.ToLower() == Credential.ToLower())
-								&& a.Entity_Password == Password
 								&& (a.Entity_Type == EntityType.Employee || a.Entity_Type == EntityType.Manager)
 								&& (a.Entity_RestrictionOverride.HasValue && a.Entity_RestrictionOverride.Value))
-							select a.Entity_ID).Single();
+							select a).AsEnumerable().Single(a => Password_Matches(a.Entity_Password, Password)).Entity_ID;
 			}
 			catch
 			{

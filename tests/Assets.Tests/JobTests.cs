@@ -71,6 +71,45 @@ namespace Assets.Tests
         }
 
         [Fact]
+        public void User_PasswordChange_StoresTheNewPasswordHashed()
+        {
+            string name = Unique("u");
+            Guid user = AddEntity(a => { a.Entity_UserName = name; a.Entity_Password = "first-secret"; });
+
+            Assert.Equal("true", client.Call("User_PasswordChange", "<Id>" + user + "</Id><CurrentPassword>first-secret</CurrentPassword><NewPassword>second-secret</NewPassword>").Value);
+            using (Database db = SiteDatabase())
+                Assert.DoesNotContain("second-secret", db.Entities.Single(a => a.Entity_ID == user).Entity_Password);
+            Assert.Equal(user.ToString(), Child(client.Call("Logon", "<strUsername>" + name + "</strUsername><strPassword>second-secret</strPassword>"), "ID"));
+        }
+
+        [Fact]
+        public void Logon_EmployeeSavedAndSavedBackAsLoaded_PasswordStoredHashedStillSignsIn()
+        {
+            string name = Unique("e");
+            string Save(Guid id, string password, bool update) => client.Call("Entity_Add", "<ImageId>" + Guid.Empty + "</ImageId><objType>Employee</objType><objEntity><Entity_ID>" + id +
+                "</Entity_ID><Entity_UserName>" + name + "</Entity_UserName><Entity_Password>" + password + "</Entity_Password></objEntity><isUpdate>" + update.ToString().ToLower() + "</isUpdate>").Value;
+            Save(Guid.Empty, "Secret1", false);
+            Entity saved;
+            using (Database db = SiteDatabase()) saved = db.Entities.Single(a => a.Entity_UserName == name);
+            Assert.DoesNotContain("Secret1", saved.Entity_Password);
+
+            // the Employee screen sends back the password it loaded
+            Save(saved.Entity_ID, saved.Entity_Password, true);
+            Assert.Equal(saved.Entity_ID.ToString(), Child(client.Call("Logon", "<strUsername>" + name + "</strUsername><strPassword>Secret1</strPassword>"), "ID"));
+            Assert.Empty(client.Call("Logon", "<strUsername>" + name + "</strUsername><strPassword>Secret2</strPassword>").Elements());
+        }
+
+        [Fact]
+        public void Database_DefaultUsers_Add_AdministratorSignsInWithItsPasswordStoredHashed()
+        {
+            Assert.Equal("true", client.Call("Database_DefaultUsers_Add", "").Value);
+
+            using (Database db = SiteDatabase())
+                Assert.DoesNotContain("password", db.Entities.Where(a => a.Entity_UserName == "administrator").Select(a => a.Entity_Password).ToArray());
+            Assert.NotEmpty(client.Call("Logon", "<strUsername>administrator</strUsername><strPassword>password</strPassword>").Elements());
+        }
+
+        [Fact]
         public void Asset_Transfer_TakesTheCountFromTheSourceIntoANewItemAtTheLocation()
         {
             string barcode = Unique("TR");
@@ -273,10 +312,13 @@ namespace Assets.Tests
         public void Messages_SendGetRead_DeliversToEachRecipientAndMarksOneRead()
         {
             Guid sender = AddEntity(a => { a.Entity_Forename = "Ada"; a.Entity_Surname = "Lovelace"; });
-            Guid first = AddEntity(a => a.Entity_Surname = "First"), second = AddEntity(a => a.Entity_Surname = "Second");
+            Guid first = AddEntity(a => { a.Entity_Surname = "First"; a.Entity_UserName = a.Entity_ID.ToString().ToUpper(); a.Entity_Password = "PW"; }),
+                second = AddEntity(a => { a.Entity_Surname = "Second"; a.Entity_UserName = a.Entity_ID.ToString().ToUpper(); a.Entity_Password = "PW"; });
+            void SignIn(Guid user) => client.Call("Logon", "<strUsername>" + user.ToString().ToUpper() + "</strUsername><strPassword>PW</strPassword>");
             void Send(string subject, params Guid[] to) => client.Call("Message_Send", "<Id>" + sender + "</Id><Message><Body>&lt;p&gt;" + subject + "&lt;/p&gt;</Body><Subject>" + subject +
                 "</Subject></Message><Recipients>" + string.Concat(to.Select(a => "<guid>" + a + "</guid>")) + "</Recipients>");
-            XElement[] Get(Guid user) => client.Call("Messages_Get", "<Id>" + user + "</Id>").Elements().OrderBy(a => Child(a, "Subject")).ToArray();
+            // Each recipient lists its own messages, signed in as the client is.
+            XElement[] Get(Guid user) { SignIn(user); return client.Call("Messages_Get", "<Id>" + user + "</Id>").Elements().OrderBy(a => Child(a, "Subject")).ToArray(); }
             Send("Stocktake", first, second);
             Send("Delivery", first);
 
@@ -285,6 +327,7 @@ namespace Assets.Tests
             Assert.Equal(new[] { "<p>Delivery</p>", "Ada Lovelace", sender.ToString() }, new[] { Child(inbox[0], "Body"), Child(inbox[0], "From"), Child(inbox[0], "SenderId") });
             Assert.Equal("Stocktake", Child(Get(second).Single(), "Subject"));
 
+            SignIn(first);
             Assert.Equal("true", client.Call("Messages_Read", "<Id>" + Child(inbox[1], "Id") + "</Id>").Value);
             Assert.Equal(new[] { false, true }, Get(first).Select(a => Child(a, "Read") != string.Empty));
             Assert.Equal(string.Empty, Child(Get(second).Single(), "Read"));
