@@ -470,10 +470,10 @@ namespace Assets.Application.Dialogs
             _Invoice.Invoice_Disc_Percent = string.Empty;
             _Invoice.Invoice_Completed = true;
             var InvoiceItems = new List<Invoice_Item>();
-            foreach (var objOrderItem in Items)
+            foreach (var objOrderItem in Items.GroupBy(a => a.Id).Select(a => a.First()))
             {
-                // One line is added per row in Items. Each line's count is that Id's total number
-                // of rows, so an item scanned twice gives two lines, each with a count of 2.
+                // One line is added per Id in Items. Each line's count is that Id's total number
+                // of rows, so an item scanned twice gives one line with a count of 2.
                 InvoiceItems.Add(new Invoice_Item()
                 {
                     Invoice_Item_ID = Guid.NewGuid(),
