@@ -1164,7 +1164,7 @@ namespace Assets.Application.Dialogs
 			{
 				if (ddShipTo.SelectedValue as string == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
 				{
-					Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Supplier }, "Window_Add*New*Contact");
+					Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Supplier, State = State }, "Window_Add*New*Contact");
 				}
 				else
 				{
@@ -1218,7 +1218,7 @@ namespace Assets.Application.Dialogs
 			{
 				if (ddBillTo.SelectedValue as string == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
 				{
-					Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Contact }, "Window_Add*New*Contact");
+					Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Contact, State = State }, "Window_Add*New*Contact");
 				}
 				else
 				{
@@ -1236,7 +1236,7 @@ namespace Assets.Application.Dialogs
 		{
 			if (ddSalesPerson.SelectedValue as string == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
 			{
-				Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Employee }, "Window_Add*New*Employee");
+				Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Employee, State = State }, "Window_Add*New*Employee");
 			}
 		}
 
