@@ -34,7 +34,7 @@ namespace Assets.BLL
             Security.Security.CheckSecurity(); 
             Identity objResult=null;
             Database objContext=Context.Instance;
-            IQueryable<Entity> Entities =objContext.Entities.Where(a=>(a.Entity_UserName.ToUpper() == strUsername||a.Entity_LogonName.ToUpper()==strUsername)).ToList().Where(a=>Password_Matches(a.Entity_Password,strPassword)).AsQueryable();
+            IQueryable<Entity> Entities =objContext.Entities.Where(a=>(a.Entity_UserName.ToUpper() == strUsername||a.Entity_LogonName.ToUpper()==strUsername)).ToList().Where(a=>Password_Matches(a.Entity_Password,strPassword)).ToList().AsQueryable();
             if (Entities.Count() != 0)
             {
                 var entity=Entities.First();
