@@ -44,17 +44,17 @@ namespace Assets.Application.Dialogs
 
             if (OrderItems != null)
             {
-                // Items loaded by Set carry no Detail, so they contribute nothing until their
-                // detail is fetched again.
+                // Items loaded by Set carry no Detail, so they contribute nothing until the
+                // detail that Set asks for arrives.
                 foreach (OrderItemContext objOrderItem in OrderItems)
                 {
                     if (objOrderItem.Detail != null)
                     {
-                        if (objOrderItem.Detail.AssetItem.AssetItem_BuyPrice.HasValue)
+                        if (objOrderItem.Detail.AssetItem.AssetItem_Price.HasValue)
                         {
-                            // The line value uses the buy price. For example, 3 items at a buy
+                            // The line value uses the sale price. For example, 3 items at a sale
                             // price of 12.50 add 37.50.
-                            SubTotal += (decimal)objOrderItem.Count * objOrderItem.Detail.AssetItem.AssetItem_BuyPrice.Value;
+                            SubTotal += (decimal)objOrderItem.Count * objOrderItem.Detail.AssetItem.AssetItem_Price.Value;
                         }
                     }
                 }
@@ -473,8 +473,8 @@ namespace Assets.Application.Dialogs
             Source.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
             ddCurrency.ItemsSource = Source;
 
-            // The invoice's stored currency is applied first, but the default-currency selection
-            // below then replaces it whenever a default exists.
+            // An existing invoice keeps its stored currency; the default-currency selection below
+            // is only for a new invoice.
             if (CurrentInvoice != null)
             {
                 try
@@ -484,6 +484,7 @@ namespace Assets.Application.Dialogs
                 catch
                 {
                 }
+                return;
             }
 
             int Index = 0;
@@ -500,8 +501,7 @@ namespace Assets.Application.Dialogs
                 Index += 1;
             }
 
-            // When no currency is marked default, the selection is cleared, including any value
-            // set from the invoice above.
+            // When no currency is marked default, the selection is cleared.
             if (Applied)
             {
                 try
@@ -855,12 +855,13 @@ namespace Assets.Application.Dialogs
                 foreach (SystemDAS.Invoice_Item objDetails in objOrder.InvoiceItems)
                 {
                     // Items arrive without Detail, so they show in the grid by Id but are not
-                    // priced until their detail is fetched.
+                    // priced until the detail asked for here arrives in OnGotAssetDetailFromItem.
                     OrderItems.Add(new OrderItemContext()
                     {
                         Id = objDetails.Invoice_Item_AssetItem_Id,
                         Count = objDetails.Invoice_Item_Count
                     });
+                    Service.Base.Instance.AssetMaster_GetDetailFromItem(objDetails.Invoice_Item_AssetItem_Id);
 
                     // Refreshes once per item; the last refresh is the one that counts.
                     vpPresenter.RefreshView();
@@ -1187,8 +1188,8 @@ namespace Assets.Application.Dialogs
                             Success = true;
                             IEnumerable<OrderItemContext> objOrderItemByItem = OrderItems.Where(a => a.Id == obj.AssetItem.AssetItem_ID);
 
-                            // Duplicates are not added; an existing context is left as is, and its
-                            // Detail is not filled in.
+                            // Duplicates are not added; an existing context, such as one loaded
+                            // by Set, keeps its count and gets this Detail.
                             if (objOrderItemByItem.Count() == 0)
                             {
                                 OrderItems.Add(new OrderItemContext()
@@ -1197,6 +1198,10 @@ namespace Assets.Application.Dialogs
                                     Detail = obj,
                                     Count = item.Invoice_Item_Count
                                 });
+                            }
+                            else
+                            {
+                                objOrderItemByItem.First().Detail = obj;
                             }
 
                             UpdateOrderItems();
@@ -1373,14 +1378,14 @@ namespace Assets.Application.Dialogs
 
         /// <summary>
         /// This runs for every add-entity completion in the application, including the credit
-        /// update in Paid_Click; it dereferences Instance without a null check, so it throws if no
-        /// dialog is currently attached.
+        /// update in Paid_Click; with no dialog attached there is nothing to reload.
         /// </summary>
         static void Instance_OnAddEntityCompleted(bool obj, object State)
         {
             // UpdatedEntity is set by whichever "New" entry was last chosen; before any is chosen
             // it holds the enum's default value.
-            Service.Base.Instance.GetEntities(Instance.UpdatedEntity);
+            if (Instance != null)
+                Service.Base.Instance.GetEntities(Instance.UpdatedEntity);
         }
 
         void ddShipTo_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -1401,7 +1406,7 @@ namespace Assets.Application.Dialogs
                         {
                             objWindow.Close();
                         },
-                        Type = (UpdatedEntity = SystemDAS.EntityType.Supplier)
+                        Type = (UpdatedEntity = SystemDAS.EntityType.Contact)
                     }, "Window_Add*New*Contact");
 
 
@@ -1612,6 +1617,7 @@ namespace Assets.Application.Dialogs
 
                 Utility.WindowExtended objWindow = null;
                 control_Paid objPrompt = new control_Paid();
+                bool CreditApplied = false;
                 // A payment is rejected if it would take the paid amount above the total. For
                 // example, with 80.00 paid and a total of 100.00, a 30.00 payment is refused.
                 objPrompt.OnClickPaid = delegate(control_Paid.PaymentItem Item)
@@ -1624,7 +1630,7 @@ namespace Assets.Application.Dialogs
                         return;
                     }
 
-                    if (Item.Payment_Type == SystemDAS.PaymentMethod.Credit)
+                    if (Item.Payment_Type == SystemDAS.PaymentMethod.Credit && !CreditApplied)
                     {
                         // Throws if no bill-to contact is selected (index -1).
                         if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
@@ -1643,8 +1649,8 @@ namespace Assets.Application.Dialogs
                             }
                             else
                             {
-                                // The credit update runs only on a Yes answer, and it runs
-                                // after the payment below has already been recorded.
+                                // The credit update runs only on a Yes answer, which then records
+                                // the payment by running this handler again; No records nothing.
                                 Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Utility.DialogType.YesNo, delegate(Utility.DialogResponse Response)
                                 {
                                     if (Response != Utility.DialogResponse.Yes)
@@ -1657,7 +1663,10 @@ namespace Assets.Application.Dialogs
                                     objEntity.Entity_Credit_Used = objEntity.Entity_Credit_Used + Item.Amount;
 
                                     Service.Base.Instance.AddEntity(Guid.Empty, SystemDAS.EntityType.Contact, objEntity, true, State);
+                                    CreditApplied = true;
+                                    objPrompt.OnClickPaid(Item);
                                 });
+                                return;
                             }
                         }
                     }
@@ -1693,6 +1702,7 @@ namespace Assets.Application.Dialogs
                     {
                         Invoice_Payment_TimeStamp = DateTime.Now,
                         Invoice_Payment_Amount = Item.Amount,
+                        Invoice_Payment_Method = Item.Payment_Type,
                         Invoice_Payment_Reference = Item.Reference
                     });
 

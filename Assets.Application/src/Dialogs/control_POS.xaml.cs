@@ -217,7 +217,7 @@ namespace Assets.Application.Dialogs
             {
                 State = a,
                 Id = a.Id,
-                Name = a.Name + " " + (a.Price.HasValue ? Base.Instance.CurrencyDefault.CurrencySymbol + a.Price.Value.ToString("N2") : string.Empty)
+                Name = a.Name + " " + (a.Price.HasValue ? (Instance.CurrentCurrency == null ? string.Empty : Instance.CurrentCurrency.CurrencySymbol) + a.Price.Value.ToString("N2") : string.Empty)
             }).ToList();
         }
 
@@ -254,11 +254,11 @@ namespace Assets.Application.Dialogs
         TaxSettings DefaultTax { get; set; }
 
         /// <summary>
-        /// Only the first tax setting is used, for every taxable item.
+        /// Only the first sales (or both) tax setting is used, for every taxable item.
         /// </summary>
         static void Instance_OnGotTaxSettings(TaxSettings[] obj)
         {
-            Instance.DefaultTax = obj.FirstOrDefault();
+            Instance.DefaultTax = obj.Where(a => a.Type == TaxType.Sales || a.Type == TaxType.Both).FirstOrDefault();
         }
 
         decimal AmountSubTotal()
@@ -276,7 +276,7 @@ namespace Assets.Application.Dialogs
 
         /// <summary>
         /// Tax is the price times the rate as a percent, e.g. 20.00 at "15" gives 3.00. An item
-        /// only counts if Taxable has a value. The rate text must parse as a decimal or this
+        /// only counts if Taxable is true. The rate text must parse as a decimal or this
         /// throws.
         /// </summary>
         decimal TaxTotal()
@@ -286,7 +286,7 @@ namespace Assets.Application.Dialogs
             {
                 if (i.Price.HasValue)
                 {
-                    if (i.Taxable.HasValue)
+                    if (i.Taxable.HasValue && i.Taxable.Value)
                     {
                         if (DefaultTax != null)
                         {
@@ -441,8 +441,9 @@ namespace Assets.Application.Dialogs
         string OrderId { get; set; }
 
         /// <summary>
-        /// Needs DefaultTax with an Id and a non-null CurrentCurrency, or this throws. It is
-        /// reached only from PopulateTotal once the sale is fully paid.
+        /// Without a sales tax setting the invoice gets the empty tax Id, and without a default
+        /// currency no currency code. It is reached only from PopulateTotal once the sale is fully
+        /// paid.
         /// </summary>
         public void FinaliseInvoice()
         {
@@ -450,7 +451,7 @@ namespace Assets.Application.Dialogs
             _Invoice.Invoice_ID = Guid.Empty;
             _Invoice.Invoice_Shipper_ID = Guid.Empty;
             _Invoice.Invoice_SalesPerson_ID = Base.Instance.LoggedInUser.ID;
-            _Invoice.Invoice_TAX_ID = DefaultTax.Id;
+            _Invoice.Invoice_TAX_ID = DefaultTax == null ? Guid.Empty : DefaultTax.Id;
             _Invoice.Invoice_BillTo_ID = this.POSUser;
             _Invoice.Invoice_ShipTo_ID = this.POSUser;
             _Invoice.Invoice_TAX1 = TaxTotal();
@@ -465,7 +466,7 @@ namespace Assets.Application.Dialogs
             _Invoice.Invoice_Paid = Payments.Sum(a => a.Amount).ToString("N2");
             _Invoice.Invoice_EmailUpdates = false;
             _Invoice.Invoice_Total = AmountSubTotal() + TaxTotal();
-            _Invoice.Invoice_CurrencyCode = CurrentCurrency.CurrencyCode;
+            _Invoice.Invoice_CurrencyCode = CurrentCurrency == null ? null : CurrentCurrency.CurrencyCode;
             _Invoice.Invoice_Discount = string.Empty;
             _Invoice.Invoice_Disc_Percent = string.Empty;
             _Invoice.Invoice_Completed = true;

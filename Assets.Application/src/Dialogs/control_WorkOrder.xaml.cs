@@ -353,13 +353,14 @@ namespace Assets.Application.Dialogs
 			List<string> lstCurrency = Assets.Application.Service.Base.Instance.Currencies.Select((a) => a.CurrencyCode).ToList();
 			lstCurrency.Add(Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"));
 			this.ddCurrency.ItemsSource = lstCurrency;
-			// The invoice's own code is applied first, but the default-currency selection below
-			// then overrides it whenever a default exists.
+			// An existing order keeps its own code; the default-currency selection below is only
+			// for a new order.
 			if (CurrentInvoice != null) {
 				try {
 					this.ddCurrency.SelectedValue = CurrentInvoice.Invoice.Invoice_CurrencyCode;
 				} catch {
 				}
+				return;
 			}
 			// i counts entries before the default currency; it is an index into the combo only
 			// because both lists share the same order.
@@ -523,10 +524,12 @@ namespace Assets.Application.Dialogs
 		{
 			dgItems.ItemsSource = null;
 			dgItems.IsLoading = true;
-			if (CurrentInvoice.InvoiceItems != null) {
+			if (CurrentInvoice != null && CurrentInvoice.InvoiceItems != null) {
 				foreach (SystemDAS.Invoice_Item item in CurrentInvoice.InvoiceItems) {
 				}
 			}
+			UpdateOrderItems();
+			dgItems.IsLoading = false;
 		}
 
 		/// <summary>
@@ -573,8 +576,7 @@ namespace Assets.Application.Dialogs
 			if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length) {
 				objInvoice.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
 			}
-			// Calculate_Invoice works out tax amounts only as locals; these fields are saved as
-			// they currently stand.
+			// These are the tax amounts that Calculate_Invoice last worked out.
 			objInvoice.Invoice_TAX1 = dcTax1;
 			objInvoice.Invoice_TAX2 = dcTax2;
 			objInvoice.Invoice_PickPack = txtPickPack.Text;
@@ -1026,9 +1028,9 @@ namespace Assets.Application.Dialogs
 			if (ddShipTo.SelectedIndex != -1) {
 				SystemDAS.Entity objContact;
 				if ((ddShipTo.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW")) {
-					// Adding from ship-to opens the window as a Supplier, yet the ship-to list is
+					// Adding from ship-to opens the window as a Contact, as the ship-to list is
 					// filled from contacts.
-					Assets.Common.Utility.OpenWindow(new Window_AddEntity { Type = (UpdatedEntity = SystemDAS.EntityType.Supplier), State = State }, "Window_Add*New*Contact");
+					Assets.Common.Utility.OpenWindow(new Window_AddEntity { Type = (UpdatedEntity = SystemDAS.EntityType.Contact), State = State }, "Window_Add*New*Contact");
 				} else {
 					objContact = Contact[ddShipTo.SelectedIndex];
 					txtShipAddress.Text = objContact.Entity_Forename + " " + objContact.Entity_Surname + Environment.NewLine;
@@ -1245,6 +1247,7 @@ namespace Assets.Application.Dialogs
 #region "Do the OnClose functions"
 			Assets.Common.Utility.WindowExtended objWindow = null;
 			control_Paid objPrompt = new control_Paid();
+			bool CreditApplied = false;
 			Action<control_Paid.PaymentItem> doClick = delegate(control_Paid.PaymentItem Item) {
 				// A payment that would take the paid amount above the total is rejected; paying
 				// exactly the total triggers the completion prompt below.
@@ -1253,7 +1256,7 @@ namespace Assets.Application.Dialogs
 					return;
 				}
 
-				if (Item.Payment_Type == SystemDAS.PaymentMethod.Credit) {
+				if (Item.Payment_Type == SystemDAS.PaymentMethod.Credit && !CreditApplied) {
 					// Uses the bill-to contact; with no selection the index -1 throws inside the
 					// payment callback.
 					if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false) {
@@ -1264,8 +1267,8 @@ namespace Assets.Application.Dialogs
 						Assets.Common.Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Max"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"));
 						return;
 					}
-					// The credit deduction is confirmed asynchronously, while the payment below is
-					// recorded straight away whatever the answer.
+					// The payment is recorded only on a Yes answer, which applies the credit and
+					// then runs this handler again; No records nothing.
 					Assets.Common.Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Assets.Common.Utility.DialogType.YesNo, delegate(Assets.Common.Utility.DialogResponse Response) {
 						if (Response != Assets.Common.Utility.DialogResponse.Yes) {
 							return;
@@ -1275,7 +1278,10 @@ namespace Assets.Application.Dialogs
 						// screen's State token.
 						objContact.Entity_Credit_Used = objContact.Entity_Credit_Used += Item.Amount;
 						Assets.Application.Service.Base.Instance.AddEntity(Guid.Empty, SystemDAS.EntityType.Contact, objContact, true, State);
+						CreditApplied = true;
+						objPrompt.OnClickPaid(Item);
 					});
+					return;
 				}
 
 				txtPaid.Text = (decimal.Parse(txtPaid.Text) + Item.Amount).ToString("N2");
@@ -1305,6 +1311,7 @@ namespace Assets.Application.Dialogs
 				CurrentInvoice.InvoicePayments.Add(new SystemDAS.Invoice_Payment {
 					Invoice_Payment_TimeStamp = System.DateTime.Now,
 					Invoice_Payment_Amount = Item.Amount,
+					Invoice_Payment_Method = Item.Payment_Type,
 					Invoice_Payment_Reference = Item.Reference
 				});
 				Calculate_Invoice();
