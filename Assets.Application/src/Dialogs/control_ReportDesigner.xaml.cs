@@ -42,7 +42,7 @@ namespace Assets.Application.Dialogs
         {
             // These options and handlers are static, so they affect every designer and viewer in
             // the application, not just this control. Each new instance subscribes its handlers
-            // again.
+            // again and removes them when it is unloaded, i.e. when its window closes.
             StiOptions.Silverlight.WCFService.UseWCFService = true;
 
             ApplicationServiceSoapClient ser = Base.Instance.GetServiceReference();
@@ -141,6 +141,7 @@ namespace Assets.Application.Dialogs
             Theming.ApplyTheme(LayoutRoot);
 
             Loaded += new RoutedEventHandler(control_ReportDesigner_Loaded);
+            Unloaded += new RoutedEventHandler(control_ReportDesigner_Unloaded);
             designer.ShowTabCode = false;
             designer.ShowMainMenu = false;
             designer.ShowQuickAccessToolBar = false;
@@ -154,9 +155,9 @@ namespace Assets.Application.Dialogs
 
             ApplicationServiceSoapClient ser = Base.Instance.GetServiceReference();
             ser.RenderReportCompleted += new EventHandler<RenderReportCompletedEventArgs>(service_RenderReportCompleted);
-            // Id must be set before rendering, opening, saving or any viewer call that reads it;
-            // .Value throws InvalidOperationException when it is null.
-            ser.RenderReportAsync(_id.Value, e.Xml);
+            // With no Id, rendering, opening, saving and the viewer calls send Guid.Empty, which
+            // names no stored report, so the server answers with an error instead of data.
+            ser.RenderReportAsync(_id.GetValueOrDefault(), e.Xml);
         }
 
         void service_RenderReportCompleted(object sender, RenderReportCompletedEventArgs e)
@@ -244,7 +245,7 @@ namespace Assets.Application.Dialogs
             designer.StartProgressInformation("Assets & Entities", Visibility.Collapsed, false);
             ApplicationServiceSoapClient ser = Base.Instance.GetServiceReference();
             ser.LoadReportCompleted += new EventHandler<LoadReportCompletedEventArgs>(service_LoadReportCompleted);
-            ser.LoadReportAsync(_id.Value);
+            ser.LoadReportAsync(_id.GetValueOrDefault());
         }
 
         void service_LoadReportCompleted(object sender, LoadReportCompletedEventArgs e)
@@ -256,6 +257,13 @@ namespace Assets.Application.Dialogs
                 designer.Report = report;
             }
             designer.CloseProgressInformation();
+
+            // A failed load is reported, so the empty designer is not taken for the stored report
+            // and saved over it.
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "Error", MessageBoxButton.OK);
+            }
         }
 
         void control_ReportDesigner_Loaded(object sender, RoutedEventArgs e)
@@ -269,6 +277,21 @@ namespace Assets.Application.Dialogs
             }
         }
 
+        void control_ReportDesigner_Unloaded(object sender, RoutedEventArgs e)
+        {
+            StiOptions.Silverlight.WCFService.WCFRenderReport -= new StiWCFEventHandlers(WCFService_WCFRenderReport);
+            StiOptions.Silverlight.WCFService.WCFTestConnection -= new StiWCFEventHandlers(WCFService_WCFTestConnection);
+            StiOptions.Silverlight.WCFService.WCFBuildObjects -= new StiWCFEventHandlers(WCFService_WCFBuildObjects);
+            StiOptions.Silverlight.WCFService.WCFRetrieveColumns -= new StiWCFEventHandlers(WCFService_WCFRetrieveColumns);
+            StiOptions.Silverlight.WCFService.WCFOpeningReportInDesigner -= new StiWCFOpeningReportEventEventHandlers(WCFService_WCFOpeningReportInDesigner);
+            StiOptions.Silverlight.WCFService.WCFRequestFromUserRenderReport -= new StiWCFEventHandlers(WCFService_WCFRequestFromUserRenderReport);
+            StiOptions.Engine.GlobalEvents.SavingReportInDesigner -= new StiSavingObjectEventHandler(GlobalEvents_SavingReportInDesigner);
+            StiOptions.Silverlight.WCFService.WCFRenderingInteractions -= new StiWCFRenderingInteractionsEventHandlers(WCFService_WCFRenderingInteractions);
+            StiOptions.Silverlight.WCFService.WCFExportDocument -= new StiWCFExportEventHandlers(WCFService_WCFExportDocument);
+            StiOptions.Silverlight.WCFService.WCFPrepareRequestFromUserVariables -= new StiWCFEventHandlers(WCFService_WCFPrepareRequestFromUserVariables);
+            StiOptions.Silverlight.WCFService.WCFInteractiveDataBandSelection -= new StiWCFEventHandlers(WCFService_WCFInteractiveDataBandSelection);
+        }
+
         void GlobalEvents_SavingReportInDesigner(object sender, StiSavingObjectEventArgs e)
         {
             // The server call saves the designer's current report under the current Id.
@@ -276,13 +299,18 @@ namespace Assets.Application.Dialogs
 
             ApplicationServiceSoapClient ser = Base.Instance.GetServiceReference();
             ser.SaveReportCompleted += new EventHandler<AsyncCompletedEventArgs>(service_SaveReportCompleted);
-            ser.SaveReportAsync(_id.Value, designer.Report.SaveToByteArray());
+            ser.SaveReportAsync(_id.GetValueOrDefault(), designer.Report.SaveToByteArray());
         }
 
         void service_SaveReportCompleted(object sender, AsyncCompletedEventArgs e)
         {
-            // Progress closes whether or not the save succeeded; errors are not shown.
+            // Progress closes whether or not the save succeeded; a failed save is reported.
             designer.CloseProgressInformation();
+
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message, "Error", MessageBoxButton.OK);
+            }
         }
 
         /// <summary>
@@ -335,7 +363,7 @@ namespace Assets.Application.Dialogs
 
             ApplicationServiceSoapClient ser = Base.Instance.GetServiceReference();
             ser.RenderingInteractionsCompleted += new EventHandler<RenderingInteractionsCompletedEventArgs>(service_RenderingInteractionsCompleted);
-            ser.RenderingInteractionsAsync(_id.Value, e.Xml);
+            ser.RenderingInteractionsAsync(_id.GetValueOrDefault(), e.Xml);
         }
 
         void service_RenderingInteractionsCompleted(object sender, RenderingInteractionsCompletedEventArgs e)
@@ -357,7 +385,7 @@ namespace Assets.Application.Dialogs
 
             ApplicationServiceSoapClient ser = Base.Instance.GetServiceReference();
             ser.RequestFromUserRenderReportCompleted += new EventHandler<RequestFromUserRenderReportCompletedEventArgs>(service_RequestFromUserRenderReportCompleted);
-            ser.RequestFromUserRenderReportAsync(_id.Value, e.Xml);
+            ser.RequestFromUserRenderReportAsync(_id.GetValueOrDefault(), e.Xml);
         }
 
         void service_RequestFromUserRenderReportCompleted(object sender, RequestFromUserRenderReportCompletedEventArgs e)
@@ -379,14 +407,14 @@ namespace Assets.Application.Dialogs
 
             ApplicationServiceSoapClient ser = Base.Instance.GetServiceReference();
             ser.PrepareRequestFromUserVariablesCompleted += new EventHandler<PrepareRequestFromUserVariablesCompletedEventArgs>(service_PrepareRequestFromUserVariablesCompleted);
-            ser.PrepareRequestFromUserVariablesAsync(Id.Value, e.Xml);
+            ser.PrepareRequestFromUserVariablesAsync(Id.GetValueOrDefault(), e.Xml);
         }
 
         void service_PrepareRequestFromUserVariablesCompleted(object sender, PrepareRequestFromUserVariablesCompletedEventArgs e)
         {
             // Both the error and the result are handed on; the viewer decides how to react to a
-            // failed call.
-            viewer.ApplyResultAfterPrepareRequestFromUserVariables(e.Error, e.Result);
+            // failed call, which has no result to read.
+            viewer.ApplyResultAfterPrepareRequestFromUserVariables(e.Error, e.Error == null ? e.Result : null);
         }
 
         void WCFService_WCFInteractiveDataBandSelection(object sender, StiWCFEventArgs e)
@@ -400,7 +428,7 @@ namespace Assets.Application.Dialogs
 
             ApplicationServiceSoapClient ser = Base.Instance.GetServiceReference();
             ser.InteractiveDataBandSelectionCompleted += new EventHandler<InteractiveDataBandSelectionCompletedEventArgs>(service_InteractiveDataBandSelectionCompleted);
-            ser.InteractiveDataBandSelectionAsync(Id.Value, e.Xml);
+            ser.InteractiveDataBandSelectionAsync(Id.GetValueOrDefault(), e.Xml);
         }
 
         void service_InteractiveDataBandSelectionCompleted(object sender, InteractiveDataBandSelectionCompletedEventArgs e)
