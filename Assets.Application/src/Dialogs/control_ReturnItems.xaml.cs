@@ -356,8 +356,8 @@ namespace Assets.Application.Dialogs
 
         /// <summary>
         /// The list is every currency code followed by the "NEW" entry, so position i in the combo
-        /// is currency i. A currency flagged Default is selected after the invoice's own code, so
-        /// it replaces that code whenever a default exists.
+        /// is currency i. The invoice's own code is selected first, and the currency flagged
+        /// Default only when no saved code could be selected.
         /// </summary>
         private void Set_Currency()
         {
@@ -371,6 +371,10 @@ namespace Assets.Application.Dialogs
                 try
                 {
                     ddCurrency.SelectedValue = CurrentInvoice.Invoice.Invoice_CurrencyCode;
+                    if (ddCurrency.SelectedIndex != -1)
+                    {
+                        return;
+                    }
                 }
                 catch { }
             }
@@ -848,7 +852,7 @@ namespace Assets.Application.Dialogs
                 // save updates that line. Otherwise the line gets a new id.
                 Invoice_Item.Add(new Invoice_Item()
                 {
-                    Invoice_Item_ID = CurrentInvoice == null ? Guid.NewGuid() : CurrentInvoice.InvoiceItems.Where(a => a.Invoice_Item_AssetItem_Id == objOrderItem.Detail.AssetItem.AssetItem_ID).Select(a => a.Invoice_Item_ID).Count() == 1 ? CurrentInvoice.InvoiceItems.Where(a => a.Invoice_Item_AssetItem_Id == objOrderItem.Detail.AssetItem.AssetItem_ID).Select(a => a.Invoice_Item_ID).FirstOrDefault() : Guid.NewGuid(),
+                    Invoice_Item_ID = CurrentInvoice == null || CurrentInvoice.InvoiceItems == null ? Guid.NewGuid() : CurrentInvoice.InvoiceItems.Where(a => a.Invoice_Item_AssetItem_Id == objOrderItem.Detail.AssetItem.AssetItem_ID).Select(a => a.Invoice_Item_ID).Count() == 1 ? CurrentInvoice.InvoiceItems.Where(a => a.Invoice_Item_AssetItem_Id == objOrderItem.Detail.AssetItem.AssetItem_ID).Select(a => a.Invoice_Item_ID).FirstOrDefault() : Guid.NewGuid(),
                     Invoice_Item_Count = objOrderItem.Count,
                     Invoice_Item_AssetItem_Id = objOrderItem.Detail.AssetItem.AssetItem_ID,
                 });
@@ -1313,7 +1317,7 @@ namespace Assets.Application.Dialogs
             {
                 if ((ddShipTo.SelectedValue as string) == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
                 {
-                    Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Supplier, State = State }, "Window_Add*New*Contact");
+                    Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Contact, State = State }, "Window_Add*New*Contact");
                 }
                 else
                 {
