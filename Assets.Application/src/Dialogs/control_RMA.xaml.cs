@@ -44,6 +44,7 @@ namespace Assets.Application.Dialogs
             Service.Base.Instance.OnGotAssetDetailByBarcode -= Instance_OnGotAssetDetail;
             Service.Base.Instance.OnGotAssetDetailFromItem -= Instance_OnGotAssetDetailFromItem;
             Service.Base.Instance.OnGotPrint_TemplateSummary -= Instance_OnGotPrint_TemplateSummary;
+            Service.Base.Instance.OnAddEntityCompleted -= Instance_OnAddEntityCompleted;
         }
 
         static control_RMA()
@@ -337,6 +338,7 @@ namespace Assets.Application.Dialogs
             Service.Base.Instance.OnGotAssetDetailByBarcode += Instance_OnGotAssetDetail;
             Service.Base.Instance.OnGotAssetDetailFromItem += Instance_OnGotAssetDetailFromItem;
             Service.Base.Instance.OnGotPrint_TemplateSummary +=Instance_OnGotPrint_TemplateSummary;
+            Service.Base.Instance.OnAddEntityCompleted += Instance_OnAddEntityCompleted;
 
             Service.Base.Instance.PaymentTerms_Get();
             Service.Base.Instance.ShippingProviders_Get();
@@ -846,12 +848,17 @@ namespace Assets.Application.Dialogs
             }
         }
         /// <summary>
-        /// Event Handler invoked when Add Entity Service has completed
+        /// Event Handler invoked when Add Entity Service has completed; only saves carrying this
+        /// control's State reload the list.
         /// </summary>
         /// <param name="obj">Event Data</param>
-        void Instance_OnAddEntityCompleted(bool obj)
+        /// <param name="State">State of the request</param>
+        void Instance_OnAddEntityCompleted(bool obj, object State)
         {
-            Service.Base.Instance.GetEntities(UpdatedEntity);
+            if (this.State == State)
+            {
+                Service.Base.Instance.GetEntities(UpdatedEntity);
+            }
         }
         /// <summary>
         /// Ship To Address Selection Changed
@@ -896,7 +903,7 @@ namespace Assets.Application.Dialogs
             // and remembers Customer as the type to reload.
             if (ddBillTo.SelectedValue as string == Common.Language.Instance.GetLocalizationText("Common_NEW"))
             {
-                Common.Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = Application.Service.SystemDAS.EntityType.Customer }, "Window_Add*New*Contact");
+                Common.Utility.OpenWindow(new Window_AddEntity { Type = UpdatedEntity = Application.Service.SystemDAS.EntityType.Customer, State = State }, "Window_Add*New*Contact");
             }
             else
             {
