@@ -80,12 +80,12 @@ namespace Assets.Application.Dialogs
             {
                 decimal TAX1 = 0;
                 decimal TAX2 = 0;
-                if (ddTAXPercent.SelectedIndex != -1)
+                if (ddTAXPercent.SelectedIndex != -1 && ddTAXPercent.SelectedIndex < TaxSettings.Length)
                 {
                     // Indexes TaxSettings by the combo position. This only lines up while every
                     // tax setting is listed in the combo. Settings of other types are left out of
                     // both, so the positions agree. The trailing NEW entry has no
-                    // matching setting and throws out of range.
+                    // matching setting and counts as no tax.
                     if (Decimal.TryParse(TaxSettings[ddTAXPercent.SelectedIndex].Value, out TAX1))
                     {
 
@@ -96,7 +96,7 @@ namespace Assets.Application.Dialogs
                     }
                 }
 
-                if (ddTAXPercent2.SelectedIndex != -1)
+                if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length)
                 {
                     if (Decimal.TryParse(TaxSettings[ddTAXPercent2.SelectedIndex].Value, out TAX2))
                     {
@@ -344,9 +344,9 @@ namespace Assets.Application.Dialogs
         }
 
         /// <summary>
-        /// Rebuilds the currency list with a trailing NEW entry. It tries the invoice's stored
-        /// currency first, then the default currency. Whenever a default exists, the default
-        /// selection overrides the invoice's currency.
+        /// Rebuilds the currency list with a trailing NEW entry. It selects the invoice's stored
+        /// currency, and the default currency only when there is no invoice or its currency is no
+        /// longer listed.
         /// </summary>
         private void Set_Currency()
         {
@@ -363,6 +363,11 @@ namespace Assets.Application.Dialogs
                 }
                 catch
                 {
+                }
+
+                if (ddCurrency.SelectedIndex != -1)
+                {
+                    return;
                 }
             }
 
@@ -715,8 +720,7 @@ namespace Assets.Application.Dialogs
                     btnSave.IsEnabled = false;
                 }
             }
-            // This can be overridden by Set_Currency, which prefers the default currency whenever
-            // it runs.
+            // Set_Currency keeps this selection when the currency list arrives again.
             try
             {
                 ddCurrency.SelectedValue = objOrder.Invoice.Invoice_CurrencyCode;
@@ -821,7 +825,7 @@ namespace Assets.Application.Dialogs
 
             // The second tax is optional. With no selection, the previous TAX2 id on a reused
             // invoice is left as it was.
-            if (ddTAXPercent2.SelectedIndex != -1)
+            if (ddTAXPercent2.SelectedIndex != -1 && ddTAXPercent2.SelectedIndex < TaxSettings.Length)
             {
                 obj.Invoice_TAX2_ID = TaxSettings[ddTAXPercent2.SelectedIndex].Id;
             }
@@ -1611,6 +1615,7 @@ namespace Assets.Application.Dialogs
             }
 
             WindowExtended objWindow = null;
+            bool CreditCharged = false;
 
             control_Paid objPrompt = new control_Paid(); objPrompt.OnClickPaid = delegate(control_Paid.PaymentItem Item)
             {
@@ -1624,7 +1629,7 @@ namespace Assets.Application.Dialogs
 
                     // Credit needs the bill-to contact to have credit enabled and enough headroom,
                     // which is max minus used. For example, max 500 and used 420 allow up to 80.
-                    if (Item.Payment_Type == PaymentMethod.Credit)
+                    if (Item.Payment_Type == PaymentMethod.Credit && !CreditCharged)
                     {
                         if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
                         {
@@ -1648,17 +1653,20 @@ namespace Assets.Application.Dialogs
                         {
 
 
-                            // The credit is charged only when the user answers OK. The updated
+                            // The credit is charged, and the payment recorded, only when the user
+                            // answers OK: the handler then runs again to record it. The updated
                             // contact is sent with this dialog's State, so its completion reloads
                             // entities.
-                            if (Response != DialogResponse.OK) return;
+                            if (Response != DialogResponse.OK || CreditCharged) return;
                             Entity obj = Contact[ddBillTo.SelectedIndex];
                             obj.Entity_Credit_Used += Item.Amount;
                             Base.Instance.AddEntity(Guid.Empty, EntityType.Contact, obj, true, State);
+                            CreditCharged = true;
+                            objPrompt.OnClickPaid(Item);
                         });
+                        return;
                     }
 
-                    // The payment is added to Paid before the credit confirmation is answered.
                     txtPaid.Text = (decimal.Parse(txtPaid.Text) + Item.Amount).ToString("N2");
 
                     // Exact equality with Total offers to complete the order. Completion is set

@@ -135,6 +135,7 @@ namespace Assets.Application.Dialogs
 
         void Instance_OnGotInvoiceNextNumber(string obj)
         {
+            if (CurrentInvoice != null) return;
             this.txtOrderNumber.Text = obj;
         }
 
@@ -290,9 +291,12 @@ namespace Assets.Application.Dialogs
                     this.ddCurrency.SelectedValue = CurrentInvoice.Invoice.Invoice_CurrencyCode;
                 }
                 catch { }
+
+                // An invoice keeps its own currency. The default below is only for a new invoice,
+                // or one whose currency is no longer listed.
+                if (this.ddCurrency.SelectedIndex != -1)
+                    return;
             }
-            // This default lookup runs after the invoice's own currency was selected. When a
-            // default currency exists, it replaces that selection.
             int i = 0;
             bool found = false;
             foreach (var item in Base.Instance.Currencies)
@@ -1121,7 +1125,7 @@ namespace Assets.Application.Dialogs
                 if (ddShipTo.SelectedValue as string == Common.Language.Instance.GetLocalizationText("Common_NEW"))
                 {
                     // Records which entity list to reload after the add completes.
-                    Common.Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Customer, State = State }, "Window_Add*New*Contact");
+                    Common.Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Contact, State = State }, "Window_Add*New*Contact");
                 }
                 else
                 {
@@ -1274,6 +1278,7 @@ namespace Assets.Application.Dialogs
             Utility.WindowExtended objWindow = null;
 
             var objPrompt = new control_Paid();
+            bool CreditCharged = false;
             objPrompt.OnClickPaid = new Action<control_Paid.PaymentItem>(delegate(control_Paid.PaymentItem Item)
             {
                 // Rejects any payment that would take the paid amount above the total. For
@@ -1284,7 +1289,7 @@ namespace Assets.Application.Dialogs
                     return;
                 }
 
-                if (Item.Payment_Type == PaymentMethod.Credit)
+                if (Item.Payment_Type == PaymentMethod.Credit && !CreditCharged)
                 {
                     // Credit payments need a selected bill-to contact with credit enabled.
                     if (!Contact[this.ddBillTo.SelectedIndex].Entity_Credit_Enabled)
@@ -1301,10 +1306,12 @@ namespace Assets.Application.Dialogs
                         return;
                     }
 
+                    // The payment is recorded only on a Yes: the answer charges the credit and runs
+                    // this handler again to record it. On a No nothing is recorded.
                     Assets.Common.Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Assets.Common.Utility.DialogType.YesNo, new Action<Assets.Common.Utility.DialogResponse>(
                     delegate(Assets.Common.Utility.DialogResponse Response)
                     {
-                        if (Response != Assets.Common.Utility.DialogResponse.Yes)
+                        if (Response != Assets.Common.Utility.DialogResponse.Yes || CreditCharged)
                             return;
 
                         var objVendor = Contact[this.ddBillTo.SelectedIndex];
@@ -1312,7 +1319,10 @@ namespace Assets.Application.Dialogs
                         // The updated contact is saved asynchronously with this dialog's State, so
                         // its completion reloads the contact list.
                         Assets.Application.Service.Base.Instance.AddEntity(Guid.Empty, EntityType.Contact, objVendor, true, State);
+                        CreditCharged = true;
+                        objPrompt.OnClickPaid(Item);
                     }));
+                    return;
                 }
 
                 this.txtPaid.Text = (decimal.Parse(this.txtPaid.Text) + Item.Amount).ToString("N2");

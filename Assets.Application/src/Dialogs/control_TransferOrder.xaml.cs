@@ -197,6 +197,7 @@ namespace Assets.Application.Dialogs
 
 		private void Instance_OnGotInvoiceNextNumber(string obj)
 		{
+			if (CurrentInvoice != null) return;
 			txtOrderNumber.Text = obj;
 		}
 
@@ -265,6 +266,11 @@ namespace Assets.Application.Dialogs
 				}
 				catch
 				{ }
+
+				// An invoice keeps its own currency. The default below is only for a new invoice,
+				// or one whose currency is no longer listed.
+				if (ddCurrency.SelectedIndex != -1)
+					return;
 			}
 
 			// default currency
@@ -575,9 +581,12 @@ namespace Assets.Application.Dialogs
 		/// </summary>
 		private void Instance_On_AddedAsset()
 		{
-			// Clears the grid and shows the loading state until the item rows are rebuilt.
+			// Clears the grid and shows the loading state while the item rows are rebuilt.
 			dgItems.ItemsSource = null;
 			dgItems.IsLoading = true;
+
+			UpdateOrderItems();
+			dgItems.IsLoading = false;
 		}
 
 		/// <summary>
@@ -1164,7 +1173,7 @@ namespace Assets.Application.Dialogs
 			{
 				if (ddShipTo.SelectedValue as string == Assets.Common.Language.Instance.GetLocalizationText("Common_NEW"))
 				{
-					Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Supplier, State = State }, "Window_Add*New*Contact");
+					Utility.OpenWindow(new Window_AddEntity() { Type = UpdatedEntity = EntityType.Contact, State = State }, "Window_Add*New*Contact");
 				}
 				else
 				{
@@ -1323,6 +1332,7 @@ namespace Assets.Application.Dialogs
 
 			WindowExtended objWindow = null;
 			var objPrompt = new control_Paid();
+			bool CreditCharged = false;
 
 			objPrompt.OnClickPaid = (Item) =>
 			{
@@ -1334,7 +1344,7 @@ namespace Assets.Application.Dialogs
 					return;
 				}
 
-				if (Item.Payment_Type == PaymentMethod.Credit)
+				if (Item.Payment_Type == PaymentMethod.Credit && !CreditCharged)
 				{
 					// Credit is limited to the contact's unused credit, which is max minus used.
 					// For example, with a maximum of 500 and 420 used, 80 is available and a
@@ -1348,15 +1358,20 @@ namespace Assets.Application.Dialogs
 						}
 						else
 						{
+							// The payment is recorded only on a Yes: the answer charges the credit and
+							// runs this handler again to record it. On a No nothing is recorded.
 							Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), DialogType.YesNo, (Response) =>
 							{
-								if (Response != DialogResponse.Yes)
+								if (Response != DialogResponse.Yes || CreditCharged)
 									return;
 
 								var objContact = Contact[ddBillTo.SelectedIndex];
 								objContact.Entity_Credit_Used += Item.Amount;
 								Base.Instance.AddEntity(Guid.Empty, EntityType.Contact, objContact, true, State);
+								CreditCharged = true;
+								objPrompt.OnClickPaid(Item);
 							});
+							return;
 						}
 					}
 					else
