@@ -163,8 +163,14 @@ namespace Assets.Application.Dialogs
             }
         }
 
+        /// <summary>
+        /// Only a new invoice takes the next number; an edited one keeps its own.
+        /// </summary>
         void Instance_OnGotInvoiceNextNumber(string obj)
         {
+            if (CurrentInvoice != null)
+                return;
+
             txtOrderNumber.Text = obj;
         }
 
@@ -373,8 +379,8 @@ namespace Assets.Application.Dialogs
 
         /// <summary>
         /// The currency list is the codes from Base in their own order, followed by the localized
-        /// "new" entry. When a currency is flagged Default, its index replaces the selection just
-        /// taken from the invoice.
+        /// "new" entry. When the invoice's own currency cannot be selected, the currency flagged
+        /// Default is selected by its index.
         /// </summary>
         void Set_Currency()
         {
@@ -387,6 +393,8 @@ namespace Assets.Application.Dialogs
                 try
                 {
                     ddCurrency.SelectedValue = CurrentInvoice.Invoice.Invoice_CurrencyCode;
+                    if (ddCurrency.SelectedIndex != -1)
+                        return;
                 }
                 catch   { }
             }
@@ -1459,6 +1467,9 @@ namespace Assets.Application.Dialogs
             {
                 Utility.WindowExtended objWindow = null;
                 var objPrompt = new control_Paid();
+                // Set when the user agrees to apply a credit payment, so the payment is then
+                // recorded.
+                bool CreditApplied = false;
                 objPrompt.OnClickPaid = (Item) =>
                 {
                     if (decimal.Parse(txtPaid.Text) + Item.Amount > decimal.Parse(txtTotal.Text))
@@ -1470,7 +1481,7 @@ namespace Assets.Application.Dialogs
                     // Credit payments need the bill-to contact to have credit enabled and enough
                     // headroom left. For example, a maximum of 500.00 with 450.00 used leaves
                     // 50.00, so a 60.00 credit payment is refused.
-                    if (Item.Payment_Type == PaymentMethod.Credit)
+                    if (Item.Payment_Type == PaymentMethod.Credit && !CreditApplied)
                     {
                         if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
                         {
@@ -1485,14 +1496,19 @@ namespace Assets.Application.Dialogs
                         }
 
                         // On a Yes answer, the contact's used credit is raised and saved through
-                        // AddEntity with this dialog's State token, so the completion reloads the contacts.
+                        // AddEntity with this dialog's State token, so the completion reloads the contacts,
+                        // and the payment is then recorded. The message box does not block, so
+                        // nothing is recorded before the answer.
                         Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Utility.DialogType.YESNO, Response=>
                             {
                                 if (Response != Assets.Common.Utility.DialogResponse.YES) return;
                                 Entity ent = Contact[ddBillTo.SelectedIndex];
                                 ent.Entity_Credit_Used += Item.Amount;
                                 Base.Instance.AddEntity(Guid.Empty, EntityType.Contact, ent, true, State);
+                                CreditApplied = true;
+                                objPrompt.OnClickPaid(Item);
                             });
+                        return;
                     }
 
                     txtPaid.Text = (decimal.Parse(txtPaid.Text) + Item.Amount).ToString("N2");

@@ -310,8 +310,8 @@ namespace Assets.Application.Dialogs
         }
 
         /// <summary>
-        /// Rebuilds the currency list, then selects the stored invoice currency and afterwards the
-        /// default currency.
+        /// Rebuilds the currency list, then selects the stored invoice currency, or the default
+        /// currency when no stored one could be selected.
         /// </summary>
         private void Set_Currency()
         {
@@ -320,13 +320,18 @@ namespace Assets.Application.Dialogs
 
             ddCurrency.ItemsSource = Currencies;
 
-            // When editing, the invoice currency is applied first, but the default-currency step
-            // below then overrides it whenever any currency is flagged Default.
+            // When editing, the invoice currency is applied first, and the default-currency step
+            // below runs only when it could not be selected.
             if (CurrentInvoice != null)
             {
                 try
                 {
                     ddCurrency.SelectedValue = CurrentInvoice.Invoice.Invoice_CurrencyCode;
+
+                    if (ddCurrency.SelectedIndex != -1)
+                    {
+                        return;
+                    }
                 }
                 catch
                 {
@@ -386,8 +391,16 @@ namespace Assets.Application.Dialogs
             txtOrderNumber.Text = obj;
         }
 
+        /// <summary>
+        /// Only a new invoice takes the next number; an edited one keeps its own.
+        /// </summary>
         void Instance_OnGotInvoiceNextNumber(string obj)
         {
+            if (CurrentInvoice != null)
+            {
+                return;
+            }
+
             txtOrderNumber.Text = obj;
         }
 
@@ -1671,7 +1684,7 @@ namespace Assets.Application.Dialogs
 
         /// <summary>
         /// The ship-to list comes from Contact, so its index must match Contact order; the "new"
-        /// marker at the end opens the add-contact window.
+        /// marker at the end opens the add-contact window for a customer, the type Contact holds.
         /// </summary>
         private void ddShipTo_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
@@ -1683,7 +1696,7 @@ namespace Assets.Application.Dialogs
                     (
                         new Window_AddEntity()
                         {
-                            Type = (UpdatedEntity = SystemDAS.EntityType.Contact),
+                            Type = (UpdatedEntity = SystemDAS.EntityType.Customer),
                             State = State
                         },
                         "Window_Add*New*Contact"
@@ -1940,6 +1953,9 @@ namespace Assets.Application.Dialogs
 
             control_Paid objPrompt = new control_Paid();
 
+            // Set when the user agrees to apply a credit payment, so the payment is then recorded.
+            bool CreditApplied = false;
+
             objPrompt.OnClickPaid = delegate(control_Paid.PaymentItem Item)
             {
                 if (decimal.Parse(txtPaid.Text) + Item.Amount > decimal.Parse(txtTotal.Text))
@@ -1957,7 +1973,7 @@ namespace Assets.Application.Dialogs
 
                 // Credit payments need credit enabled on the bill-to contact and enough unused
                 // credit (Max - Used).
-                if (Item.Payment_Type == SystemDAS.PaymentMethod.Credit)
+                if (Item.Payment_Type == SystemDAS.PaymentMethod.Credit && !CreditApplied)
                 {
                     if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
                     {
@@ -1992,8 +2008,8 @@ namespace Assets.Application.Dialogs
                         DialogType.Question,
                         delegate(DialogResponse Response)
                         {
-                            // The credit usage is written back to the contact only when the user
-                            // answers Yes.
+                            // The credit usage is written back to the contact, and the payment
+                            // recorded, only when the user answers Yes.
                             if (Response != DialogResponse.Yes)
                             {
                                 return;
@@ -2011,12 +2027,18 @@ namespace Assets.Application.Dialogs
                                 true,
                                 State
                             );
+
+                            CreditApplied = true;
+
+                            objPrompt.OnClickPaid(Item);
                         }
                     );
+
+                    // The message box does not block, so a credit payment is recorded only once
+                    // the answer comes back.
+                    return;
                 }
 
-                // Paid is increased before the credit answer comes back, since the message box
-                // does not block.
                 txtPaid.Text = (decimal.Parse(txtPaid.Text) + Item.Amount).ToString("N2");
 
                 // When Paid equals Total, the user is offered to mark the invoice complete and all

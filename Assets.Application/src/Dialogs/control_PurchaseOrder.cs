@@ -64,8 +64,8 @@ namespace Assets.Application.Dialogs
                 foreach (OrderItemContext objItem in OrderItems)
                 {
                     // Items restored by Set carry no Detail until their asset detail arrives, so
-                    // they add nothing to the subtotal yet.
-                    if(objItem.Detail!=null)
+                    // they add nothing to the subtotal yet; nor does an item without a buy price.
+                    if(objItem.Detail!=null && objItem.Detail.AssetItem.AssetItem_BuyPrice.HasValue)
                         SubTotal += objItem.Count * objItem.Detail.AssetItem.AssetItem_BuyPrice.Value;
                 }
             }
@@ -386,8 +386,8 @@ namespace Assets.Application.Dialogs
 
         /// <summary>
         /// Rebuilds the currency list with a NEW entry at the end. It first tries the order's own
-        /// currency code, then selects the default currency by position. When a default exists,
-        /// that later selection replaces the first one.
+        /// currency code, and only when that cannot be selected selects the default currency by
+        /// position.
         /// </summary>
         private void Set_Currency()
         {
@@ -401,6 +401,8 @@ namespace Assets.Application.Dialogs
                 try
                 {
                     ddCurrency.SelectedValue = CurrentPurchaseOrder.PurchaseOrder.PurchaseOrder_CurrencyCode;
+                    if (ddCurrency.SelectedIndex != -1)
+                        return;
                 }
                 catch { }
             }
@@ -446,9 +448,15 @@ namespace Assets.Application.Dialogs
             Calculate_PurchaseOrder();
         }
 
+        /// <summary>
+        /// Only a new order takes the next number; an edited one keeps its own.
+        /// </summary>
         private void Instance_OnGotPurchaseOrder_GetNextNumber(string obj)
         {
             if (this.Visibility == System.Windows.Visibility.Collapsed)
+                return;
+
+            if (CurrentPurchaseOrder != null)
                 return;
 
             txtOrderNumber.Text = obj;
@@ -749,8 +757,8 @@ namespace Assets.Application.Dialogs
 
         /// <summary>
         /// Loads an existing order into the form and switches Save to Update. Only ids and counts
-        /// are copied into OrderItems here; asset details, and therefore prices, come later through
-        /// AssetMaster_GetDetailFromItem.
+        /// are copied into OrderItems here; asset details, and therefore prices, are requested here
+        /// and come later through AssetMaster_GetDetailFromItem.
         /// </summary>
         public void Set(PurchaseOrderInfo objPurchaseOrder)
         {
@@ -810,6 +818,7 @@ namespace Assets.Application.Dialogs
                         Remaining = Item.PurchaseOrder_Item_CountRemaining,
                         Satisfied = Item.PurchaseOrder_Item_Satisfied
                     });
+                    Base.Instance.AssetMaster_GetDetailFromItem(Item.PurchaseOrder_Item_AssetItem_Id);
                 }
             }
             vpPresenter.RefreshView();
@@ -824,7 +833,7 @@ namespace Assets.Application.Dialogs
             if (Visibility == System.Windows.Visibility.Collapsed)
                 return;
 
-            if (CurrentPurchaseOrder.PurchaseOrderItems != null)
+            if (CurrentPurchaseOrder != null && CurrentPurchaseOrder.PurchaseOrderItems != null)
             {
                 foreach (PurchaseOrder_Item Item in CurrentPurchaseOrder.PurchaseOrderItems)
                 {
@@ -957,7 +966,7 @@ namespace Assets.Application.Dialogs
             {
                 objOrderItems.Add(new PurchaseOrder_Item()
                 {
-                    PurchaseOrder_Item_ID = CurrentPurchaseOrder == null ? Guid.Empty : CurrentPurchaseOrder.PurchaseOrderItems.Where(a => a.PurchaseOrder_Item_AssetItem_Id == objOrderItem.Id).Select(a => a.PurchaseOrder_Item_ID).FirstOrDefault(),
+                    PurchaseOrder_Item_ID = CurrentPurchaseOrder == null || CurrentPurchaseOrder.PurchaseOrderItems == null ? Guid.Empty : CurrentPurchaseOrder.PurchaseOrderItems.Where(a => a.PurchaseOrder_Item_AssetItem_Id == objOrderItem.Id).Select(a => a.PurchaseOrder_Item_ID).FirstOrDefault(),
                     PurchaseOrder_Item_Count = objOrderItem.Count,
                     PurchaseOrder_Item_CountRemaining = objOrderItem.Remaining,
                     PurchaseOrder_Item_Satisfied = objOrderItem.Satisfied,
@@ -1175,6 +1184,13 @@ namespace Assets.Application.Dialogs
                                         Remaining = Item.PurchaseOrder_Item_CountRemaining,
                                         Satisfied = Item.PurchaseOrder_Item_Satisfied
                                     });
+                                }
+                                else if (objCheck.First().Detail == null)
+                                {
+                                    // A line restored by Set gets its detail, and so its price,
+                                    // without a prompt.
+                                    objCheck.First().Detail = obj;
+                                    Instance.UpdateOrderItems();
                                 }
                                 else
                                 {
