@@ -26,7 +26,7 @@ namespace Assets.Application.Service
         {
             // Each handler checks for subscribers first, because raising an event with none
             // attached would throw a NullReferenceException.
-            if (OnGotTextFile != null)
+            if (OnGotTextFile != null && e.Error == null)
             {
                 OnGotTextFile(e.Result, e.UserState);
             }
@@ -48,7 +48,7 @@ namespace Assets.Application.Service
         void _client_BankAccount_GetCompleted
             (object sender, BankAccount_GetCompletedEventArgs e)
         {
-            if (OnGotBankAccount != null)
+            if (OnGotBankAccount != null && e.Error == null)
             {
                 OnGotBankAccount(e.Result);
             }
@@ -69,7 +69,7 @@ namespace Assets.Application.Service
         void _client_BankAccount_SaveCompleted
             (object sender, BankAccount_SaveCompletedEventArgs e)
         {
-            if (OnSaveBankAccount != null)
+            if (OnSaveBankAccount != null && e.Error == null)
             {
                 OnSaveBankAccount(e.Result);
             }
@@ -87,7 +87,7 @@ namespace Assets.Application.Service
         public event Action<bool> QuickReplace_ProcessCompleted;
         void _client_QuickReplace_ProcessCompleted(object sender, QuickReplace_ProcessCompletedEventArgs e)
         {
-            if (QuickReplace_ProcessCompleted!=null)
+            if (QuickReplace_ProcessCompleted!=null && e.Error == null)
             {
                 QuickReplace_ProcessCompleted(e.Result);
             }
@@ -105,7 +105,7 @@ namespace Assets.Application.Service
         public event Action<List<QuickReplaceItem>> OnGotQuickReplaceItems;
         void _client_QuickReplace_GenerateOccurencesCompleted(object sender, QuickReplace_GenerateOccurencesCompletedEventArgs e)
         {
-            if (OnGotQuickReplaceItems!=null)
+            if (OnGotQuickReplaceItems!=null && e.Error == null)
             {
                 // The service array is copied into a List before it reaches subscribers, so they
                 // receive a List rather than the array itself; a null result would throw here
@@ -131,7 +131,7 @@ namespace Assets.Application.Service
         public event Action<string> OnGotRMANumberNext;
         void _client_RMA_Number_GetNextCompleted(object sender, RMA_Number_GetNextCompletedEventArgs e)
         {
-            if (OnGotRMANumberNext != null) { OnGotRMANumberNext(e.Result); }
+            if (OnGotRMANumberNext != null && e.Error == null) { OnGotRMANumberNext(e.Result); }
         }
 
         #endregion
@@ -151,7 +151,7 @@ namespace Assets.Application.Service
         public event Action<ViewSeekResults, object> OnGotSeekResults;
         void _client_View_SearchSeekCompleted(object sender, View_SearchSeekCompletedEventArgs e)
         {
-            if (OnGotSeekResults != null)
+            if (OnGotSeekResults != null && e.Error == null)
             {
                 OnGotSeekResults(e.Result, e.UserState);
             }
@@ -191,7 +191,7 @@ namespace Assets.Application.Service
         public event Action<RMAInfo> OnGotRMAInfo;
         void _client_RMA_GetCompleted(object sender, RMA_GetCompletedEventArgs e)
         {
-            if (OnGotRMAInfo != null) { OnGotRMAInfo(e.Result); }
+            if (OnGotRMAInfo != null && e.Error == null) { OnGotRMAInfo(e.Result); }
         }
 
         #endregion
@@ -207,7 +207,7 @@ namespace Assets.Application.Service
         void _client_Notificaton_SearchCompleted(object sender, Notificaton_SearchCompletedEventArgs e)
         {
             // As with the other list replies, a null result would throw on ToList.
-            if (OnGotNotificationSearch != null) { OnGotNotificationSearch(e.Result.ToList()); }
+            if (OnGotNotificationSearch != null && e.Error == null) { OnGotNotificationSearch(e.Result.ToList()); }
         }
 
         #endregion
@@ -222,7 +222,7 @@ namespace Assets.Application.Service
         public event Action<List<Application_Shortcuts>> OnGotAllShortcutsCompleted;
         void _client_Application_ShortcutsAllGetCompleted(object sender, Application_ShortcutsAllGetCompletedEventArgs e)
         {
-            if (OnGotAllShortcutsCompleted != null) { OnGotAllShortcutsCompleted(e.Result.ToList()); }
+            if (OnGotAllShortcutsCompleted != null && e.Error == null) { OnGotAllShortcutsCompleted(e.Result.ToList()); }
         }
 
         #endregion
@@ -259,7 +259,7 @@ namespace Assets.Application.Service
         public event Action<ViewSimpleResults> OnGotAssetSimpleSearch;
         void _client_Asset_SimpleSearchCompleted(object sender, Asset_SimpleSearchCompletedEventArgs e)
         {
-            if (OnGotAssetSimpleSearch != null)
+            if (OnGotAssetSimpleSearch != null && e.Error == null)
             { OnGotAssetSimpleSearch(e.Result); }
         }
 
@@ -275,7 +275,7 @@ namespace Assets.Application.Service
         public event Action<ViewSimpleResults> OnGotLocationSearch;
         void _client_Location_SearchCompleted(object sender, Location_SearchCompletedEventArgs e)
         {
-            if (OnGotLocationSearch != null)
+            if (OnGotLocationSearch != null && e.Error == null)
             { OnGotLocationSearch(e.Result); }
         }
 
@@ -293,7 +293,7 @@ namespace Assets.Application.Service
         /// </summary>
         void _client_Databse_UpgradeCompleted(object sender, Database_UpgradeCompletedEventArgs e)
         {
-            if (OnGotTableSchema != null) { OnGotTableSchema(e.Result); }
+            if (OnGotTableSchema != null && e.Error == null) { OnGotTableSchema(e.Result); }
         }
 
         #endregion
@@ -308,7 +308,7 @@ namespace Assets.Application.Service
         public event Action<DatabaseSchema> OnGotTableSchema;
         void _client_Databse_GetSchemaCompleted(object sender, Database_GetSchemaCompletedEventArgs e)
         {
-            if (OnGotTableSchema != null) { OnGotTableSchema(e.Result); }
+            if (OnGotTableSchema != null && e.Error == null) { OnGotTableSchema(e.Result); }
         }
 
         #endregion
@@ -323,7 +323,7 @@ namespace Assets.Application.Service
         public event Action<List<PaymentsItem>> OnGotPaymentSearch;
         void _client_Payments_SearchCompleted(object sender, Payments_SearchCompletedEventArgs e)
         {
-            if (OnGotPaymentSearch != null)
+            if (OnGotPaymentSearch != null && e.Error == null)
             {
                 OnGotPaymentSearch(e.Result.ToList());
             }

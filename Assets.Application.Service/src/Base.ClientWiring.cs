@@ -524,15 +524,14 @@ namespace Assets.Application.Service
       }
 
       /// <summary>
-      /// Runs when the proxy reports that POS_UserGet has finished. Reading e.Result throws if the
-      /// call failed or was cancelled, so such an exception surfaces here inside the completion
-      /// callback and is not passed to listeners.
+      /// Runs when the proxy reports that POS_UserGet has finished. A failed call raises nothing,
+      /// as reading e.Result would throw here inside the completion callback.
       /// </summary>
       private void _client_POS_UserGetCompleted(object sender, POS_UserGetCompletedEventArgs e)
       {
          // The event is null when nobody has subscribed. In that case the returned identifier is
          // dropped and nothing is raised.
-         if (POS_UserGetCompleted != null)
+         if (POS_UserGetCompleted != null && e.Error == null)
          {
             POS_UserGetCompleted(e.Result);
          }

@@ -49,7 +49,7 @@ namespace Assets.Application.Service
 
             // Adding a category raises the same event as a plain category fetch. Handlers get
             // e.Result as a list and cannot tell which of the two calls it came from.
-            if (_onGotAssetCategories != null)
+            if (_onGotAssetCategories != null && e.Error == null)
             {
                 _onGotAssetCategories(e.Result.ToList());
             }
@@ -79,14 +79,14 @@ namespace Assets.Application.Service
             // null state reaches only the stateless event.
             if (e.UserState == null)
             {
-                if (_onGotAssetCategories != null)
+                if (_onGotAssetCategories != null && e.Error == null)
                 {
                     _onGotAssetCategories(e.Result.ToList());
                 }
             }
             else
             {
-                if (_onGotAssetCategoriesWithState != null)
+                if (_onGotAssetCategoriesWithState != null && e.Error == null)
                 {
                     _onGotAssetCategoriesWithState(e.Result.ToList(), e.UserState);
                 }
@@ -164,7 +164,7 @@ namespace Assets.Application.Service
 
         void _client_Scratch_GetCompleted(object sender, SystemDAS.Scratch_GetCompletedEventArgs e)
         {
-            if (_onGotScratch != null)
+            if (_onGotScratch != null && e.Error == null)
             {
                 _onGotScratch(e.Result);
             }
@@ -218,7 +218,7 @@ namespace Assets.Application.Service
 
         void _client_Language_GetAllCompleted(object sender, SystemDAS.Language_GetLanguageConfigurationCompletedEventArgs e)
         {
-            if (_onGotAllLangauges != null)
+            if (_onGotAllLangauges != null && e.Error == null)
             {
                 // Everything in this block runs only when at least one handler is attached to
                 // OnGotAllLangauges. With no subscriber, the default language is not sent to the
@@ -259,7 +259,7 @@ namespace Assets.Application.Service
 
         void _client_AssetMaster_GetByBarcodeCompleted(object sender, SystemDAS.AssetMaster_GetByBarcodeCompletedEventArgs e)
         {
-            if (_onGotAssetDetailByBarcode != null)
+            if (_onGotAssetDetailByBarcode != null && e.Error == null)
             {
                 // OnGotAssetDetailByBarcode receives e.Result as it is, even when it is null, for
                 // example when no asset matches the barcode.
@@ -303,7 +303,7 @@ namespace Assets.Application.Service
 
         void _client_InvoiceSettings_GetCompleted(object sender, SystemDAS.InvoiceSettings_GetCompletedEventArgs e)
         {
-            if (_onGotInvoiceSettings != null)
+            if (_onGotInvoiceSettings != null && e.Error == null)
             {
                 _onGotInvoiceSettings(e.Result);
             }
@@ -345,7 +345,7 @@ namespace Assets.Application.Service
 
         void _client_CompanySettings_GetCompleted(object sender, SystemDAS.CompanySettings_GetCompletedEventArgs e)
         {
-            if (_onCompanySettingsGetComplete != null)
+            if (_onCompanySettingsGetComplete != null && e.Error == null)
             {
                 _onCompanySettingsGetComplete(e.Result);
             }
@@ -366,7 +366,7 @@ namespace Assets.Application.Service
         {
             // Unlike the barcode lookup, a null result is dropped here and OnGotAsset is not
             // raised.
-            if (_onGotAsset != null && e.Result != null)
+            if (_onGotAsset != null && e.Error == null && e.Result != null)
             {
                 _onGotAsset(e.Result);
             }
@@ -385,7 +385,7 @@ namespace Assets.Application.Service
         void _client_GetEntityCompleted(object sender, SystemDAS.GetEntityCompletedEventArgs e)
         {
             // A null entity result is dropped, so OnGotEntity is never raised with null.
-            if (_onGotEntity != null && e.Result != null)
+            if (_onGotEntity != null && e.Error == null && e.Result != null)
             {
                 _onGotEntity(e.Result);
             }
@@ -437,7 +437,7 @@ namespace Assets.Application.Service
         void _client_GetLocalizationsCompleted(object sender, SystemDAS.LanguagesLocalizations_GetCompletedEventArgs e)
         {
             if(_onGotLocalizations != null) {
-                if(e.Result != null) {
+                if(e.Error == null && e.Result != null) {
                     _onGotLocalizations(e.Result.ToArray());
                 }
             }
@@ -474,12 +474,14 @@ namespace Assets.Application.Service
     
 
         /// <summary>
-        /// The cached SecurityGroups list is replaced by every fetch, including the one that runs
-        /// after a group is added. A null e.Result makes ToList throw before
+        /// The cached SecurityGroups list is replaced by every fetch that succeeds, including the
+        /// one that runs after a group is added. A null e.Result makes ToList throw before
         /// OnUpdatedSecurityGroups is raised.
         /// </summary>
         void _client_GetSecurityGroupsCompleted(object sender, SystemDAS.GetSecurityGroupsCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             SecurityGroups = e.Result.ToList();
             if (_onUpdatedSecurityGroups != null)
             {

@@ -77,7 +77,7 @@ namespace Assets.Application.Service
 
         void _client_GetEntitiesCompleted(object sender, GetEntitiesCompletedEventArgs e)
         {
-            if (_onGotEntities != null)
+            if (_onGotEntities != null && e.Error == null)
                 _onGotEntities(e);
         }
 
@@ -98,7 +98,7 @@ namespace Assets.Application.Service
 
         void _client_AddEntityCompleted(object sender, Entity_AddCompletedEventArgs e)
         {
-            if (OnAddEntityCompleted != null)
+            if (OnAddEntityCompleted != null && e.Error == null)
                 OnAddEntityCompleted(e.Result, e.UserState);
         }
 

@@ -26,7 +26,7 @@ namespace Assets.Application.Service
         {
             // Subscribers are only called when at least one is attached, and they receive the
             // reply's Result as is.
-            if (_restrictionOverrideCompleted != null)
+            if (_restrictionOverrideCompleted != null && e.Error == null)
                 _restrictionOverrideCompleted(e.Result);
         }
         #endregion
@@ -48,7 +48,7 @@ namespace Assets.Application.Service
 
         void _client_PINS_GetItemCompleted(object sender, Assets.Application.Service.SystemDAS.PINS_GetItemCompletedEventArgs e)
         {
-            if (_pinsGetItemCompleted != null)
+            if (_pinsGetItemCompleted != null && e.Error == null)
                 _pinsGetItemCompleted(e);
         }
         #endregion
@@ -65,7 +65,7 @@ namespace Assets.Application.Service
         }
         void _client_PINS_GetCompleted(object sender, PINS_GetCompletedEventArgs e)
         {
-            if (_pinsGetCompleted != null)
+            if (_pinsGetCompleted != null && e.Error == null)
                 _pinsGetCompleted(e.Result);
         }
         #endregion
@@ -126,7 +126,7 @@ namespace Assets.Application.Service
         void _client_Dashboard_GetStatsCompleted(object sender, Dashboard_GetStatsCompletedEventArgs e)
         {
             // Stats are passed straight from the reply to subscribers.
-            if (_dashboardGetStatsCompleted != null)
+            if (_dashboardGetStatsCompleted != null && e.Error == null)
                 _dashboardGetStatsCompleted(e.Result);
         }
         #endregion
@@ -194,6 +194,8 @@ namespace Assets.Application.Service
         }
         void _client_Messages_GetCompleted(object sender, Messages_GetCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             // The reply is stored on LoggedInUser before subscribers run, so handlers that read
             // LoggedInUser.Messages already see the new list.
             LoggedInUser.Messages = e.Result;
@@ -267,7 +269,7 @@ namespace Assets.Application.Service
         {
             // Delete replies are delivered to Settings_BarcodesGetCompleted subscribers, so anyone
             // listening for the barcode settings gets the list sent back after a delete.
-            if (_settingsBarcodesGetCompleted != null)
+            if (_settingsBarcodesGetCompleted != null && e.Error == null)
                 _settingsBarcodesGetCompleted(e.Result);
         }
         #endregion
@@ -280,7 +282,7 @@ namespace Assets.Application.Service
         {
             // Add replies go to the same Settings_BarcodesGetCompleted subscribers as Get and
             // Delete.
-            if (_settingsBarcodesGetCompleted != null)
+            if (_settingsBarcodesGetCompleted != null && e.Error == null)
                 _settingsBarcodesGetCompleted(e.Result);
         }
         #endregion
@@ -296,7 +298,7 @@ namespace Assets.Application.Service
         }
         void _client_Settings_BarcodesGetCompleted(object sender, Settings_BarcodesGetCompletedEventArgs e)
         {
-            if (_settingsBarcodesGetCompleted != null)
+            if (_settingsBarcodesGetCompleted != null && e.Error == null)
                 _settingsBarcodesGetCompleted(e.Result);
             
         }
@@ -324,6 +326,8 @@ namespace Assets.Application.Service
         /// <param name="e"></param>
         void _client_View_PrintCompleted(object sender, View_PrintCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             // OnPrintingStarted runs before any print subscriber is called.
             OnPrintingStarted();
             if (OnPrintingCompleted != null)
@@ -381,7 +385,7 @@ namespace Assets.Application.Service
         }
         void _client_PaperSizes_GetAllCompleted(object sender, PaperSizes_GetAllCompletedEventArgs e)
         {
-            if (_paperSizesGetAllCompleted != null)
+            if (_paperSizesGetAllCompleted != null && e.Error == null)
                 _paperSizesGetAllCompleted(e.Result);
         }
 
@@ -408,13 +412,13 @@ namespace Assets.Application.Service
         {
             // Save replies are raised through LabelStyle_GetAllCompleted, so listeners of the full
             // style list also receive the result of a save.
-            if (_labelStyleGetAllCompleted != null)
+            if (_labelStyleGetAllCompleted != null && e.Error == null)
                 _labelStyleGetAllCompleted(e.Result);
         }
 
         void _client_LabelStyle_GetAllCompleted(object sender, LabelStyle_GetAllCompletedEventArgs e)
         {
-            if (_labelStyleGetAllCompleted != null)
+            if (_labelStyleGetAllCompleted != null && e.Error == null)
                 _labelStyleGetAllCompleted(e.Result);
         }
         #endregion
@@ -456,8 +460,8 @@ namespace Assets.Application.Service
         void _client_SpellChecker_SuggestionsGetCompleted(object sender, SpellChecker_SuggestionsGetCompletedEventArgs e)
         {
             // An empty suggestion list ends here, and subscribers are not called at all. Handlers
-            // therefore cannot rely on a reply to clear earlier suggestions.
-            if (e.Result.Count == 0)
+            // therefore cannot rely on a reply to clear earlier suggestions. A failed call ends here too.
+            if (e.Error != null || e.Result.Count == 0)
                 return;
             if (_spellCheckerSuggestionsGetCompleted != null)
                 _spellCheckerSuggestionsGetCompleted(e.Result.ToList<string>());
@@ -482,7 +486,7 @@ namespace Assets.Application.Service
         {
             // Delete replies are raised through Barcodes_GetCompleted, so a single subscription
             // sees the list after a get, a save or a delete.
-            if (_barcodesGetCompleted != null)
+            if (_barcodesGetCompleted != null && e.Error == null)
                 _barcodesGetCompleted(e.Result);
         }
         #endregion
@@ -496,7 +500,7 @@ namespace Assets.Application.Service
         void _client_Barcodes_SaveCompleted(object sender, Barcodes_SaveCompletedEventArgs e)
         {
             // Save replies also go to Barcodes_GetCompleted subscribers.
-            if (_barcodesGetCompleted != null)
+            if (_barcodesGetCompleted != null && e.Error == null)
                 _barcodesGetCompleted(e.Result);
            
         }
@@ -515,7 +519,7 @@ namespace Assets.Application.Service
         
         void _client_Barcodes_GetCompleted(object sender, Barcodes_GetCompletedEventArgs e)
         {
-            if (_barcodesGetCompleted != null)
+            if (_barcodesGetCompleted != null && e.Error == null)
                 _barcodesGetCompleted(e.Result);
             
         }
@@ -539,7 +543,7 @@ namespace Assets.Application.Service
         void _client_User_PasswordChangeCompleted(object sender, User_PasswordChangeCompletedEventArgs e)
         {
             // Subscribers receive the service's bool answer for the password change.
-            if (_userPasswordChangeCompleted != null)
+            if (_userPasswordChangeCompleted != null && e.Error == null)
                 _userPasswordChangeCompleted(e.Result);
         }
         #endregion

@@ -23,7 +23,7 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_Asset_Format_GetCompleted(object sender, Asset_Format_GetCompletedEventArgs e)
         {
-            if (OnGotAssetFormat != null)
+            if (OnGotAssetFormat != null && e.Error == null)
             {
                 // A null result is passed on as an empty list, so subscribers to this reply never
                 // receive null.
@@ -46,7 +46,7 @@ namespace Assets.Application.Service
         }
         private void _client_PurchaseOrder_GetCompleted(object sender, PurchaseOrder_GetCompletedEventArgs e)
         {
-            if (_onPurchaseOrderGetCompleted != null)
+            if (_onPurchaseOrderGetCompleted != null && e.Error == null)
             {
                 // UserState carries back the State passed to PurchaseOrder_Get, which lets callers
                 // match this reply to their request when several are in flight.
@@ -67,7 +67,7 @@ namespace Assets.Application.Service
         }
         private void _client_PurchaseOrder_AddCompleted(object sender, PurchaseOrder_AddCompletedEventArgs e)
         {
-            if (_onPurchaseOrderAddCompleted != null)
+            if (_onPurchaseOrderAddCompleted != null && e.Error == null)
             {
                 _onPurchaseOrderAddCompleted(e.Result, e.UserState);
             }
@@ -118,7 +118,7 @@ namespace Assets.Application.Service
         }
         private void _client_AssetMaster_GetItemDetailsCompleted(object sender, AssetMaster_GetItemDetailsCompletedEventArgs e)
         {
-            if (_onGotAssetMasterItemDetails != null)
+            if (_onGotAssetMasterItemDetails != null && e.Error == null)
             {
                 _onGotAssetMasterItemDetails(e.Result);
             }
@@ -137,7 +137,7 @@ namespace Assets.Application.Service
         }
         private void _client_AssetMaster_GetDetailCompleted(object sender, AssetMaster_GetDetailCompletedEventArgs e)
         {
-            if (_onGotAssetMasterDetail != null)
+            if (_onGotAssetMasterDetail != null && e.Error == null)
             {
                 _onGotAssetMasterDetail(e.Result);
             }
@@ -159,7 +159,7 @@ namespace Assets.Application.Service
         }
         private void _client_Entity_SearchCompleted(object sender, Entity_SearchCompletedEventArgs e)
         {
-            if (_onGotEntitySearch != null)
+            if (_onGotEntitySearch != null && e.Error == null)
             {
                 // The result is copied into a new list before subscribers see it.
                 _onGotEntitySearch(e.Result.ToList<Entity>());
@@ -187,14 +187,14 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_ShippingProviders_SetCompleted(object sender, ShippingProviders_SetCompletedEventArgs e)
         {
-            if (_onGotShippingProviders != null)
+            if (_onGotShippingProviders != null && e.Error == null)
             {
                 _onGotShippingProviders(e.Result.ToList());
             }
         }
         private void _client_ShippingProviders_GetCompleted(object sender, ShippingProviders_GetCompletedEventArgs e)
         {
-            if (_onGotShippingProviders != null)
+            if (_onGotShippingProviders != null && e.Error == null)
             {
                 _onGotShippingProviders(e.Result.ToList());
             }
@@ -220,7 +220,7 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_PaymentTermsSettings_SetCompleted(object sender, PaymentTermsSettings_SetCompletedEventArgs e)
         {
-            if (_onGotPaymentTerms != null)
+            if (_onGotPaymentTerms != null && e.Error == null)
             {
                 _onGotPaymentTerms(e.Result.ToList());
             }
@@ -228,7 +228,7 @@ namespace Assets.Application.Service
 
         private void _client_PaymentTermsSettings_GetCompleted(object sender, PaymentTermsSettings_GetCompletedEventArgs e)
         {
-            if (_onGotPaymentTerms != null)
+            if (_onGotPaymentTerms != null && e.Error == null)
             {
                 _onGotPaymentTerms(e.Result.ToList());
             }
@@ -256,7 +256,7 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_TaxSettings_SetCompleted(object sender, TaxSettings_SetCompletedEventArgs e)
         {
-            if (_onGotTaxSettings != null)
+            if (_onGotTaxSettings != null && e.Error == null)
             {
                 _onGotTaxSettings(e.Result.ToArray());
             }
@@ -264,7 +264,7 @@ namespace Assets.Application.Service
 
         private void _client_TaxSettings_GetCompleted(object sender, TaxSettings_GetCompletedEventArgs e)
         {
-            if (_onGotTaxSettings != null)
+            if (_onGotTaxSettings != null && e.Error == null)
             {
                 _onGotTaxSettings(e.Result.ToArray());
             }
@@ -328,7 +328,7 @@ namespace Assets.Application.Service
         }
         private void _client_ActiveDirecoty_GetCompleted(object sender, ActiveDirecoty_GetCompletedEventArgs e)
         {
-            if (_onGotActiveDirectorySettings != null)
+            if (_onGotActiveDirectorySettings != null && e.Error == null)
             {
                 _onGotActiveDirectorySettings(e.Result);
             }
@@ -351,7 +351,7 @@ namespace Assets.Application.Service
         }
         private void _client_Asset_GetAllMastersCompleted(object sender, Asset_GetAllMastersCompletedEventArgs e)
         {
-            if (_onGotAssetMasters != null)
+            if (_onGotAssetMasters != null && e.Error == null)
             {
                 _onGotAssetMasters(e.Result.ToList());
             }
@@ -370,7 +370,7 @@ namespace Assets.Application.Service
         }
         private void _client_Asset_GetAllDetailsCompleted(object sender, Asset_GetAllDetailsCompletedEventArgs e)
         {
-            if (_onGotAssetsDetails != null)
+            if (_onGotAssetsDetails != null && e.Error == null)
             {
                 _onGotAssetsDetails(e.Result.ToList());
             }

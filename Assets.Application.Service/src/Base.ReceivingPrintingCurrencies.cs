@@ -13,9 +13,8 @@ namespace Assets.Application.Service
 
         void _client_Emails_GetSpecificTypeCompleted(object sender, SystemDAS.Emails_GetSpecificTypeCompletedEventArgs e)
         {
-            // e.Result is read without checking e.Error, so a failed call throws here rather than
-            // reaching subscribers.
-            if (OnGotEmailTemplatesForType != null)
+            // A failed call raises nothing, as in the other handlers here; its e.Result would throw.
+            if (OnGotEmailTemplatesForType != null && e.Error == null)
                 OnGotEmailTemplatesForType(e.Result.ToList());
         }
 
@@ -55,7 +54,7 @@ namespace Assets.Application.Service
 
         void _client_Receiving_GetItemFromIdCompleted(object sender, SystemDAS.Receiving_GetItemFromIdCompletedEventArgs e)
         {
-            if (OnGotReceivingItemFromId != null)
+            if (OnGotReceivingItemFromId != null && e.Error == null)
                 OnGotReceivingItemFromId(e.Result.ToList());
         }
 
@@ -65,7 +64,7 @@ namespace Assets.Application.Service
 
         void _client_Receiving_GetItemCompleted(object sender, SystemDAS.Receiving_GetItemCompletedEventArgs e)
         {
-            if (OnGotReceivingItem != null)
+            if (OnGotReceivingItem != null && e.Error == null)
                 OnGotReceivingItem(e.Result.ToList());
         }
 
@@ -77,7 +76,7 @@ namespace Assets.Application.Service
         {
             // With no OnPrintingCompleted subscriber the timer is never stopped, even when the
             // result reports Completed, so polling continues indefinitely.
-            if (OnPrintingCompleted != null)
+            if (OnPrintingCompleted != null && e.Error == null)
                 if (e.Result.Completed)
                 {
                     if (PrintCheck != null)
@@ -103,6 +102,8 @@ namespace Assets.Application.Service
 
         void _client_Invoice_PrintCompleted(object sender, SystemDAS.Invoice_PrintCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             if (OnPrintingStarted != null)
                 OnPrintingStarted();
 
@@ -140,6 +141,8 @@ namespace Assets.Application.Service
 
         void _client_Entity_PrintCompleted(object sender, SystemDAS.Entity_PrintCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             if (OnPrintingStarted != null)
                 OnPrintingStarted();
 
@@ -159,6 +162,8 @@ namespace Assets.Application.Service
 
         void _client_Asset_PrintCompleted(object sender, SystemDAS.Asset_PrintCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             if (OnPrintingStarted != null)
                 OnPrintingStarted();
 
@@ -183,6 +188,8 @@ namespace Assets.Application.Service
         #region PurchaseOrder_Print
         void _client_PurchaseOrder_PrintCompleted(object sender, SystemDAS.PurchaseOrder_PrintCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             if (OnPrintingStarted != null)
                 OnPrintingStarted();
 
@@ -244,6 +251,8 @@ namespace Assets.Application.Service
         public event Action<List<SystemDAS.Currency>> OnGotCurrencies;
         void _client_Currency_GetCompleted(object sender, SystemDAS.Currency_GetCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             // Caches the list for CurrencyDefault; subscribers get a separate copy, so changing
             // theirs does not alter the cache.
             Currencies = e.Result.ToList();
@@ -256,7 +265,7 @@ namespace Assets.Application.Service
         public event Action<List<SystemDAS.Currency>> OnGotCurrencyAllSupported;
         void _client_Currency_GetAllSupportedCompleted(object sender, SystemDAS.Currency_GetAllSupportedCompletedEventArgs e)
         {
-            if (OnGotCurrencyAllSupported != null)
+            if (OnGotCurrencyAllSupported != null && e.Error == null)
                 OnGotCurrencyAllSupported(e.Result.ToList());
         }
 
@@ -278,7 +287,7 @@ namespace Assets.Application.Service
 
         void _client_PurchaseOrder_Number_GetNextCompleted(object sender, SystemDAS.PurchaseOrder_Number_GetNextCompletedEventArgs e)
         {
-            if (OnGotPurchaseOrder_GetNextNumber != null)
+            if (OnGotPurchaseOrder_GetNextNumber != null && e.Error == null)
                 OnGotPurchaseOrder_GetNextNumber(e.Result);
         }
 
@@ -291,7 +300,7 @@ namespace Assets.Application.Service
 
         void _client_Asset_SearchCompleted(object sender, SystemDAS.Asset_SearchCompletedEventArgs e)
         {
-            if (OnGotAssetSearch != null)
+            if (OnGotAssetSearch != null && e.Error == null)
                 OnGotAssetSearch(e.Result.ToList());
         }
 
@@ -304,7 +313,7 @@ namespace Assets.Application.Service
 
         void _client_AssetMaster_GetDetailFromItemCompleted(object sender, SystemDAS.AssetMaster_GetDetailFromItemCompletedEventArgs e)
         {
-            if (OnGotAssetDetailFromItem != null)
+            if (OnGotAssetDetailFromItem != null && e.Error == null)
                 OnGotAssetDetailFromItem(e.Result);
         }
 
@@ -320,7 +329,7 @@ namespace Assets.Application.Service
 
         void _client_AssetMaster_GetLinkedItemsCompleted(object sender, SystemDAS.AssetMaster_GetLinkedItemsCompletedEventArgs e)
         {
-            if (OnGotAssetLinkedItems != null)
+            if (OnGotAssetLinkedItems != null && e.Error == null)
                 OnGotAssetLinkedItems(e.Result.ToList());
         }
 
@@ -334,7 +343,7 @@ namespace Assets.Application.Service
 
         void _client_AssetMaster_Barcode_GetNextCompleted(object sender, SystemDAS.AssetMaster_Barcode_GetNextCompletedEventArgs e)
         {
-            if (OnGotNextBarcode != null)
+            if (OnGotNextBarcode != null && e.Error == null)
                 OnGotNextBarcode(e.Result);
         }
 

@@ -11,9 +11,9 @@ namespace Assets.Application.Service {
         /// </summary>
         public event Action<POS_AssetItem> POS_ItemByBarcodeCompleted;
         private void _client_POS_ItemByBarcodeCompleted(object sender, POS_ItemByBarcodeCompletedEventArgs e) {
-            // With no subscribers the event is null, and e.Result is never read. Reading Result on
-            // a failed call rethrows the service error inside this handler.
-            if (POS_ItemByBarcodeCompleted != null) {
+            // With no subscribers the event is null, and e.Result is never read. A failed call
+            // raises nothing, as reading Result would rethrow the service error here.
+            if (POS_ItemByBarcodeCompleted != null && e.Error == null) {
                 POS_ItemByBarcodeCompleted(e.Result);
             }
         }
@@ -22,7 +22,7 @@ namespace Assets.Application.Service {
         }
         public event Action<List<POS_AssetItem>> POS_ItemByCategoryCompleted;
         private void _client_POS_ItemByCategoryCompleted(object sender, POS_ItemByCategoryCompletedEventArgs e) {
-            if (POS_ItemByCategoryCompleted != null) {
+            if (POS_ItemByCategoryCompleted != null && e.Error == null) {
                 POS_ItemByCategoryCompleted(e.Result);
             }
         }
@@ -32,7 +32,7 @@ namespace Assets.Application.Service {
         }
         public event Action<ApplicationVersion> ApplicationVersionGetComplete;
         private void _client_Application_GetVersionCompleted(object sender, Application_GetVersionCompletedEventArgs e) {
-            if (ApplicationVersionGetComplete != null) {
+            if (ApplicationVersionGetComplete != null && e.Error == null) {
                 ApplicationVersionGetComplete(e.Result);
             }
         }
@@ -123,7 +123,7 @@ namespace Assets.Application.Service {
         }
         public event Action<List<StockCheck>> OnGotAllStockChecks;
         private void _client_StockCheck_GetAllCompleted(object sender, StockCheck_GetAllCompletedEventArgs e) {
-            if (OnGotAllStockChecks != null) {
+            if (OnGotAllStockChecks != null && e.Error == null) {
                 OnGotAllStockChecks(e.Result);
             }
         }
@@ -161,7 +161,7 @@ namespace Assets.Application.Service {
         /// The Guid passed on is the Id the service returns for the saved report.
         /// </summary>
         private void _client_Report_SaveCompleted(object sender, Report_SaveCompletedEventArgs e) {
-            if (OnReportSave != null) {
+            if (OnReportSave != null && e.Error == null) {
                 OnReportSave(e.Result);  
             }
         }
@@ -171,7 +171,7 @@ namespace Assets.Application.Service {
         }
         public event Action<string> OnGotQueryValidationResult;
         private void _client_Report_QueryVerifyCompleted(object sender, Report_QueryVerifyCompletedEventArgs e) {
-            if (OnGotQueryValidationResult != null) {
+            if (OnGotQueryValidationResult != null && e.Error == null) {
                 OnGotQueryValidationResult(e.Result);  
             }
         }
@@ -182,7 +182,7 @@ namespace Assets.Application.Service {
 
         public event Action<List<ReportView>,object> OnGotReportViews;
         private void _client_Report_LoadReportViewsCompleted(object sender, Report_LoadReportViewsCompletedEventArgs e) {
-            if (OnGotReportViews != null)
+            if (OnGotReportViews != null && e.Error == null)
             {
                 // UserState returns the object given to Report_LoadReportViews, so several
                 // concurrent loads can be told apart.
@@ -195,7 +195,7 @@ namespace Assets.Application.Service {
         }
         public event Action<List<ReportDetail>,object> OnGotReportDetails;
         private void _client_Report_GetReportsByTypeCompleted(object sender, Report_GetReportsByTypeCompletedEventArgs e) {
-            if (OnGotReportDetails != null) {
+            if (OnGotReportDetails != null && e.Error == null) {
                 // A null result becomes an empty list, so subscribers always get a list. UserState
                 // is the object passed to Report_GetReportsByType, which lets callers match each
                 // reply to its request.
@@ -251,7 +251,7 @@ namespace Assets.Application.Service {
 
         public event Action<PaymentsView> OnGotPaymentViewRowItem;
         private void _client_PaymentsView_GetCompleted(object sender, PaymentsView_GetCompletedEventArgs e) {
-            if (OnGotPaymentViewRowItem != null) {
+            if (OnGotPaymentViewRowItem != null && e.Error == null) {
                 OnGotPaymentViewRowItem(e.Result);
             }
         }
@@ -273,7 +273,7 @@ namespace Assets.Application.Service {
 
         public event Action<List<ErrorLog>> OnGotErrorLog;
         private void _client_Application_ErrorLoge_GetCompleted(object sender, Application_ErrorLoge_GetCompletedEventArgs e) {
-            if (OnGotErrorLog != null) {
+            if (OnGotErrorLog != null && e.Error == null) {
                 OnGotErrorLog(e.Result.ToList());
             }
         }

@@ -17,13 +17,13 @@ namespace Assets.Application.Service
             remove { _onGotViewIcons -= value; }
         }
         /// <summary>
-        /// Replies without a handler are dropped. Reading e.Result throws if the call failed, and
-        /// unlike the search and preview handlers nothing catches it. The same holds for every
-        /// handler below that reads e.Result without a try.
+        /// Replies without a handler are dropped, and so are failed calls, whose e.Result would
+        /// throw; the search and preview handlers instead catch it and pass on null. The same
+        /// holds for every handler below that reads e.Result without a try.
         /// </summary>
         private void _client_View_GetIconsCompleted(object sender, View_GetIconsCompletedEventArgs e)
         {
-            if (_onGotViewIcons != null)
+            if (_onGotViewIcons != null && e.Error == null)
             {
                 _onGotViewIcons(e.Result.ToList());
             }
@@ -89,10 +89,12 @@ namespace Assets.Application.Service
         }
         /// <summary>
         /// Views is set before _onViewGotAllCompleted is checked, so the cached list stays current even with no
-        /// subscribers. A failed call throws here, before Views changes.
+        /// subscribers. A failed call returns here, before Views changes.
         /// </summary>
         private void _client_View_GetAllCompleted(object sender, View_GetAllCompletedEventArgs e)
         {
+            if (e.Error != null)
+                return;
             Views = e.Result.ToList();
             if (_onViewGotAllCompleted != null)
             {
@@ -165,7 +167,7 @@ namespace Assets.Application.Service
         }
         private void _client_View_GetAvailableFieldsCompleted(object sender, View_GetAvailableFieldsCompletedEventArgs e)
         {
-            if (_onViewGetAvailableFieldsCompleted != null)
+            if (_onViewGetAvailableFieldsCompleted != null && e.Error == null)
             {
                 _onViewGetAvailableFieldsCompleted(e.Result.ToList());
             }
@@ -190,7 +192,7 @@ namespace Assets.Application.Service
         }
         private void _client_Asset_StatusCheckCompleted(object sender, Asset_StatusCheckCompletedEventArgs e)
         {
-            if (_onGotAssetStatus != null)
+            if (_onGotAssetStatus != null && e.Error == null)
             {
                 _onGotAssetStatus(e.Result);
             }
@@ -209,7 +211,7 @@ namespace Assets.Application.Service
         }
         private void _client_Application_ShortcutsGetCompleted(object sender, Application_ShortcutsGetCompletedEventArgs e)
         {
-            if (_onGotApplicationShortcuts != null)
+            if (_onGotApplicationShortcuts != null && e.Error == null)
             {
                 _onGotApplicationShortcuts(e.Result.ToList());
             }
@@ -229,7 +231,7 @@ namespace Assets.Application.Service
         }
         private void _client_Emails_GetCompleted(object sender, Emails_GetCompletedEventArgs e)
         {
-            if (_onGotEmailsGet != null)
+            if (_onGotEmailsGet != null && e.Error == null)
             {
                 _onGotEmailsGet(e.Result);
             }
@@ -284,7 +286,7 @@ namespace Assets.Application.Service
         /// </summary>
         private void _client_PrintTemplate_GetForTypeCompleted(object sender, PrintTemplate_GetForTypeCompletedEventArgs e)
         {
-            if (_onGotPrintTemplateSummary != null)
+            if (_onGotPrintTemplateSummary != null && e.Error == null)
             {
                 _onGotPrintTemplateSummary(e.Result.ToList());
             }
@@ -309,7 +311,7 @@ namespace Assets.Application.Service
         }
         private void _client_PrintTemplate_GetCompleted(object sender, PrintTemplate_GetCompletedEventArgs e)
         {
-            if (_onGotPrintTemplate != null)
+            if (_onGotPrintTemplate != null && e.Error == null)
             {
                 _onGotPrintTemplate(e.Result);
             }
@@ -333,7 +335,7 @@ namespace Assets.Application.Service
         }
         private void _client_Invoice_GetCompleted(object sender, Invoice_GetCompletedEventArgs e)
         {
-            if (_onGotInvoice != null)
+            if (_onGotInvoice != null && e.Error == null)
             {
                 _onGotInvoice(e.Result, e.UserState);
             }
@@ -351,7 +353,7 @@ namespace Assets.Application.Service
         }
         private void _client_Invoice_SearchCompleted(object sender, Invoice_SearchCompletedEventArgs e)
         {
-            if (_onGotInvoiceSearch != null)
+            if (_onGotInvoiceSearch != null && e.Error == null)
             {
                 _onGotInvoiceSearch(e.Result.ToList());
             }
@@ -372,7 +374,7 @@ namespace Assets.Application.Service
         }
         private void _client_Invoice_Number_GetNextCompleted(object sender, Invoice_Number_GetNextCompletedEventArgs e)
         {
-            if (_onGotInvoiceNextNumber != null)
+            if (_onGotInvoiceNextNumber != null && e.Error == null)
             {
                 _onGotInvoiceNextNumber(e.Result);
             }
@@ -394,7 +396,7 @@ namespace Assets.Application.Service
         }
         private void _client_Invoice_AddCompleted(object sender, Invoice_AddCompletedEventArgs e)
         {
-            if (_onInvoiceAdded != null)
+            if (_onInvoiceAdded != null && e.Error == null)
             {
                 _onInvoiceAdded(e.Result);
             }

@@ -96,6 +96,32 @@ namespace Assets.Tests
             Assert.Equal(pin.PIN_ID, Guid.Parse(shortcut.Command.Replace("PIN_", string.Empty)));
         }
 
+        [Fact]
+        public void Base_CallThatFails_ReachesNoSubscriber_AndThrowsNothingInItsHandler()
+        {
+            // A proxy pointed at a port of this machine where nothing listens, with the gateway's handler wired to it as
+            // Base.Client wires its own proxy (whose address comes from the browser's plug-in, not here).
+            System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            ApplicationServiceSoapClient client = new ApplicationServiceSoapClient(new System.ServiceModel.BasicHttpBinding(),
+                new System.ServiceModel.EndpointAddress("http://127.0.0.1:" + port + "/Application.asmx"));
+            EventHandler<Emails_GetSpecificTypeCompletedEventArgs> handler = (EventHandler<Emails_GetSpecificTypeCompletedEventArgs>)Delegate.CreateDelegate(
+                typeof(EventHandler<Emails_GetSpecificTypeCompletedEventArgs>), Base.Instance, "_client_Emails_GetSpecificTypeCompleted");
+            bool raised = false;
+            Base.Instance.OnGotEmailTemplatesForType += list => raised = true;
+            Exception thrown = null;
+            ManualResetEvent done = new ManualResetEvent(false);
+            client.Emails_GetSpecificTypeCompleted += (s, e) => { try { handler(s, e); } catch (Exception ex) { thrown = ex; } done.Set(); };
+
+            client.Emails_GetSpecificTypeAsync(EmailTemplateType.Invoice);
+
+            Assert.True(done.WaitOne(120000), "no reply");
+            Assert.Null(thrown);
+            Assert.False(raised);
+        }
+
         /// <summary>Starts one asynchronous proxy call and waits for its Completed event; a failed call fails the test.</summary>
         static T Call<T>(Action<EventHandler<T>> subscribe, Action start) where T : System.ComponentModel.AsyncCompletedEventArgs
         {
