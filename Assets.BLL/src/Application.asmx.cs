@@ -182,8 +182,7 @@ namespace Assets.BLL
 
             Security.Security.CheckSecurity();
 
-            if (Localization.Strings == null)
-                Localization.Load(strLanguage);
+            Localization.Load(strLanguage);
         }
 
         [WebMethod(true)]

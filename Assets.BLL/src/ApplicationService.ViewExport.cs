@@ -145,9 +145,9 @@ namespace Assets.BLL
 									sbExport.Append("\t");
 							}
 
-							sbExport.Append("\"" + (objDataComumn.Name.ToLower().Contains("password") ? "*****" : objDataComumn.Value.ToString()) + "\"");
+							sbExport.Append("\"" + (objDataComumn.Name.ToLower().Contains("password") ? "*****" : objDataComumn.Value.ToString()).Replace("\"", "\"\"") + "\"");
+							intData++;
 						}
-						intData++;
 					}
 
 

@@ -105,6 +105,24 @@ namespace Assets.Tests
         }
 
         [Fact]
+        public void Language_SetAfterTheStringsWereLoaded_AnswersTheAskedLanguagesStrings()
+        {
+            File.WriteAllText(Path.Combine(service.Root, "Resources", "Lang", "fr.xml"), "<?xml version=\"1.0\"?><ArrayOfLocalization>" +
+                "<Localization><Key>Menu_Views_Assets</Key><DefaultEN>Assets</DefaultEN><LocalizedString>Biens</LocalizedString></Localization></ArrayOfLocalization>");
+            ServiceClient client = service.NewClient();
+            // as the client starts: the configuration loads the default language's strings, then the language is set
+            client.Call("Language_GetLanguageConfiguration", "");
+            client.Call("Language_Set", "<strLanguage>en</strLanguage>");
+
+            client.Call("Language_Set", "<strLanguage>fr</strLanguage>");
+            string[] french = client.Call("LanguagesLocalizations_Get", "").Elements().Select(a => Child(a, "LocalizedString")).ToArray();
+            client.Call("Language_Set", "<strLanguage>en</strLanguage>");
+
+            Assert.Equal(new[] { "Biens" }, french);
+            Assert.Equal("Assets", client.Call("LanguagesLocalizations_Get", "").Elements().Where(a => Child(a, "Key") == "Menu_Views_Assets").Select(a => Child(a, "LocalizedString")).Single());
+        }
+
+        [Fact]
         public void GetSecurityGroups_StoredGroupsThatCannotBeRead_AreLeftAsStored()
         {
             // a group whose access level this version does not know

@@ -117,6 +117,38 @@ namespace Assets.Tests
             Assert.Equal(new[] { chairs }, client.Call("View_GetAll", "").Elements().Select(v => Values(v, "Description").First()).Where(d => d == desks || d == chairs));
         }
 
+        /// <summary>View_Export as the Export dialog sends it (the grid's shown columns as the list); answers the file the output handler serves.</summary>
+        string Export(string table, string fields, string search, string searchField, string columns, string type)
+        {
+            string id = client.Call("View_Export", "<View><Id>" + Empty + "</Id><Description>Export</Description><Table>" + table + "</Table><VisibleFields>" + fields + "</VisibleFields>" +
+                "<Queries /><Sorting /><SearchFields><string>" + searchField + "</string></SearchFields></View><SearchTerm>" + search + "</SearchTerm><List>" + columns + "</List><Type>" + type + "</Type>").Value;
+            using (WebClient web = new WebClient()) return web.DownloadString(service.Address + "Handlers/output.ashx?id=" + id);
+        }
+
+        [Fact]
+        public void ViewExport_TheFirstColumnHidden_RowsLineUpWithTheHeader()
+        {
+            string name = Unique("Exportson");
+            AddCustomer("Ann", name, "Leeds");
+            string fields = "<VisibleField><FieldName>Entity_Surname</FieldName><Hidden>true</Hidden></VisibleField><VisibleField><FieldName>Entity_Forename</FieldName></VisibleField>" +
+                "<VisibleField><FieldName>Entity_Town</FieldName></VisibleField>";
+            string columns = "<ExportColumbValuePair><Tag>Entity_Forename</Tag><Value>Forename</Value></ExportColumbValuePair><ExportColumbValuePair><Tag>Entity_Town</Tag><Value>Town</Value></ExportColumbValuePair>";
+
+            Assert.Equal(new[] { "Forename,Town", "\"Ann\",\"Leeds\"" }, Export("EntitiesView", fields, name, "Entity_Surname", columns, "CSV").Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
+            Assert.Equal(new[] { "Forename\tTown", "\"Ann\"\t\"Leeds\"" }, Export("EntitiesView", fields, name, "Entity_Surname", columns, "TSV").Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
+        }
+
+        [Fact]
+        public void ViewExport_ATitleWithAQuote_StaysOneCsvField()
+        {
+            string title = Unique("Monitor") + " 24\"";
+            AddAsset(title, Unique("MN"), Empty);
+            string fields = "<VisibleField><FieldName>AssetMaster_Title</FieldName></VisibleField><VisibleField><FieldName>AssetItem_NumberInStock</FieldName></VisibleField>";
+            string columns = "<ExportColumbValuePair><Tag>AssetMaster_Title</Tag><Value>Title</Value></ExportColumbValuePair><ExportColumbValuePair><Tag>AssetItem_NumberInStock</Tag><Value>Stock</Value></ExportColumbValuePair>";
+
+            Assert.Equal(new[] { "Title,Stock", "\"" + title.Replace("\"", "\"\"") + "\",\"10\"" }, Export("AssetsView", fields, title, "AssetMaster_Title", columns, "CSV").Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
+        }
+
         [Fact]
         public void QuickReplace_OnTheEntitiesView_ChangesEveryCustomersTown()
         {
