@@ -232,13 +232,6 @@ namespace Assets.Application
         {
             if (obj.UserState == State)
             {
-                // A failed fetch has no Result to read; its error is shown instead of an editor.
-                if (obj.Error != null)
-                {
-                    Assets.Common.Utility.ShowMessageBox(obj.Error.Message, Assets.Common.Language.Instance.GetLocalizationText("Common_Error"), DialogType.OK);
-                    return;
-                }
-
                 WindowExtended objWindow = null;
                 // objWindow is captured by the lambda and assigned only after the control is
                 // built. OnClose must not fire before OpenWindow returns.
