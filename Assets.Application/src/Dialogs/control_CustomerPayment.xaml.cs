@@ -1538,7 +1538,7 @@ namespace Assets.Application.Dialogs
                         CurrentInvoice.InvoicePayments = new List<Invoice_Payment>();
                     }
 
-                    CurrentInvoice.InvoicePayments.Add(new Invoice_Payment { Invoice_Payment_TimeStamp = DateTime.Now, Invoice_Payment_Amount = Item.Amount, Invoice_Payment_Reference = Item.Reference });
+                    CurrentInvoice.InvoicePayments.Add(new Invoice_Payment { Invoice_Payment_TimeStamp = DateTime.Now, Invoice_Payment_Amount = Item.Amount, Invoice_Payment_Method = Item.Payment_Type, Invoice_Payment_Reference = Item.Reference });
                     Calculate_Invoice();
                     
                     objPrompt = null;

@@ -2083,6 +2083,7 @@ namespace Assets.Application.Dialogs
                     {
                         Invoice_Payment_TimeStamp = System.DateTime.Now,
                         Invoice_Payment_Amount = Item.Amount,
+                        Invoice_Payment_Method = Item.Payment_Type,
                         Invoice_Payment_Reference = Item.Reference
                     }
                 );

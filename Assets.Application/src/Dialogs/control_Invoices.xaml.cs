@@ -264,6 +264,7 @@ namespace Assets.Application.Dialogs
 
         void Instance_OnGotInvoiceNextNumber(string obj)
         {
+            if (CurrentInvoice != null) return;
                 this.txtOrderNumber.Text = obj;
         }
 

@@ -169,6 +169,7 @@ namespace Assets.Application.Dialogs
 
         private void Instance_OnGotInvoiceNextNumber(string obj)
         {
+            if (CurrentInvoice != null) return;
             txtOrderNumber.Text = obj;
         }
 
@@ -1401,6 +1402,7 @@ namespace Assets.Application.Dialogs
 
             var objPrompt = new control_Paid();
             WindowExtended objWindow = null;
+            bool CreditApplied = false;
 
             objPrompt.OnClickPaid = (Item) =>
             {
@@ -1412,7 +1414,7 @@ namespace Assets.Application.Dialogs
                     return;
                 }
 
-                if (Item.Payment_Type == PaymentMethod.Credit)
+                if (Item.Payment_Type == PaymentMethod.Credit && !CreditApplied)
                 {
                     if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
                     {
@@ -1428,18 +1430,21 @@ namespace Assets.Application.Dialogs
                         return;
                     }
 
-                    // The contact's credit is updated only on a Yes answer, and the payment is
-                    // recorded before this reply arrives.
+                    // The contact's credit is updated only on a Yes answer, which then records the
+                    // payment by running this handler again; No records nothing.
                     Utility.ShowMessageBox(Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Utility.DialogType.YesNo, (Response) =>
                     {
-                        if (Response != Utility.DialogResponse.Yes)
+                        if (Response != Utility.DialogResponse.Yes || CreditApplied)
                         {
                             return;
                         }
                         Entity objEditableContact = Contact[ddBillTo.SelectedIndex];
                         objEditableContact.Entity_Credit_Used += Item.Amount;
                         Assets.Application.Service.Base.Instance.AddEntity(Guid.Empty, EntityType.Contact, objEditableContact, true, State);
+                        CreditApplied = true;
+                        objPrompt.OnClickPaid(Item);
                     });
+                    return;
                 }
 
                 txtPaid.Text = (decimal.Parse(txtPaid.Text) + Item.Amount).ToString("N2");
@@ -1470,7 +1475,7 @@ namespace Assets.Application.Dialogs
                     CurrentInvoice.InvoicePayments = new List<Invoice_Payment>();
                 }
 
-                CurrentInvoice.InvoicePayments.Add(new Invoice_Payment { Invoice_Payment_TimeStamp = DateTime.Now, Invoice_Payment_Amount = Item.Amount, Invoice_Payment_Reference = Item.Reference });
+                CurrentInvoice.InvoicePayments.Add(new Invoice_Payment { Invoice_Payment_TimeStamp = DateTime.Now, Invoice_Payment_Amount = Item.Amount, Invoice_Payment_Method = Item.Payment_Type, Invoice_Payment_Reference = Item.Reference });
                 Calculate_Invoice();
 
                 objPrompt = null;

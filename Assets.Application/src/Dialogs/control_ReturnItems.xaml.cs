@@ -211,6 +211,7 @@ namespace Assets.Application.Dialogs
 
         private void Instance_OnGotInvoiceNextNumber(string obj)
         {
+            if (CurrentInvoice != null) return;
             txtOrderNumber.Text = obj;
             
         }
@@ -1493,8 +1494,10 @@ namespace Assets.Application.Dialogs
             }
 
             WindowExtended objWindow = null;
+            bool CreditApplied = false;
 
-            control_Paid objPrompt = new control_Paid()
+            control_Paid objPrompt = null;
+            objPrompt = new control_Paid()
             {
                 OnClickPaid = delegate(control_Paid.PaymentItem Item)
                 {
@@ -1504,7 +1507,7 @@ namespace Assets.Application.Dialogs
                         return;
                     }
 
-                    if (Item.Payment_Type == PaymentMethod.Credit)
+                    if (Item.Payment_Type == PaymentMethod.Credit && !CreditApplied)
                     {
                         if (!Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled)
                         {
@@ -1520,10 +1523,11 @@ namespace Assets.Application.Dialogs
                             return;
                         }
 
-
+                        // The credit is charged only on a Yes answer, which then records the payment
+                        // by running this handler again; No records nothing.
                         Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Utility.DialogType.YESNO, delegate(Utility.DialogResponse Response)
                         {
-                            if (Response != Utility.DialogResponse.Yes)
+                            if (Response != Utility.DialogResponse.Yes || CreditApplied)
                             {
                                 return;
                             }
@@ -1533,9 +1537,11 @@ namespace Assets.Application.Dialogs
                             // Saves the contact with this screen's State so that
                             // OnAddEntityCompleted reloads the contact list.
                             Service.Base.Instance.AddEntity(Guid.Empty, EntityType.Contact, Cust, true, State);
-
+                            CreditApplied = true;
+                            objPrompt.OnClickPaid(Item);
                         }
                         );
+                        return;
                     }
 
                     // The new paid amount must be written before the equality test below, which
@@ -1570,7 +1576,7 @@ namespace Assets.Application.Dialogs
 
                     // The payment is only held on CurrentInvoice here. It reaches the service on
                     // the next Save.
-                    CurrentInvoice.InvoicePayments.Add(new Service.SystemDAS.Invoice_Payment() { Invoice_Payment_TimeStamp = DateTime.Now, Invoice_Payment_Amount = Item.Amount, Invoice_Payment_Reference = Item.Reference });
+                    CurrentInvoice.InvoicePayments.Add(new Service.SystemDAS.Invoice_Payment() { Invoice_Payment_TimeStamp = DateTime.Now, Invoice_Payment_Amount = Item.Amount, Invoice_Payment_Method = Item.Payment_Type, Invoice_Payment_Reference = Item.Reference });
 
 
                     Calculate_Invoice();

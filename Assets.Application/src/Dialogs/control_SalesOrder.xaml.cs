@@ -1360,6 +1360,7 @@ namespace Assets.Application.Dialogs
                 {
                     Invoice_Payment_TimeStamp = DateTime.Now,
                     Invoice_Payment_Amount = Item.Amount,
+                    Invoice_Payment_Method = Item.Payment_Type,
                     Invoice_Payment_Reference = Item.Reference
                 });
 

@@ -40,6 +40,7 @@ namespace Assets.Application.Dialogs
 
 		private void Instance_OnGotInvoiceNextNumber(string obj)
 		{
+			if (CurrentInvoice != null) return;
 			txtOrderNumber.Text = obj;
 		}
 
