@@ -1501,7 +1501,7 @@ namespace Assets.Application.Dialogs
                         // nothing is recorded before the answer.
                         Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Utility.DialogType.YESNO, Response=>
                             {
-                                if (Response != Assets.Common.Utility.DialogResponse.YES) return;
+                                if (Response != Assets.Common.Utility.DialogResponse.YES || CreditApplied) return;
                                 Entity ent = Contact[ddBillTo.SelectedIndex];
                                 ent.Entity_Credit_Used += Item.Amount;
                                 Base.Instance.AddEntity(Guid.Empty, EntityType.Contact, ent, true, State);

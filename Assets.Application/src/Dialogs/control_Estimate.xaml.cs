@@ -2010,7 +2010,7 @@ namespace Assets.Application.Dialogs
                         {
                             // The credit usage is written back to the contact, and the payment
                             // recorded, only when the user answers Yes.
-                            if (Response != DialogResponse.Yes)
+                            if (Response != DialogResponse.Yes || CreditApplied)
                             {
                                 return;
                             }

@@ -1654,7 +1654,7 @@ namespace Assets.Application.Dialogs
                                 // the payment by running this handler again; No records nothing.
                                 Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Utility.DialogType.YesNo, delegate(Utility.DialogResponse Response)
                                 {
-                                    if (Response != Utility.DialogResponse.Yes)
+                                    if (Response != Utility.DialogResponse.Yes || CreditApplied)
                                     {
                                         return;
                                     }

@@ -1271,7 +1271,7 @@ namespace Assets.Application.Dialogs
 					// The payment is recorded only on a Yes answer, which applies the credit and
 					// then runs this handler again; No records nothing.
 					Assets.Common.Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Apply*Credit*Payment*Now"), Assets.Common.Language.Instance.GetLocalizationText("Common_Do*You*want*To"), Assets.Common.Utility.DialogType.YesNo, delegate(Assets.Common.Utility.DialogResponse Response) {
-						if (Response != Assets.Common.Utility.DialogResponse.Yes) {
+						if (Response != Assets.Common.Utility.DialogResponse.Yes || CreditApplied) {
 							return;
 						}
 						SystemDAS.Entity objContact = Contact[ddBillTo.SelectedIndex];
