@@ -53,17 +53,18 @@ namespace Assets.BLL
                     #region Populate DataRows
 					foreach (ViewItem objViewItem in objViewResults.Items)
 					{
-						List<string> strColumbValues = new List<string>();
+						string[] strColumbValues = new string[List.Count];
 						foreach (var objColumn in objViewItem.Values)
 						{
-                            if (!View.VisibleFields.Where(a => a.Name == objColumn.Name).FirstOrDefault().Hidden)
+                            int intColumn = List.FindIndex(a => a.Tag == objColumn.Name);
+                            if (intColumn != -1 && !View.VisibleFields.Where(a => a.Name == objColumn.Name).FirstOrDefault().Hidden)
                             {
                                 string strColumbValue = (objColumn.Name.ToLower().Contains("password") ? "*****" : objColumn.Value.ToString());
-                                strColumbValues.Add(strColumbValue);
+                                strColumbValues[intColumn] = strColumbValue;
                             }
 						}
 
-						objDataTable.Rows.Add(strColumbValues.ToArray());
+						objDataTable.Rows.Add(strColumbValues);
 					}
 					
 					excelWorksheet.Cells["A1"].LoadFromDataTable(objDataTable, true);

@@ -150,6 +150,26 @@ namespace Assets.Tests
         }
 
         [Fact]
+        public void ViewExport_ExcelWithTheChosenColumnsInAnotherOrder_PutsEachValueUnderItsHeader()
+        {
+            string name = Unique("Sheetson");
+            AddCustomer("Ann", name, "Leeds");
+            string fields = "<VisibleField><FieldName>Entity_Forename</FieldName></VisibleField><VisibleField><FieldName>Entity_Surname</FieldName></VisibleField>" +
+                "<VisibleField><FieldName>Entity_Town</FieldName></VisibleField>";
+            string columns = "<ExportColumbValuePair><Tag>Entity_Town</Tag><Value>Town</Value></ExportColumbValuePair><ExportColumbValuePair><Tag>Entity_Forename</Tag><Value>Forename</Value></ExportColumbValuePair>";
+            string id = client.Call("View_Export", "<View><Id>" + Empty + "</Id><Description>Export</Description><Table>EntitiesView</Table><VisibleFields>" + fields + "</VisibleFields>" +
+                "<Queries /><Sorting /><SearchFields><string>Entity_Surname</string></SearchFields></View><SearchTerm>" + name + "</SearchTerm><List>" + columns + "</List><Type>Excel</Type>").Value;
+
+            byte[] file;
+            using (WebClient web = new WebClient()) file = web.DownloadData(service.Address + "Handlers/output.ashx?id=" + id);
+            using (var excel = new OfficeOpenXml.ExcelPackage(new MemoryStream(file)))
+            {
+                var sheet = excel.Workbook.Worksheets.Single();
+                Assert.Equal(new[] { "Town", "Forename", "", "Leeds", "Ann", "" }, new[] { 1, 2 }.SelectMany(r => new[] { 1, 2, 3 }.Select(c => sheet.Cells[r, c].Text)));
+            }
+        }
+
+        [Fact]
         public void QuickReplace_OnTheEntitiesView_ChangesEveryCustomersTown()
         {
             string name = Unique("Replace"), town = Unique("Leeds"), view = "<View><Id>" + Empty + "</Id><Table>EntitiesView</Table><VisibleFields />" +
