@@ -130,6 +130,7 @@ namespace Assets.BLL
             {
                 ConfigXML lstItem = lst.FirstOrDefault();                
                 List<Print_Template> objPrintTempL = Configuration<List<Print_Template>>.Deserialize(lstItem.ConfigXML_Value);
+                objPrintTempL.AddRange(Configuration<List<Print_Template>>.DeserializeFromPath(Context.ApplicationPath + "Resources\\Printing.xml", new List<Print_Template>()));
                 Print_Template.Print_Template_Type tid = objPrintTempL.Where(a => a.Id == Id).FirstOrDefault().Type;
                 for (int i = 0; i < objPrintTempL.Count; i++)
                 {
@@ -145,7 +146,14 @@ namespace Assets.BLL
                         }
                     }
                 }
-                lstItem.ConfigXML_Value = Configuration<List<Print_Template>>.Serialize(objPrintTempL);
+                lstItem.ConfigXML_Value = Configuration<List<Print_Template>>.Serialize(objPrintTempL.Where(a => a.System == false).ToList());
+                try
+                {
+                    Configuration<List<Print_Template>>.SerializeToPath(Context.ApplicationPath + "Resources\\Printing.xml", objPrintTempL.Where(a => a.System == true).ToList());
+                }
+                catch
+                {
+                }
             }
             DB.SubmitChanges();
         }

@@ -99,7 +99,7 @@ namespace Assets.BLL
                 returnValue = returnValue.Select(a => new Print_Template
                 {
                     Body = a.Body,
-                    Default = false,
+                    Default = a.Default && a.Type != Template.Type,
                     System = a.System,
                     Type = a.Type,
                     Id = a.Id,

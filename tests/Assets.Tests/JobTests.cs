@@ -11,7 +11,7 @@ namespace Assets.Tests
 
     /// <summary>
     /// Part 006: one job a test (password change, stock transfer, status check, purchase orders, RMA, payments,
-    /// dashboard, messages, calendar, e-mail templates), called through Application.asmx with the SOAP messages
+    /// dashboard, messages, calendar, e-mail and print templates), called through Application.asmx with the SOAP messages
     /// the client's proxy sends.
     /// </summary>
     public class JobTests : IClassFixture<ServiceTests.Service>
@@ -363,6 +363,42 @@ namespace Assets.Tests
 
             client.Call("EmailTemplate_Del", "<Id>" + paid + "</Id>");
             Assert.Equal(new[] { due }, Invoices().Select(a => Child(a, "Id")));
+        }
+
+        /// <summary>PrintTemplate_Add as the template editor's Save sends it.</summary>
+        void AddPrintTemplate(string name, string type, bool isDefault)
+        {
+            client.Call("PrintTemplate_Add", "<Template><Id>" + Guid.Empty + "</Id><Name>" + name + "</Name><Type>" + type + "</Type><Body>[ITEMS]</Body><Default>" + (isDefault ? "true" : "false") +
+                "</Default><System>false</System><IsDeleting>false</IsDeleting></Template>");
+        }
+
+        string[] DefaultPrintTemplates(string type)
+        {
+            return client.Call("PrintTemplate_GetForType", "<Type>" + type + "</Type>").Elements().Where(a => Child(a, "Default") == "true").Select(a => Child(a, "Name")).ToArray();
+        }
+
+        [Fact]
+        public void PrintTemplates_TheBuiltInInvoiceTemplateMadeDefault_IsTheOnlyInvoiceDefault()
+        {
+            string builtIn = Guid.NewGuid().ToString();
+            File.WriteAllText(Path.Combine(service.Root, "Resources", "Printing.xml"), "<ArrayOfPrint_Template><Print_Template><Id>" + builtIn + "</Id><Name>Built-in invoice</Name>" +
+                "<Type>Invoice</Type><Body>[ITEMS]</Body><Default>false</Default><System>true</System><IsDeleting>false</IsDeleting></Print_Template></ArrayOfPrint_Template>");
+            AddPrintTemplate("Shop invoice", "Invoice", true);
+
+            client.Call("PrintTemplate_DefaultSet", "<Id>" + builtIn + "</Id>");
+
+            Assert.Equal(new[] { "Built-in invoice" }, DefaultPrintTemplates("Invoice"));
+        }
+
+        [Fact]
+        public void PrintTemplates_AnInvoiceTemplateSavedAsDefault_LeavesThePurchaseOrderDefault()
+        {
+            string order = Unique("Order form");
+            AddPrintTemplate(order, "PurchaseOrder", true);
+
+            AddPrintTemplate(Unique("Invoice form"), "Invoice", true);
+
+            Assert.Contains(order, DefaultPrintTemplates("PurchaseOrder"));
         }
     }
 }
