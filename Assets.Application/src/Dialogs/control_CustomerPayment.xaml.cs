@@ -525,9 +525,9 @@ namespace Assets.Application.Dialogs
 
         /// <summary>
         /// Pushes the invoice's saved ids into the combos once all four lookup lists are loaded.
-        /// Each loop leaves i equal to the list length when no match is found, and Guid.Empty ids
-        /// skip the selection. Any error is swallowed, and the totals are always recalculated
-        /// afterwards.
+        /// Each loop leaves i equal to the list length when no match is found; such ids, like
+        /// Guid.Empty ids, skip the selection. Any error is swallowed, and the totals are always
+        /// recalculated afterwards.
         /// </summary>
         void DoServiceCheck(InvoiceInfo objOrder)
         {
@@ -552,11 +552,11 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty && i < ShippingProviders.Count)
                             {
-                                // The index can land on the trailing "new" entry when the id is
-                                // not in the list; the catch only covers errors raised by the
-                                // setter.
+                                // An id not in the list would land on the trailing "new" entry,
+                                // so it is not selected; the catch only covers errors raised by
+                                // the setter.
                                 ddShipping.SelectedIndex = i;
                             }
                         }
@@ -577,7 +577,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty && i < Employee.Length)
                             {
                                 ddSalesPerson.SelectedIndex = i;
                             }
@@ -599,7 +599,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty && i < TaxSettings.Length)
                             {
                                 ddTAXPercent.SelectedIndex = i;
                             }
@@ -618,7 +618,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty && i < TaxSettings.Length)
                             {
                                 ddTAXPercent2.SelectedIndex = i;
                             }
@@ -639,7 +639,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty && i < Contact.Length)
                             {
                                 ddBillTo.SelectedIndex = i;
                             }
@@ -656,7 +656,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty && i < Contact.Length)
                             {
                                 ddShipTo.SelectedIndex = i;
                             }
@@ -1080,9 +1080,9 @@ namespace Assets.Application.Dialogs
                         var objPrompt = new control_BarcodeScanPrompt();
                         objPrompt.OnClick = (Count) =>
                         {
-                            // A requested quantity above the stock count is refused and nothing is
-                            // added.
-                            if (Count > obj.AssetItem.AssetItem_NumberInStock)
+                            // A requested quantity that, with what is already added of this item,
+                            // is above the stock count is refused and nothing is added.
+                            if (Count + OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum(a => a.Count) > obj.AssetItem.AssetItem_NumberInStock)
                             {
                                 Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK, null);
                                 dgItems.IsLoading = false;
@@ -1173,7 +1173,11 @@ namespace Assets.Application.Dialogs
                     var objPrompt = new control_BarcodeScanPrompt();
                     objPrompt.OnClick = (Count) =>
                     {
-                        if (Count > obj.AssetItem.AssetItem_NumberInStock)
+                        // What is already on the invoice of this item counts too, less what a
+                        // saved invoice has already taken from stock.
+                        if (Count + OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum(a => a.Count)
+                            - (CurrentInvoice == null || CurrentInvoice.InvoiceItems == null ? 0 : CurrentInvoice.InvoiceItems.Where(a => a.Invoice_Item_AssetItem_Id == obj.AssetItem.AssetItem_ID).Sum(a => a.Invoice_Item_Count))
+                            > obj.AssetItem.AssetItem_NumberInStock)
                         {
                             Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK, null);
                             dgItems.IsLoading = false;
@@ -1478,12 +1482,12 @@ namespace Assets.Application.Dialogs
                         return;
                     }
 
-                    // Credit payments need the bill-to contact to have credit enabled and enough
+                    // Credit payments need a bill-to contact with credit enabled and enough
                     // headroom left. For example, a maximum of 500.00 with 450.00 used leaves
                     // 50.00, so a 60.00 credit payment is refused.
                     if (Item.Payment_Type == PaymentMethod.Credit && !CreditApplied)
                     {
-                        if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
+                        if (ddBillTo.SelectedIndex == -1 || ddBillTo.SelectedIndex >= Contact.Length || Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
                         {
                             Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Not*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK, null);
                             return;

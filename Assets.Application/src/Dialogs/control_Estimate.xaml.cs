@@ -541,7 +541,7 @@ namespace Assets.Application.Dialogs
                     if (ShippingProviders != null)
                     {
                         // If no ID matches, idx ends equal to the list length, which points at the
-                        // "new" marker entry in the combo.
+                        // "new" marker entry in the combo, so it is not selected.
                         for (idx = 0; idx < ShippingProviders.Count; idx++)
                         {
                             if (objOrder.Invoice.Invoice_Shipper_ID == ShippingProviders[idx].Id)
@@ -552,9 +552,9 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            // An empty ID leaves the current selection alone rather than selecting
-                            // an entry.
-                            if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty)
+                            // An empty or unlisted ID leaves the current selection alone rather
+                            // than selecting an entry.
+                            if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty && idx < ShippingProviders.Count)
                             {
                                 ddShipping.SelectedIndex = idx;
                             }
@@ -576,7 +576,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty && idx < Employee.Length)
                             {
                                 ddSalesPerson.SelectedIndex = idx;
                             }
@@ -598,7 +598,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty && idx < TaxSettings.Length)
                             {
                                 ddTAXPercent.SelectedIndex = idx;
                             }
@@ -620,7 +620,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty && idx < TaxSettings.Length)
                             {
                                 ddTAXPercent2.SelectedIndex = idx;
                             }
@@ -642,7 +642,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty && idx < Contact.Length)
                             {
                                 ddBillTo.SelectedIndex = idx;
                             }
@@ -661,7 +661,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty && idx < Contact.Length)
                             {
                                 ddShipTo.SelectedIndex = idx;
                             }
@@ -1344,9 +1344,9 @@ namespace Assets.Application.Dialogs
 
                         objPrompt.OnClick = delegate(Int32 Count)
                         {
-                            // Requested quantity may not exceed the quantity in stock; the item is
-                            // then not added.
-                            if (Count > obj.AssetItem.AssetItem_NumberInStock)
+                            // Requested quantity, with what is already added of this item, may not
+                            // exceed the quantity in stock; the item is then not added.
+                            if (Count + OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum(a => a.Count) > obj.AssetItem.AssetItem_NumberInStock)
                             {
                                 Common.Utility.ShowMessageBox
                                 (
@@ -1486,7 +1486,11 @@ namespace Assets.Application.Dialogs
 
                     objPrompt.OnClick = delegate(Int32 Count)
                     {
-                        if (Count > obj.AssetItem.AssetItem_NumberInStock)
+                        // What is already on the invoice of this item counts too, less what a
+                        // saved invoice has already taken from stock.
+                        if (Count + OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum(a => a.Count)
+                            - (CurrentInvoice == null || CurrentInvoice.InvoiceItems == null ? 0 : CurrentInvoice.InvoiceItems.Where(a => a.Invoice_Item_AssetItem_Id == obj.AssetItem.AssetItem_ID).Sum(a => a.Invoice_Item_Count))
+                            > obj.AssetItem.AssetItem_NumberInStock)
                         {
                             Common.Utility.ShowMessageBox
                             (
@@ -1971,11 +1975,11 @@ namespace Assets.Application.Dialogs
                     return;
                 }
 
-                // Credit payments need credit enabled on the bill-to contact and enough unused
+                // Credit payments need a bill-to contact with credit enabled and enough unused
                 // credit (Max - Used).
                 if (Item.Payment_Type == SystemDAS.PaymentMethod.Credit && !CreditApplied)
                 {
-                    if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
+                    if (ddBillTo.SelectedIndex == -1 || ddBillTo.SelectedIndex >= Contact.Length || Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
                     {
                         Common.Utility.ShowMessageBox
                         (

@@ -121,8 +121,8 @@ namespace Assets.Application.Dialogs
 				if (ShippingProviders != null && Employee != null && TaxSettings != null && Contact != null) {
 					if (ShippingProviders != null) {
 						// If no entry matches, i ends equal to the list length, which is the index
-						// of the trailing "new" entry appended to each combo, not an out-of-range
-						// value.
+						// of the trailing "new" entry appended to each combo, so nothing is
+						// selected then.
 						int i = 0;
 						for (; i < ShippingProviders.Count; i++) {
 							if (objOrder.Invoice.Invoice_Shipper_ID == ShippingProviders[i].Id) {
@@ -131,8 +131,8 @@ namespace Assets.Application.Dialogs
 						}
 						try {
 							// An empty Id means the field was never set, so the combo keeps
-							// whatever the user has chosen.
-							if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty) {
+							// whatever the user has chosen; an unlisted Id does the same.
+							if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty && i < ShippingProviders.Count) {
 								ddShipping.SelectedIndex = i;
 							}
 						} catch {
@@ -146,7 +146,7 @@ namespace Assets.Application.Dialogs
 							}
 						}
 						try {
-							if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty) {
+							if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty && i < Employee.Length) {
 								ddSalesPerson.SelectedIndex = i;
 							}
 						} catch {
@@ -160,7 +160,7 @@ namespace Assets.Application.Dialogs
 							}
 						}
 						try {
-							if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty) {
+							if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty && i < TaxSettings.Length) {
 								ddTAXPercent.SelectedIndex = i;
 							}
 						} catch {
@@ -176,7 +176,7 @@ namespace Assets.Application.Dialogs
 							}
 						}
 						try {
-							if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty) {
+							if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty && i < TaxSettings.Length) {
 								ddTAXPercent2.SelectedIndex = i;
 							}
 						} catch {
@@ -190,7 +190,7 @@ namespace Assets.Application.Dialogs
 							}
 						}
 						try {
-							if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty) {
+							if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty && i < Contact.Length) {
 								ddBillTo.SelectedIndex = i;
 							}
 						} catch {
@@ -205,7 +205,7 @@ namespace Assets.Application.Dialogs
 							}
 						}
 						try {
-							if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty) {
+							if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty && i < Contact.Length) {
 								ddShipTo.SelectedIndex = i;
 							}
 						} catch {
@@ -794,9 +794,9 @@ namespace Assets.Application.Dialogs
 						Assets.Common.Utility.WindowExtended objWindow = null;
 						control_BarcodeScanPrompt objPrompt = new control_BarcodeScanPrompt();
 						objPrompt.OnClick = delegate(int Count) {
-							// The stock check compares only this entry against stock, ignoring
-							// quantity already on the order for the same item.
-							if (Count > obj.AssetItem.AssetItem_NumberInStock) {
+							// The stock check counts this entry with the quantity already on the
+							// order for the same item.
+							if (Count + OrderItems.Where((a) => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum((a) => a.Count) > obj.AssetItem.AssetItem_NumberInStock) {
 								Assets.Common.Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"));
 								dgItems.IsLoading = false;
 								return;
@@ -868,7 +868,11 @@ namespace Assets.Application.Dialogs
 					Assets.Common.Utility.WindowExtended objWindow = null;
 					control_BarcodeScanPrompt objPrompt = new control_BarcodeScanPrompt();
 					objPrompt.OnClick = delegate(int Count) {
-						if (Count > obj.AssetItem.AssetItem_NumberInStock) {
+						// The quantity already on the order for the same item counts too, less
+						// what a saved invoice has already taken from stock.
+						if (Count + OrderItems.Where((a) => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum((a) => a.Count)
+							- (CurrentInvoice == null || CurrentInvoice.InvoiceItems == null ? 0 : CurrentInvoice.InvoiceItems.Where((a) => a.Invoice_Item_AssetItem_Id == obj.AssetItem.AssetItem_ID).Sum((a) => a.Invoice_Item_Count))
+							> obj.AssetItem.AssetItem_NumberInStock) {
 							Assets.Common.Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"));
 							dgItems.IsLoading = false;
 							return;
@@ -1258,9 +1262,8 @@ namespace Assets.Application.Dialogs
 				}
 
 				if (Item.Payment_Type == SystemDAS.PaymentMethod.Credit && !CreditApplied) {
-					// Uses the bill-to contact; with no selection the index -1 throws inside the
-					// payment callback.
-					if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false) {
+					// Uses the bill-to contact; with no contact selected, credit is not available.
+					if (ddBillTo.SelectedIndex == -1 || ddBillTo.SelectedIndex >= Contact.Length || Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false) {
 						Assets.Common.Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Not*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"));
 						return;
 					}
