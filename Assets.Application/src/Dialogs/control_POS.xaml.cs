@@ -139,6 +139,8 @@ namespace Assets.Application.Dialogs
         public List<POS_AssetItem> Items = new List<POS_AssetItem>();
         Guid? OverrideId = null;
         List<control_Paid.PaymentItem> Payments = new List<control_Paid.PaymentItem>();
+        // Set once the sale is sent to be invoiced, so the next number then starts a new order.
+        bool IsFinalised = false;
 
         void control_POS_KeyDown(object sender, KeyEventArgs e)
         {
@@ -495,17 +497,20 @@ namespace Assets.Application.Dialogs
             }
             // The added invoice raises OnInvoiceAdded. That fetches the next number, and the reply
             // clears the order for the next sale.
+            IsFinalised = true;
             Base.Instance.Invoice_Add(_Invoice, InvoiceItems, InvoicePayments);
         }
 
         /// <summary>
         /// Starts a new order. Items, payments and the override are cleared here, not in
-        /// FinaliseInvoice. A till that is not visible ignores the reply.
+        /// FinaliseInvoice. A till that is not visible ignores the reply, and so does a sale in
+        /// progress when another screen asked for the number.
         /// </summary>
         static void Instance_OnGotInvoiceNextNumber(string obj)
         {
-            if (Instance.Visibility == Visibility.Visible)
+            if (Instance.Visibility == Visibility.Visible && (Instance.IsFinalised || (Instance.Items.Count == 0 && Instance.Payments.Count == 0)))
             {
+                Instance.IsFinalised = false;
                 Instance.OrderId = obj;
                 Instance.OverrideId = null;
                 Instance.Items.Clear();
