@@ -567,9 +567,9 @@ namespace Assets.Application.Dialogs
                             objPrompt.OnClick = delegate(int Count)
                             {
                                 // Get Item in order
-                                IEnumerable<OrderItemContext> ListObj = OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == vpPresenter.SelectedId);
-                                // Only an unambiguous match is updated; items without Detail would
-                                // throw in the predicate.
+                                IEnumerable<OrderItemContext> ListObj = OrderItems.Where(a => a.Id == vpPresenter.SelectedId);
+                                // Only an unambiguous match is updated; items loaded by Set match
+                                // by Id before their Detail arrives.
                                 if (ListObj.Count() == 1)
                                 {
                                     ListObj.First().Count = Count;
@@ -636,8 +636,8 @@ namespace Assets.Application.Dialogs
 
                     if (ShippingProviders != null)
                     {
-                        // When no match is found, Index ends at Count, which is the trailing "New"
-                        // entry's position, so an unknown ID selects "New".
+                        // When no match is found, Index ends at Count, the trailing "New" entry's
+                        // position; each combo below is set only when Index lies within its list.
                         for (; Index < ShippingProviders.Count; Index++)
                         {
                             if (objOrder.Invoice.Invoice_Shipper_ID == ShippingProviders[Index].Id)
@@ -650,7 +650,7 @@ namespace Assets.Application.Dialogs
                         {
                             // Empty IDs leave the combo alone so an unset field is not forced to
                             // an entry.
-                            if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty && Index < ShippingProviders.Count)
                             {
                                 ddShipping.SelectedIndex = Index;
                             }
@@ -672,7 +672,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty && Index < Employee.Length)
                             {
                                 ddSalesPerson.SelectedIndex = Index;
                             }
@@ -699,7 +699,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty && Index < TaxSettings.Length)
                             {
                                 ddTAXPercent.SelectedIndex = Index;
                             }
@@ -719,7 +719,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty && Index < TaxSettings.Length)
                             {
                                 ddTAXPercent2.SelectedIndex = Index;
                             }
@@ -744,7 +744,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty && Index < Contact.Length)
                             {
                                 ddBillTo.SelectedIndex = Index;
                             }
@@ -765,7 +765,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty && Index < Contact.Length)
                             {
                                 ddShipTo.SelectedIndex = Index;
                             }
@@ -1273,9 +1273,9 @@ namespace Assets.Application.Dialogs
                 control_BarcodeScanPrompt objPrompt = new control_BarcodeScanPrompt();
                 objPrompt.OnClick = delegate(int Count)
                 {
-                    // Stock is checked against this scan's count alone, not the total already on
-                    // the order.
-                    if (Count > obj.AssetItem.AssetItem_NumberInStock)
+                    // Stock is checked against the total this scan leaves on the order, less the
+                    // count a saved invoice already took from stock.
+                    if (Count + OrderItems.Where(a => a.Id == obj.AssetItem.AssetItem_ID).Sum(a => a.Count) - (CurrentInvoice == null || CurrentInvoice.InvoiceItems == null ? 0 : CurrentInvoice.InvoiceItems.Where(a => a.Invoice_Item_AssetItem_Id == obj.AssetItem.AssetItem_ID).Sum(a => a.Invoice_Item_Count)) > obj.AssetItem.AssetItem_NumberInStock)
                     {
                         Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.Ok);
                         return;
@@ -1633,8 +1633,8 @@ namespace Assets.Application.Dialogs
 
                     if (Item.Payment_Type == SystemDAS.PaymentMethod.Credit && !CreditApplied)
                     {
-                        // Throws if no bill-to contact is selected (index -1).
-                        if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
+                        // With no bill-to contact selected, credit is not available either.
+                        if (ddBillTo.SelectedIndex == -1 || ddBillTo.SelectedIndex >= Contact.Length || Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
                         {
                             Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Not*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.Ok);
                             return;

@@ -520,7 +520,8 @@ namespace Assets.Application.Dialogs
                     if (ShippingProviders != null)
                     {
                         // When no id matches, i ends at Count, which is the NEW entry's position.
-                        // The combo then selects NEW and its handler opens the add window.
+                        // Each combo below is set only when i lies within its list, so NEW is
+                        // not selected and no add window opens.
                         int i;
                         // The comparison is written as Shipper_ID == Id, while Save reads
                         // .Id.Value. This suggests Id is nullable.
@@ -534,7 +535,7 @@ namespace Assets.Application.Dialogs
                         try
                         {
                             //It might be Guid.Empty when manually pressing enter which creates then an empty order.
-                            if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty && i < ShippingProviders.Count)
                             {
                                 ddShipping.SelectedIndex = i;
                             }
@@ -558,7 +559,7 @@ namespace Assets.Application.Dialogs
                         try
                         {
                             //It might be Guid.Empty when manually pressing enter which creates then an empty order.
-                            if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty && i < Employee.Length)
                             {
                                 ddSalesPerson.SelectedIndex = i;
                             }
@@ -584,7 +585,7 @@ namespace Assets.Application.Dialogs
                         try
                         {
                             //It might be Guid.Empty when manually pressing enter which creates then an empty order.
-                            if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty && i < TaxSettings.Length)
                             {
                                 ddTAXPercent.SelectedIndex = i;
                             }
@@ -608,7 +609,7 @@ namespace Assets.Application.Dialogs
                         try
                         {
                             //It might be Guid.Empty when manually pressing enter which creates then an empty order.
-                            if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty && i < TaxSettings.Length)
                             {
                                 ddTAXPercent2.SelectedIndex = i;
                             }
@@ -632,7 +633,7 @@ namespace Assets.Application.Dialogs
                         try
                         {
                             //It might be Guid.Empty when manually pressing enter which creates then an empty order.
-                            if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty && i < Contact.Length)
                             {
                                 ddBillTo.SelectedIndex = i;
                             }
@@ -653,7 +654,7 @@ namespace Assets.Application.Dialogs
                         try
                         {
                             //It might be Guid.Empty when manually pressing enter which creates then an empty order.
-                            if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty && i < Contact.Length)
                             {
                                 ddShipTo.SelectedIndex = i;
                             }
@@ -1135,9 +1136,10 @@ namespace Assets.Application.Dialogs
                             WindowExtended objWindow = null;
                             control_BarcodeScanPrompt objPrompt = new control_BarcodeScanPrompt(); objPrompt.OnClick = delegate(int Count)
                             {
-                                // On the edit path the requested quantity is checked against
-                                // stock. The new-invoice path below adds without a stock check.
-                                if (Count > obj.AssetItem.AssetItem_NumberInStock)
+                                // On the edit path the quantity this leaves on the invoice is
+                                // checked against stock. The new-invoice path below adds without a
+                                // stock check.
+                                if (Count + OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum(a => a.Count) > obj.AssetItem.AssetItem_NumberInStock)
                                 {
                                     Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"),
                                     Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"),
@@ -1249,7 +1251,9 @@ namespace Assets.Application.Dialogs
                     WindowExtended objWindow = null;
                     control_BarcodeScanPrompt objPrompt = new control_BarcodeScanPrompt(); objPrompt.OnClick = delegate(int Count)
                     {
-                        if (Count > obj.AssetItem.AssetItem_NumberInStock)
+                        // The quantity this leaves on the invoice is checked against stock, less
+                        // the count a saved invoice already took from stock.
+                        if (Count + OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum(a => a.Count) - (CurrentInvoice == null || CurrentInvoice.InvoiceItems == null ? 0 : CurrentInvoice.InvoiceItems.Where(a => a.Invoice_Item_AssetItem_Id == obj.AssetItem.AssetItem_ID).Sum(a => a.Invoice_Item_Count)) > obj.AssetItem.AssetItem_NumberInStock)
                         {
                             Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"),
                                 Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"),
@@ -1631,7 +1635,8 @@ namespace Assets.Application.Dialogs
                     // which is max minus used. For example, max 500 and used 420 allow up to 80.
                     if (Item.Payment_Type == PaymentMethod.Credit && !CreditCharged)
                     {
-                        if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
+                        // With no bill-to contact selected, credit is not available either.
+                        if (ddBillTo.SelectedIndex == -1 || ddBillTo.SelectedIndex >= Contact.Length || Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
                         {
                             Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Not*Available"),
                                 Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK);

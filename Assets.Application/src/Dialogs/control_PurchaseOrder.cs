@@ -488,8 +488,9 @@ namespace Assets.Application.Dialogs
                         {
                             // The new count replaces both Count and Remaining; it is not added to
                             // them. It only applies when exactly one order item matches the
-                            // selected asset.
-                            var objDetail = from c in OrderItems where c.Detail.AssetItem.AssetItem_ID == vpPresenter.SelectedId.Value select c;
+                            // selected asset; items restored by Set match by Id before their Detail
+                            // arrives.
+                            var objDetail = from c in OrderItems where c.Id == vpPresenter.SelectedId.Value select c;
                             if (objDetail.Count() == 1)
                             {
                                 objDetail.First().Count = Count;
@@ -607,7 +608,9 @@ namespace Assets.Application.Dialogs
                     if (EmailTemplates != null)
                     {
                         // Each search loop leaves Index at the matching position, or at the list
-                        // length when no match is found.
+                        // length when no match is found. The shipping, people, tax and contact
+                        // combos below are then cleared rather than set to NEW, whose handler
+                        // would open an add window.
                         for (Index = 0; Index < EmailTemplates.Count; Index++)
                         {
                             if (objPurchaseOrder.PurchaseOrder.PurchaseOrder_Notification_EmailTemplateID == EmailTemplates[Index].Id)
@@ -632,8 +635,9 @@ namespace Assets.Application.Dialogs
                             }
                         }
 
-                        // An empty id clears the selection instead of using the search result.
-                        if (objPurchaseOrder.PurchaseOrder.PurchaseOrder_Shipper_ID != Guid.Empty)
+                        // An empty or unknown id clears the selection instead of using the search
+                        // result.
+                        if (objPurchaseOrder.PurchaseOrder.PurchaseOrder_Shipper_ID != Guid.Empty && Index < ShippingProviders.Count)
                         {
                             ddShipping.SelectedIndex = Index;
                         }
@@ -653,7 +657,7 @@ namespace Assets.Application.Dialogs
                             }
                         }
 
-                        if (objPurchaseOrder.PurchaseOrder.PurchaseOrder_SalesPerson_ID != Guid.Empty)
+                        if (objPurchaseOrder.PurchaseOrder.PurchaseOrder_SalesPerson_ID != Guid.Empty && Index < Employee.Length)
                         {
                             ddSalesPerson.SelectedIndex = Index;
                         }
@@ -673,7 +677,7 @@ namespace Assets.Application.Dialogs
                             }
                         }
 
-                        if (objPurchaseOrder.PurchaseOrder.PurchaseOrder_Supplier_ID != Guid.Empty)
+                        if (objPurchaseOrder.PurchaseOrder.PurchaseOrder_Supplier_ID != Guid.Empty && Index < Supplier.Length)
                         {
                             ddSupplier.SelectedIndex = Index;
                         }
@@ -693,7 +697,7 @@ namespace Assets.Application.Dialogs
                             }
                         }
 
-                        if (objPurchaseOrder.PurchaseOrder.PurchaseOrder_TAX_ID != Guid.Empty)
+                        if (objPurchaseOrder.PurchaseOrder.PurchaseOrder_TAX_ID != Guid.Empty && Index < TaxSettings.Length)
                         {
                             ddTAXPercent.SelectedIndex = Index;
                         }
@@ -713,7 +717,7 @@ namespace Assets.Application.Dialogs
                             }
                         }
 
-                        if (objPurchaseOrder.PurchaseOrder.PurchaseOrder_BillTo_ID != Guid.Empty)
+                        if (objPurchaseOrder.PurchaseOrder.PurchaseOrder_BillTo_ID != Guid.Empty && Index < Contact.Length)
                         {
                             ddBillTo.SelectedIndex = Index;
                         }
@@ -732,7 +736,7 @@ namespace Assets.Application.Dialogs
                             }
                         }
 
-                        if (objPurchaseOrder.PurchaseOrder.PurchaseOrder_ShipTo_ID != Guid.Empty)
+                        if (objPurchaseOrder.PurchaseOrder.PurchaseOrder_ShipTo_ID != Guid.Empty && Index < Contact.Length)
                         {
                             ddShipTo.SelectedIndex = Index;
                         }

@@ -758,9 +758,9 @@ namespace Assets.Application.Dialogs
                     control_BarcodeScanPrompt objPrompt = new control_BarcodeScanPrompt();
                     objPrompt.OnClick = Count =>
                     {
-                        // Asking for more than the stock count is refused and the item is not
-                        // added.
-                        if (Count > obj.AssetItem.AssetItem_NumberInStock)
+                        // Taking the item's count on the RMA above the stock count is refused and
+                        // the item is not added.
+                        if (Count + OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum(a => a.Count) > obj.AssetItem.AssetItem_NumberInStock)
                         {
                             Common.Utility.ShowMessageBox(Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Common.Language.Instance.GetLocalizationText("Common_ERROR"));
                             dgItems.IsLoading = false;

@@ -429,16 +429,17 @@ namespace Assets.Application.Dialogs
                     if (ShippingProviders != null)
                     {
                         // When no provider matches, the loop ends with i equal to Count, which is
-                        // the index of the "New" entry appended after the names.
+                        // the index of the "New" entry appended after the names, so each combo
+                        // below is set only when its index lies within its list.
                         for (i = 0; i < ShippingProviders.Count; i++)
                             if (objOrder.Invoice.Invoice_Shipper_ID == ShippingProviders[i].Id)
                                 break;
 
                         try
                         {
-                            // An empty id leaves the current selection untouched instead of
-                            // selecting by the loop result.
-                            if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty)
+                            // An empty or unknown id leaves the current selection untouched
+                            // instead of selecting by the loop result.
+                            if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty && i < ShippingProviders.Count)
                                 ddShipping.SelectedIndex = i;
                         }
                         catch
@@ -454,7 +455,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty && i < Employee.Length)
                                 ddSalesPerson.SelectedIndex = i;
                         }
                         catch
@@ -469,7 +470,7 @@ namespace Assets.Application.Dialogs
                                 break;
                         try
                         {
-                            if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty && i < TaxSettings.Length)
                                 ddTAXPercent.SelectedIndex = i;
                         }
                         catch{}
@@ -482,7 +483,7 @@ namespace Assets.Application.Dialogs
                                 break;
                         try
                         {
-                            if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty && i < TaxSettings.Length)
                                 ddTAXPercent2.SelectedIndex = i;
                         }
                         catch { }
@@ -497,7 +498,7 @@ namespace Assets.Application.Dialogs
                                 break;
                         try
                         {
-                            if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty && i < Contact.Length)
                                 ddBillTo.SelectedIndex = i;
                         }
                         catch{}
@@ -509,7 +510,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty && v < Contact.Length)
                                 ddShipTo.SelectedIndex = v;
                         }
                         catch{}
@@ -899,9 +900,10 @@ namespace Assets.Application.Dialogs
                         objPrompt.OnClick = new Action<int>(
                             delegate(int Count)
                             {
-                                // Quantity is checked against the stock in the fetched detail. Too
-                                // many items leaves the prompt open and adds nothing.
-                                if (Count > obj.AssetItem.AssetItem_NumberInStock)
+                                // The quantity this leaves on the order is checked against the stock
+                                // in the fetched detail. Too many items leaves the prompt open and
+                                // adds nothing.
+                                if (Count + OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum(a => a.Count) > obj.AssetItem.AssetItem_NumberInStock)
                                 {
                                     Utility.ShowMessageBox(Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.Ok, null);
                                     dgItems.IsLoading = false;
@@ -1001,8 +1003,9 @@ namespace Assets.Application.Dialogs
                     objPrompt.OnClick = new Action<int>(
                         delegate(int Count)
                         {
-
-                            if (Count > obj.AssetItem.AssetItem_NumberInStock)
+                            // The quantity this leaves on the order is checked against stock, less
+                            // the count a saved invoice already took from stock.
+                            if (Count + OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum(a => a.Count) - (CurrentInvoice == null || CurrentInvoice.InvoiceItems == null ? 0 : CurrentInvoice.InvoiceItems.Where(a => a.Invoice_Item_AssetItem_Id == obj.AssetItem.AssetItem_ID).Sum(a => a.Invoice_Item_Count)) > obj.AssetItem.AssetItem_NumberInStock)
                             {
                                 Utility.ShowMessageBox(Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.Ok, null);
                                 dgItems.IsLoading = false;
@@ -1292,7 +1295,7 @@ namespace Assets.Application.Dialogs
                 if (Item.Payment_Type == PaymentMethod.Credit && !CreditCharged)
                 {
                     // Credit payments need a selected bill-to contact with credit enabled.
-                    if (!Contact[this.ddBillTo.SelectedIndex].Entity_Credit_Enabled)
+                    if (this.ddBillTo.SelectedIndex == -1 || this.ddBillTo.SelectedIndex >= Contact.Length || !Contact[this.ddBillTo.SelectedIndex].Entity_Credit_Enabled)
                     {
                         Assets.Common.Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Not*Available"), Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.Ok, null);
                         return;
