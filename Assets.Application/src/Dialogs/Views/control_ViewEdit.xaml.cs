@@ -205,6 +205,9 @@ private static void Instance_OnViewSaveCompleted()
 	if (Instance.Visibility == Visibility.Collapsed) return;
 	if (control_ViewEdit.Instance.CurrentView != null)
 	{
+		// The saved copy's values now reach the caller's view, before the update is raised.
+		foreach (PropertyInfo Property in typeof(View).GetProperties())
+			Property.SetValue(Instance.SourceView, Property.GetValue(Instance.CurrentView, null), null);
 		// ViewUpdate is raised only when an existing view was being edited.
 		GlobalHandler.ViewUpdate_Raise(control_ViewEdit.Instance.CurrentView.Id);
 	}
@@ -242,9 +245,11 @@ private static void Instance_OnViewPreviewCompleted(ViewResults obj)
 
 
         /// <summary>
-        /// Current View
+        /// Current View. On load an existing view is replaced here by a copy, which the dialog
+        /// edits; the caller's view, kept in SourceView, takes the edits only when a save succeeds.
         /// </summary>
         public Assets.Application.Service.SystemDAS.View CurrentView { get; set; }
+        private View SourceView = null;
 
         
         private View GetView()
@@ -256,7 +261,7 @@ private static void Instance_OnViewPreviewCompleted(ViewResults obj)
             }
 
             // Values are written onto the view before the checks below, so an existing CurrentView
-            // already carries the edits when this method throws.
+            // (the dialog's copy) already carries the edits when this method throws.
             View.Icon = IconString;
             View.Category = cboViewCategory.Text;
             
@@ -354,6 +359,9 @@ private void control_ViewEdit_Loaded(object sender, RoutedEventArgs e)
 
 	if (CurrentView != null)
 	{
+		// Cancel or a failed save must leave the caller's view, and its lists, as they were.
+		SourceView = CurrentView;
+		CurrentView = Serializer.Xmlizer<View>.Load(Serializer.Xmlizer<View>.Save(SourceView));
 		Queries = CurrentView.Queries;
 		cboViewCategory.Text = CurrentView.Category;
 		txtDescription.Text = CurrentView.Description;
