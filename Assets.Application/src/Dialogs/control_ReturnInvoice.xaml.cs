@@ -506,8 +506,8 @@ namespace Assets.Application.Dialogs
         /// <summary>
         /// This runs after each lookup reply and does nothing until shipping, employees, taxes and
         /// contacts are all loaded. Each search loop leaves index equal to the list length when no
-        /// match is found, and a setter that rejects it is swallowed. An empty id leaves the
-        /// selection alone.
+        /// match is found; that is the "new" entry's position, so it is not selected. An empty id
+        /// also leaves the selection alone.
         /// </summary>
         private void DoServiceCheck(InvoiceInfo objOrder)
         {
@@ -529,7 +529,7 @@ namespace Assets.Application.Dialogs
                         }
                         try
                         {
-                            if (objOrder.Invoice.Invoice_Shipper_ID != System.Guid.Empty)
+                            if (objOrder.Invoice.Invoice_Shipper_ID != System.Guid.Empty && index < ShippingProviders.Count)
                             {
                                 ddShipping.SelectedIndex = index;
                             }
@@ -549,7 +549,7 @@ namespace Assets.Application.Dialogs
                         }
                         try
                         {
-                            if (objOrder.Invoice.Invoice_SalesPerson_ID != System.Guid.Empty)
+                            if (objOrder.Invoice.Invoice_SalesPerson_ID != System.Guid.Empty && index < Employee.Length)
                             {
                                 ddSalesPerson.SelectedIndex = index;
                             }
@@ -570,7 +570,7 @@ namespace Assets.Application.Dialogs
                         }
                         try
                         {
-                            if (objOrder.Invoice.Invoice_TAX_ID != System.Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX_ID != System.Guid.Empty && index < SalesTaxSettings.Length)
                             {
                                 ddTAXPercent.SelectedIndex = index;
                             }
@@ -590,7 +590,7 @@ namespace Assets.Application.Dialogs
                         }
                         try
                         {
-                            if (objOrder.Invoice.Invoice_TAX2_ID != System.Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX2_ID != System.Guid.Empty && index < SalesTaxSettings.Length)
                             {
                                 ddTAXPercent2.SelectedIndex = index;
                             }
@@ -610,7 +610,7 @@ namespace Assets.Application.Dialogs
                         }
                         try
                         {
-                            if (objOrder.Invoice.Invoice_BillTo_ID != System.Guid.Empty)
+                            if (objOrder.Invoice.Invoice_BillTo_ID != System.Guid.Empty && index < Contact.Length)
                             {
                                 ddBillTo.SelectedIndex = index;
                             }
@@ -627,7 +627,7 @@ namespace Assets.Application.Dialogs
                         }
                         try
                         {
-                            if (objOrder.Invoice.Invoice_ShipTo_ID != System.Guid.Empty)
+                            if (objOrder.Invoice.Invoice_ShipTo_ID != System.Guid.Empty && intIndex < Contact.Length)
                             {
                                 ddShipTo.SelectedIndex = intIndex;
                             }
@@ -1051,7 +1051,8 @@ namespace Assets.Application.Dialogs
                         objPrompt.OnClick = (Count) =>
                         {
                             IEnumerable<OrderItemContext> objChosen = OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID);
-                            if (Count > obj.AssetItem.AssetItem_NumberInStock)
+                            // The count already on the grid for this item is taken from stock too.
+                            if (Count + objChosen.Sum(a => a.Count) > obj.AssetItem.AssetItem_NumberInStock)
                             {
                                 Utility.ShowMessageBox(Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK, null);
                                 dgItems.IsLoading = false;
@@ -1416,7 +1417,8 @@ namespace Assets.Application.Dialogs
 
                 if (Item.Payment_Type == PaymentMethod.Credit && !CreditApplied)
                 {
-                    if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
+                    // With no bill-to contact chosen, or the "new" entry, there is no credit.
+                    if (ddBillTo.SelectedIndex == -1 || ddBillTo.SelectedIndex >= Contact.Length || Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled == false)
                     {
                         Utility.ShowMessageBox(Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Not*Available"), Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK, null);
                         return;

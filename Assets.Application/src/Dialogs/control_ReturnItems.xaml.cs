@@ -549,7 +549,7 @@ namespace Assets.Application.Dialogs
                     if (ShippingProviders != null)
                     {
                         // If no id matches, the loop ends with counter equal to the list length,
-                        // and that is the index assigned below.
+                        // the "NEW" entry's position, so nothing is selected below.
                         for (counter = 0; counter < ShippingProviders.Count; counter++)
                         {
                             if (objOrder.Invoice.Invoice_Shipper_ID == ShippingProviders[counter].Id)
@@ -560,7 +560,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty && counter < ShippingProviders.Count)
                             {
                                 ddShipping.SelectedIndex = counter;
                             }
@@ -582,7 +582,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty && counter < Employee.Length)
                             {
                                 ddSalesPerson.SelectedIndex = counter;
                             }
@@ -603,7 +603,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty && counter < TaxSettings.Length)
                             {
                                 ddTAXPercent.SelectedIndex = counter;
                             }
@@ -625,7 +625,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty && counter < TaxSettings.Length)
                             {
                                 ddTAXPercent2.SelectedIndex = counter;
                             }
@@ -648,7 +648,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty && counter < Contact.Length)
                             {
                                 ddBillTo.SelectedIndex = counter;
                             }
@@ -665,7 +665,7 @@ namespace Assets.Application.Dialogs
 
                         try
                         {
-                            if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty)
+                            if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty && counter < Contact.Length)
                             {
                                 ddShipTo.SelectedIndex = counter;
                             }
@@ -1040,8 +1040,9 @@ namespace Assets.Application.Dialogs
 
         /// <summary>
         /// For an existing invoice, an asset already on it is added with its stored count and no
-        /// prompt. Any other asset asks for a count and is refused when the count exceeds stock.
-        /// For a new invoice the count is asked for without the stock check.
+        /// prompt. Any other asset asks for a count and is refused when the count, with what the
+        /// grid already holds of it, exceeds stock. For a new invoice the count is asked for
+        /// without the stock check.
         /// </summary>
         private void Instance_OnGotAssetDetailFromItem(AssetDetail obj)
         {
@@ -1089,7 +1090,8 @@ namespace Assets.Application.Dialogs
                                 OnClick = delegate(int Count)
                                 {
 
-                                    if (Count > obj.AssetItem.AssetItem_NumberInStock)
+                                    // The count already on the grid for this asset is taken from stock too.
+                                    if (Count + OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum(a => a.Count) > obj.AssetItem.AssetItem_NumberInStock)
                                     {
                                         Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                                         dgItems.IsLoading = false;
@@ -1186,7 +1188,10 @@ namespace Assets.Application.Dialogs
                     {
                         OnClick = delegate(int Count)
                         {
-                            if (Count > obj.AssetItem.AssetItem_NumberInStock)
+                            // The count already on the grid for this asset is taken from stock too,
+                            // except what the saved invoice holds, which stock no longer includes.
+                            int Held = OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum(a => a.Count) - (CurrentInvoice == null || CurrentInvoice.InvoiceItems == null ? 0 : CurrentInvoice.InvoiceItems.Where(a => a.Invoice_Item_AssetItem_Id == obj.AssetItem.AssetItem_ID).Sum(a => a.Invoice_Item_Count));
+                            if (Count + Held > obj.AssetItem.AssetItem_NumberInStock)
                             {
                                 Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                                 dgItems.IsLoading = false;
@@ -1509,7 +1514,8 @@ namespace Assets.Application.Dialogs
 
                     if (Item.Payment_Type == PaymentMethod.Credit && !CreditApplied)
                     {
-                        if (!Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled)
+                        // With no bill-to contact chosen, or the "NEW" entry, there is no credit.
+                        if (ddBillTo.SelectedIndex == -1 || ddBillTo.SelectedIndex >= Contact.Length || !Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled)
                         {
                             Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Credit*Not*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), Utility.DialogType.OK);
                             return;

@@ -396,7 +396,8 @@ namespace Assets.Application.Dialogs
 					{
 						// Each search loop exits with i at the matching position. The dropdown
 						// lists are built in the same order as these arrays, so the index carries
-						// over directly.
+						// over directly. With no match i is the list length, the "New" entry's
+						// position, and nothing is selected.
 						for (i = 0; i < ShippingProviders.Count; i++)
 						{
 							if (objOrder.Invoice.Invoice_Shipper_ID == ShippingProviders[i].Id)
@@ -407,7 +408,7 @@ namespace Assets.Application.Dialogs
 						{
 							// An empty Guid means the invoice never had a value for this field, so
 							// the current selection is left as it is.
-							if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty)
+							if (objOrder.Invoice.Invoice_Shipper_ID != Guid.Empty && i < ShippingProviders.Count)
 							{
 								ddShipping.SelectedIndex = i;
 							}
@@ -428,7 +429,7 @@ namespace Assets.Application.Dialogs
 
 						try
 						{
-							if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty)
+							if (objOrder.Invoice.Invoice_SalesPerson_ID != Guid.Empty && i < Employee.Length)
 							{
 								ddSalesPerson.SelectedIndex = i;
 							}
@@ -448,7 +449,7 @@ namespace Assets.Application.Dialogs
 
 						try
 						{
-							if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty)
+							if (objOrder.Invoice.Invoice_TAX_ID != Guid.Empty && i < TaxSettings.Length)
 							{
 								ddTAXPercent.SelectedIndex = i;
 							}
@@ -467,7 +468,7 @@ namespace Assets.Application.Dialogs
 
 						try
 						{
-							if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty)
+							if (objOrder.Invoice.Invoice_TAX2_ID != Guid.Empty && i < TaxSettings.Length)
 							{
 								ddTAXPercent2.SelectedIndex = i;
 							}
@@ -485,7 +486,7 @@ namespace Assets.Application.Dialogs
 
 						try
 						{
-							if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty)
+							if (objOrder.Invoice.Invoice_BillTo_ID != Guid.Empty && i < Contact.Length)
 							{
 								ddBillTo.SelectedIndex = i;
 							}
@@ -499,7 +500,7 @@ namespace Assets.Application.Dialogs
 						}
 						try
 						{
-							if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty)
+							if (objOrder.Invoice.Invoice_ShipTo_ID != Guid.Empty && i < Contact.Length)
 							{
 								ddShipTo.SelectedIndex = i;
 							}
@@ -1007,9 +1008,10 @@ namespace Assets.Application.Dialogs
 						var objPrompt = new control_BarcodeScanPrompt();
 						objPrompt.OnClick = (Count) =>
 						{
-							// Asking for more than the number in stock is refused. For example,
-							// with 5 in stock a request for 6 is rejected.
-							if (Count > obj.AssetItem.AssetItem_NumberInStock)
+							// Asking for more than the number in stock, counting what is already on
+							// the grid for this item, is refused. For example, with 5 in stock and
+							// 2 on the grid a request for 4 is rejected.
+							if (Count + OrderItems.Where(a => a.Detail.AssetItem.AssetItem_ID == obj.AssetItem.AssetItem_ID).Sum(a => a.Count) > obj.AssetItem.AssetItem_NumberInStock)
 							{
 								Utility.ShowMessageBox(Assets.Common.Language.Instance.GetLocalizationText("Window_Purchase*Order_Item*Not*Enough*Items*Available"), Assets.Common.Language.Instance.GetLocalizationText("Common_ERROR"), DialogType.OK, null);
 								dgItems.IsLoading = false;
@@ -1349,7 +1351,8 @@ namespace Assets.Application.Dialogs
 					// Credit is limited to the contact's unused credit, which is max minus used.
 					// For example, with a maximum of 500 and 420 used, 80 is available and a
 					// payment of 100 is refused.
-					if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled)
+					// With no bill-to contact chosen, or the "New" entry, there is no credit.
+					if (ddBillTo.SelectedIndex != -1 && ddBillTo.SelectedIndex < Contact.Length && Contact[ddBillTo.SelectedIndex].Entity_Credit_Enabled)
 					{
 						if (Contact[ddBillTo.SelectedIndex].Entity_Credit_Max - Contact[ddBillTo.SelectedIndex].Entity_Credit_Used < Item.Amount)
 						{
