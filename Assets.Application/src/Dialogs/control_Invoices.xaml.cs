@@ -237,13 +237,11 @@ namespace Assets.Application.Dialogs
 
         #region Constructors
         /// <summary>
-        /// The static constructor hooks Bridge and OnAddEntityCompleted once per app domain; these
-        /// subscriptions are never removed by Detach, so the handlers must tolerate Instance being
-        /// null or stale.
+        /// The static constructor hooks Bridge once per app domain; that subscription is never
+        /// removed by Detach, so its handler must tolerate Instance being null or stale.
         /// </summary>
         static control_Invoices()
         {
-            Service.Base.Instance.OnAddEntityCompleted += new Action<bool, object>(Instance_OnAddEntityCompleted);
             Bridge.Bridge.Instance.OnBarcodeScanned += Instance_OnBarcodeScanned;
         }
 
@@ -346,6 +344,7 @@ namespace Assets.Application.Dialogs
             Service.Base.Instance.OnGotPrint_TemplateSummary += Instance_OnGotPrint_TemplateSummary;
             Service.Base.Instance.OnGotInvoiceNextNumber += Instance_OnGotInvoiceNextNumber;
             Service.Base.Instance.OnGotCurrencies += Instance_OnGotCurrencies;
+            Service.Base.Instance.OnAddEntityCompleted += new Action<bool, object>(Instance_OnAddEntityCompleted);
 
             Service.Base.Instance.PaymentTerms_Get();
             Service.Base.Instance.ShippingProviders_Get();
