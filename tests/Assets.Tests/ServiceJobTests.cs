@@ -117,12 +117,17 @@ namespace Assets.Tests
             Assert.Equal(new[] { chairs }, client.Call("View_GetAll", "").Elements().Select(v => Values(v, "Description").First()).Where(d => d == desks || d == chairs));
         }
 
-        /// <summary>View_Export as the Export dialog sends it (the grid's shown columns as the list); answers the file the output handler serves.</summary>
+        /// <summary>View_Export as the Export dialog sends it (the grid's shown columns as the list); answers the output id.</summary>
+        string ExportId(string table, string fields, string search, string searchField, string columns, string type)
+        {
+            return client.Call("View_Export", "<View><Id>" + Empty + "</Id><Description>Export</Description><Table>" + table + "</Table><VisibleFields>" + fields + "</VisibleFields>" +
+                "<Queries /><Sorting /><SearchFields><string>" + searchField + "</string></SearchFields></View><SearchTerm>" + search + "</SearchTerm><List>" + columns + "</List><Type>" + type + "</Type>").Value;
+        }
+
+        /// <summary>The text file the output handler serves for that export.</summary>
         string Export(string table, string fields, string search, string searchField, string columns, string type)
         {
-            string id = client.Call("View_Export", "<View><Id>" + Empty + "</Id><Description>Export</Description><Table>" + table + "</Table><VisibleFields>" + fields + "</VisibleFields>" +
-                "<Queries /><Sorting /><SearchFields><string>" + searchField + "</string></SearchFields></View><SearchTerm>" + search + "</SearchTerm><List>" + columns + "</List><Type>" + type + "</Type>").Value;
-            using (WebClient web = new WebClient()) return web.DownloadString(service.Address + "Handlers/output.ashx?id=" + id);
+            using (WebClient web = new WebClient()) return web.DownloadString(service.Address + "Handlers/output.ashx?id=" + ExportId(table, fields, search, searchField, columns, type));
         }
 
         [Fact]
@@ -157,8 +162,7 @@ namespace Assets.Tests
             string fields = "<VisibleField><FieldName>Entity_Forename</FieldName></VisibleField><VisibleField><FieldName>Entity_Surname</FieldName></VisibleField>" +
                 "<VisibleField><FieldName>Entity_Town</FieldName></VisibleField>";
             string columns = "<ExportColumbValuePair><Tag>Entity_Town</Tag><Value>Town</Value></ExportColumbValuePair><ExportColumbValuePair><Tag>Entity_Forename</Tag><Value>Forename</Value></ExportColumbValuePair>";
-            string id = client.Call("View_Export", "<View><Id>" + Empty + "</Id><Description>Export</Description><Table>EntitiesView</Table><VisibleFields>" + fields + "</VisibleFields>" +
-                "<Queries /><Sorting /><SearchFields><string>Entity_Surname</string></SearchFields></View><SearchTerm>" + name + "</SearchTerm><List>" + columns + "</List><Type>Excel</Type>").Value;
+            string id = ExportId("EntitiesView", fields, name, "Entity_Surname", columns, "Excel");
 
             byte[] file;
             using (WebClient web = new WebClient()) file = web.DownloadData(service.Address + "Handlers/output.ashx?id=" + id);
